@@ -1,0 +1,22 @@
+using XLua;
+/// <summary>
+/// The instance is created on the first read of Singleton, with no locking. T needs a public
+/// parameterless constructor.
+/// </summary>
+public class XSingleton<T> where T : new()
+{
+    private static T instance;
+    public static T Singleton
+    {
+        get
+        {
+            if (instance == null)
+            {
+                instance = new T();
+            }
+            return instance;
+        }
+    }
+
+
+}
