@@ -1,4 +1,3 @@
-using UI.Medal;
 using Org.Star.Io.Protobuf;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using com.tencent.pandora;
 using System;
 using System.Collections.Generic;
 using UnityEngine.UI;

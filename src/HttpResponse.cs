@@ -1,4 +1,3 @@
-using LitJson;
 using UnityEngine;
 using UnityEngine.Networking;
 using System.Collections.Generic;

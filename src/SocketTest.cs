@@ -14,7 +14,7 @@ public class SocketTest : MonoBehaviour {
     }
     // Use this for initialization
     void Start () {
-		NetWorkConnect.GetInstance().Connect("192.168.0.157",6666);
+		NetWorkConnect.GetInstance().Connect(AppConfig.SERVER_IP, AppConfig.SERVER_PORT);
         // Replies tagged 101002 go to ReceiveSlogin, which parses the payload as SLogin.
         NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101002, ReceiveSlogin);
     }

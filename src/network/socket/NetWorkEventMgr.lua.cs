@@ -1,4 +1,3 @@
-using execution.OrderData;
 using Org.Star.Io.Protobuf;
 using System.Collections.Generic;
 
@@ -194,6 +193,14 @@ namespace network.socket
             }
 
         /// <summary>
+        /// 注册事件
+        /// </summary>
+        public void RegisterNetWorkEvent(CType type, NetWorkEventFun fun)
+            {
+            RegisterNetWorkEvent((int)type, fun);
+            }
+
+        /// <summary>
         /// 注销事件
         /// </summary>
         /// <param name="type"></param>
@@ -226,6 +233,14 @@ namespace network.socket
                         }
                     }
                 }
+            }
+
+        /// <summary>
+        /// 注销事件
+        /// </summary>
+        public void UnRegisterNetWorkEvent(CType type, NetWorkEventFun fun)
+            {
+            UnRegisterNetWorkEvent((int)type, fun);
             }
 
         }
