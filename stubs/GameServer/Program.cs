@@ -1,0 +1,416 @@
+// Stand-in for the game server the client talks to. A plain stand-in: it keeps no game rules and
+// no player state. It listens on 127.0.0.1 at SERVER_PORT of Assets/Resources/cfg/appconfig.txt,
+// frames messages as network/socket/NetWorkUtility.cs does ([int32 len][int32 id][body],
+// little-endian, len = 4 + body) with the ids of network/socket/SType.cs, and prints each request
+// it gets. It answers the login (CGetUid, CIsNewUid, CLogin with SLogin and then the full SDiff
+// snapshot of the seed role in seed.json, CHeart) and gives every other request the reply the
+// client waits for: the S message the client registers for it, or an SDiff whose reqid is the
+// request's id and whose role is empty (nothing changed). CPay is answered unpaid: no purchase
+// ever succeeds.
+using System;
+using System.Buffers.Binary;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text.Json;
+using System.Threading;
+using Google.Protobuf;
+using network.socket;
+using Org.Star.Io.Protobuf;
+
+namespace GameServer
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            string root = FindRoot();
+            if (root == null)
+            {
+                Console.Error.WriteLine("project root not found: set GAME_ROOT or run inside the project");
+                return 1;
+            }
+            string config = Path.Combine(root, "Assets", "Resources", "cfg", "appconfig.txt");
+            string portText = ReadSetting(config, "SERVER_PORT");
+            if (portText == null || !int.TryParse(portText, out int port))
+            {
+                Console.Error.WriteLine("no SERVER_PORT in " + config);
+                return 1;
+            }
+            Seed seed = Seed.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            SType.Init();
+            Protocol protocol = new Protocol(seed);
+
+            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            Console.WriteLine("game server stand-in listening on 127.0.0.1:" + port);
+            while (true)
+            {
+                TcpClient client = listener.AcceptTcpClient();
+                Session session = new Session(client, protocol);
+                new Thread(session.Run) { IsBackground = true }.Start();
+            }
+        }
+
+        /// <summary>
+        /// The project root, as the engine stand-in finds it: GAME_ROOT, else the first folder
+        /// holding Game.csproj up from the current directory or from this program's folder.
+        /// </summary>
+        static string FindRoot()
+        {
+            string env = Environment.GetEnvironmentVariable("GAME_ROOT");
+            if (!string.IsNullOrEmpty(env))
+            {
+                return env;
+            }
+            foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+            {
+                for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+                {
+                    if (File.Exists(Path.Combine(dir.FullName, "Game.csproj")))
+                    {
+                        return dir.FullName;
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The value of one key=value line of the settings file, or null.
+        /// </summary>
+        static string ReadSetting(string path, string key)
+        {
+            if (!File.Exists(path))
+            {
+                return null;
+            }
+            foreach (string line in File.ReadAllLines(path))
+            {
+                int eq = line.IndexOf('=');
+                if (eq > 0 && line.Substring(0, eq).Trim() == key)
+                {
+                    return line.Substring(eq + 1).Trim();
+                }
+            }
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// The seed role of seed.json: the user id handed out and the role sent as the login snapshot
+    /// (protobuf JSON of DiffRole).
+    /// </summary>
+    public class Seed
+    {
+        public string UserId;
+        public DiffRole Role;
+
+        public static Seed Load(string path)
+        {
+            using (JsonDocument doc = JsonDocument.Parse(File.ReadAllText(path)))
+            {
+                JsonElement root = doc.RootElement;
+                Seed seed = new Seed();
+                seed.UserId = root.GetProperty("userId").GetString();
+                seed.Role = JsonParser.Default.Parse<DiffRole>(root.GetProperty("role").GetRawText());
+                return seed;
+            }
+        }
+    }
+
+    /// <summary>
+    /// One outgoing message: its id and protobuf body.
+    /// </summary>
+    public class Reply
+    {
+        public string Name;
+        public int Id;
+        public byte[] Body;
+    }
+
+    /// <summary>
+    /// Which reply each request gets. The table is read off the client: what it registers a
+    /// handler for, what its SendMessage calls wait for, and which reqids its SDiff handlers test.
+    /// </summary>
+    public class Protocol
+    {
+        /// <summary>
+        /// Requests whose reply the client waits for under a name other than S + the request's
+        /// name.
+        /// </summary>
+        static readonly Dictionary<string, string> OtherReply = new Dictionary<string, string>
+        {
+            { "CCollect", "SReadCollectMail" },
+            { "CGetUidFormSDK", "SGetUid" },
+        };
+
+        /// <summary>
+        /// Requests that have an S message and whose id the client also tests as the reqid of an
+        /// SDiff (a wait with isDiff, or a handler of that reqid): they get the SDiff first, then
+        /// the S message.
+        /// </summary>
+        static readonly HashSet<string> DiffThenReply = new HashSet<string>
+        {
+            "CUseProp", "CSynthesisProp", "CRecruitSoldier", "CSelection", "CResetTalent", "CShopBuy", "CGetMake",
+        };
+
+        /// <summary>
+        /// Union requests the client waits on with PUnionDiff; CQuitUnion is also awaited as an SDiff.
+        /// </summary>
+        static readonly HashSet<string> UnionDiff = new HashSet<string>
+        {
+            "CSetDuty", "CEditNotice", "CEditTech", "CQuitUnion",
+        };
+
+        /// <summary>
+        /// CGetRankInfo's reply by the kind it asks for (UI_Rank: 1 player, 2 machine, 3 union,
+        /// 4 arena).
+        /// </summary>
+        static readonly string[] RankInfoReply =
+        {
+            null, "SGetRankInfoForStrength", "SGetRankInfoForMachine", "SGetRankInfoForUnion", "SGetRankInfoForArena",
+        };
+
+        readonly Seed seed;
+        readonly int startTime = Now();
+        readonly Dictionary<int, string> names = new Dictionary<int, string>();
+        readonly Dictionary<string, int> ids = new Dictionary<string, int>();
+
+        public Protocol(Seed seed)
+        {
+            this.seed = seed;
+            // The id table is SType's; CType names every message of it.
+            foreach (string name in Enum.GetNames(typeof(CType)))
+            {
+                try
+                {
+                    int id = SType.getType(name);
+                    names[id] = name;
+                    ids[name] = id;
+                }
+                catch (KeyNotFoundException)
+                {
+                }
+            }
+        }
+
+        public string NameOf(int id)
+        {
+            return names.TryGetValue(id, out string name) ? name : null;
+        }
+
+        static int Now()
+        {
+            return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        }
+
+        /// <summary>
+        /// The request as JSON, read with its generated class.
+        /// </summary>
+        public static string Json(string name, byte[] body)
+        {
+            Type type = typeof(SDiff).Assembly.GetType("Org.Star.Io.Protobuf." + name);
+            if (type == null)
+            {
+                return "(" + body.Length + " bytes)";
+            }
+            try
+            {
+                IMessage message = (IMessage)Activator.CreateInstance(type);
+                message.MergeFrom(body);
+                return JsonFormatter.Default.Format(message);
+            }
+            catch (Exception e)
+            {
+                return "(" + body.Length + " bytes, " + e.GetType().Name + ": " + e.Message + ")";
+            }
+        }
+
+        Reply Make(string name, IMessage message)
+        {
+            return new Reply { Name = name, Id = ids[name], Body = message == null ? new byte[0] : message.ToByteArray() };
+        }
+
+        /// <summary>
+        /// An SDiff for the request: reqid = its id, and an empty role (nothing changed).
+        /// </summary>
+        Reply Diff(int reqid)
+        {
+            SDiff diff = new SDiff();
+            diff.Reqid = reqid;
+            diff.Role = new DiffRole();
+            return Make("SDiff", diff);
+        }
+
+        public List<Reply> Answer(string name, int id, byte[] body)
+        {
+            List<Reply> replies = new List<Reply>();
+            switch (name)
+            {
+                case "CGetUid":
+                case "CGetUidFormSDK":
+                    {
+                        SGetUid uid = new SGetUid();
+                        uid.UserId = seed.UserId;
+                        replies.Add(Make("SGetUid", uid));
+                        return replies;
+                    }
+                case "CIsNewUid":
+                    {
+                        // The seed's user id has a role (1); any other id is unknown (-1), and the
+                        // client then asks for a new one.
+                        CIsNewUid request = CIsNewUid.Parser.ParseFrom(body);
+                        SIsNewUid have = new SIsNewUid();
+                        have.Have = request.UserId == seed.UserId ? 1 : -1;
+                        replies.Add(Make("SIsNewUid", have));
+                        return replies;
+                    }
+                case "CLogin":
+                    {
+                        CLogin request = CLogin.Parser.ParseFrom(body);
+                        SLogin login = new SLogin();
+                        login.ServerTime = Now();
+                        login.StartServerTime = startTime;
+                        replies.Add(Make("SLogin", login));
+                        // The full snapshot, marked as the login's by its reqid; a god chosen at
+                        // this login is the role's god.
+                        SDiff diff = new SDiff();
+                        diff.Reqid = id;
+                        diff.Role = seed.Role.Clone();
+                        if (request.God != 0)
+                        {
+                            diff.Role.God = request.God;
+                        }
+                        replies.Add(Make("SDiff", diff));
+                        return replies;
+                    }
+                case "CHeart":
+                    {
+                        SHeart heart = new SHeart();
+                        heart.ServerTime = Now();
+                        replies.Add(Make("SHeart", heart));
+                        return replies;
+                    }
+                case "CPay":
+                    // Unpaid: the reply the client waits for, granting nothing.
+                    replies.Add(Diff(id));
+                    return replies;
+                case "CGetRankInfo":
+                    {
+                        int kind = CGetRankInfo.Parser.ParseFrom(body).Kind;
+                        if (kind >= 1 && kind < RankInfoReply.Length)
+                        {
+                            replies.Add(Make(RankInfoReply[kind], null));
+                        }
+                        else
+                        {
+                            replies.Add(Diff(id));
+                        }
+                        return replies;
+                    }
+            }
+            if (UnionDiff.Contains(name))
+            {
+                if (name == "CQuitUnion")
+                {
+                    replies.Add(Diff(id));
+                }
+                PUnionDiff union = new PUnionDiff();
+                union.Reqid = id;
+                union.Diff = new DiffUnionBean();
+                replies.Add(Make("PUnionDiff", union));
+                return replies;
+            }
+            if (OtherReply.TryGetValue(name, out string other))
+            {
+                replies.Add(Make(other, null));
+                return replies;
+            }
+            string reply = "S" + name.Substring(1);
+            if (DiffThenReply.Contains(name) || !ids.ContainsKey(reply))
+            {
+                replies.Add(Diff(id));
+            }
+            if (ids.ContainsKey(reply))
+            {
+                replies.Add(Make(reply, null));
+            }
+            return replies;
+        }
+    }
+
+    /// <summary>
+    /// One client connection: reads frames, prints each request and writes its replies.
+    /// </summary>
+    public class Session
+    {
+        readonly TcpClient client;
+        readonly Protocol protocol;
+
+        public Session(TcpClient client, Protocol protocol)
+        {
+            this.client = client;
+            this.protocol = protocol;
+        }
+
+        public void Run()
+        {
+            string peer = client.Client.RemoteEndPoint.ToString();
+            Console.WriteLine("client connected " + peer);
+            try
+            {
+                NetworkStream stream = client.GetStream();
+                byte[] head = new byte[4];
+                while (true)
+                {
+                    stream.ReadExactly(head, 0, 4);
+                    int len = BinaryPrimitives.ReadInt32LittleEndian(head);
+                    if (len < 4)
+                    {
+                        Console.WriteLine("bad frame length " + len);
+                        break;
+                    }
+                    byte[] frame = new byte[len];
+                    stream.ReadExactly(frame, 0, len);
+                    int id = BinaryPrimitives.ReadInt32LittleEndian(frame);
+                    byte[] body = new byte[len - 4];
+                    Array.Copy(frame, 4, body, 0, body.Length);
+
+                    string name = protocol.NameOf(id);
+                    if (name == null || !name.StartsWith("C"))
+                    {
+                        Console.WriteLine("<- " + id + " (not a request) " + body.Length + " bytes");
+                        continue;
+                    }
+                    Console.WriteLine("<- " + name + " " + id + " " + Protocol.Json(name, body));
+                    foreach (Reply reply in protocol.Answer(name, id, body))
+                    {
+                        byte[] output = new byte[8 + reply.Body.Length];
+                        BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(0), 4 + reply.Body.Length);
+                        BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(4), reply.Id);
+                        Array.Copy(reply.Body, 0, output, 8, reply.Body.Length);
+                        stream.Write(output, 0, output.Length);
+                        Console.WriteLine("-> " + reply.Name + " " + reply.Id);
+                    }
+                }
+            }
+            catch (EndOfStreamException)
+            {
+            }
+            catch (IOException)
+            {
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("session error: " + e);
+            }
+            finally
+            {
+                client.Close();
+                Console.WriteLine("client gone " + peer);
+            }
+        }
+    }
+}
