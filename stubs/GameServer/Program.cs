@@ -55,20 +55,21 @@ namespace GameServer
 
         /// <summary>
         /// The project root, as the engine stand-in finds it: GAME_ROOT, else the first folder
-        /// holding Game.csproj up from the current directory or from this program's folder.
+        /// holding Assets/ or Game.csproj up from the current directory, then from this program's
+        /// folder.
         /// </summary>
         static string FindRoot()
         {
             string env = Environment.GetEnvironmentVariable("GAME_ROOT");
             if (!string.IsNullOrEmpty(env))
             {
-                return env;
+                return Path.GetFullPath(env);
             }
             foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
             {
                 for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
                 {
-                    if (File.Exists(Path.Combine(dir.FullName, "Game.csproj")))
+                    if (Directory.Exists(Path.Combine(dir.FullName, "Assets")) || File.Exists(Path.Combine(dir.FullName, "Game.csproj")))
                     {
                         return dir.FullName;
                     }
