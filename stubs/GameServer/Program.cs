@@ -144,7 +144,6 @@ namespace GameServer
         static readonly Dictionary<string, string> OtherReply = new Dictionary<string, string>
         {
             { "CCollect", "SReadCollectMail" },
-            { "CGetUidFormSDK", "SGetUid" },
         };
 
         /// <summary>
