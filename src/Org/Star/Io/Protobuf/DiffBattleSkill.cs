@@ -14,7 +14,6 @@ namespace Org.Star.Io.Protobuf {
   public sealed class DiffBattleSkill : pb::IMessage<DiffBattleSkill> {
     private pb::UnknownFieldSet _unknownFields;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 
 private static readonly pb::MessageParser<DiffBattleSkill> _parser = new pb::MessageParser<DiffBattleSkill>(() => new DiffBattleSkill());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

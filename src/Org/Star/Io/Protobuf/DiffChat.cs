@@ -5,7 +5,7 @@ using scg = global::System.Collections.Generic;
 namespace Org.Star.Io.Protobuf {
 
   /// <summary>聊天数据</summary>
-  public sealed class DiffChat : pb::IMessage<DiffChat> {
+  public sealed partial class DiffChat : pb::IMessage<DiffChat> {
     private static readonly pb::MessageParser<DiffChat> _parser = new pb::MessageParser<DiffChat>(() => new DiffChat());
     private pb::UnknownFieldSet _unknownFields;
     public static pb::MessageParser<DiffChat> Parser { get { return _parser; } }

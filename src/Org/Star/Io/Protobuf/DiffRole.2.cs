@@ -343,7 +343,6 @@ namespace Org.Star.Io.Protobuf {
     /// Nullable scalar: null means the field was not set in this update, which is different from a
     /// value of zero.
     /// </summary>
-    private long? roleid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public long? Roleid {
       get { return roleid_; }
@@ -352,7 +351,6 @@ namespace Org.Star.Io.Protobuf {
       }
     }
 
-    private long? userid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public long? Userid {
       get { return userid_; }
@@ -361,7 +359,6 @@ namespace Org.Star.Io.Protobuf {
       }
     }
 
-    private string nick_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public string Nick {
       get { return nick_; }
@@ -371,7 +368,6 @@ namespace Org.Star.Io.Protobuf {
       }
     }
 
-    private int? icon_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int? Icon {
       get { return icon_; }
@@ -380,7 +376,6 @@ namespace Org.Star.Io.Protobuf {
       }
     }
 
-    private int? god_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int? God {
       get { return god_; }
@@ -389,7 +384,6 @@ namespace Org.Star.Io.Protobuf {
       }
     }
 
-    private int? level_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int? Level {
       get { return level_; }
@@ -398,7 +392,6 @@ namespace Org.Star.Io.Protobuf {
       }
     }
 
-    private int? fighting_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int? Fighting {
       get { return fighting_; }
@@ -407,7 +400,6 @@ namespace Org.Star.Io.Protobuf {
       }
     }
 
-    private int? strength_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int? Strength {
       get { return strength_; }
@@ -420,7 +412,6 @@ namespace Org.Star.Io.Protobuf {
     /// Changed resource entries, keyed by int id. Entries taken out are listed in ResourceRm
     /// instead.
     /// </summary>
-    private pbc::MapField<int, int> resource_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> Resource {
       get { return resource_; }
@@ -430,49 +421,41 @@ namespace Org.Star.Io.Protobuf {
     /// Removal partner of Resource; the same key may appear in only one of the two in a sensible
     /// update, but nothing here enforces it.
     /// </summary>
-    private pbc::MapField<int, int> resourceRm_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> ResourceRm {
       get { return resourceRm_; }
     }
 
-    private pbc::MapField<int, int> resourceProtect_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> ResourceProtect {
       get { return resourceProtect_; }
     }
 
-    private pbc::MapField<int, int> resourceProtectRm_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> ResourceProtectRm {
       get { return resourceProtectRm_; }
     }
 
-    private pbc::MapField<int, int> attrs_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> Attrs {
       get { return attrs_; }
     }
 
-    private pbc::MapField<int, int> attrsRm_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> AttrsRm {
       get { return attrsRm_; }
     }
 
-    private pbc::MapField<int, int> prop_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> Prop {
       get { return prop_; }
     }
 
-    private pbc::MapField<int, int> propRm_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> PropRm {
       get { return propRm_; }
     }
 
-    private int? regTime_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int? RegTime {
       get { return regTime_; }
@@ -481,7 +464,6 @@ namespace Org.Star.Io.Protobuf {
       }
     }
 
-    private int? lastTime_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int? LastTime {
       get { return lastTime_; }
@@ -493,37 +475,31 @@ namespace Org.Star.Io.Protobuf {
     /// <summary>
     /// Map of grid entries with string values; GridRm lists the ones removed.
     /// </summary>
-    private pbc::MapField<int, string> grid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, string> Grid {
       get { return grid_; }
     }
 
-    private pbc::MapField<int, string> gridRm_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, string> GridRm {
       get { return gridRm_; }
     }
 
-    private pbc::MapField<int, int> area_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> Area {
       get { return area_; }
     }
 
-    private pbc::MapField<int, int> areaRm_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, int> AreaRm {
       get { return areaRm_; }
     }
 
-    private pbc::MapField<int, global::Org.Star.Io.Protobuf.DiffCityQueue> queue_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, global::Org.Star.Io.Protobuf.DiffCityQueue> Queue {
       get { return queue_; }
     }
 
-    private pbc::MapField<int, global::Org.Star.Io.Protobuf.DiffCityQueue> queueRm_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<int, global::Org.Star.Io.Protobuf.DiffCityQueue> QueueRm {
       get { return queueRm_; }
@@ -532,13 +508,11 @@ namespace Org.Star.Io.Protobuf {
     /// <summary>
     /// String-keyed map, unlike most maps here, which use int keys.
     /// </summary>
-    private pbc::MapField<string, string> bigMapSave_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<string, string> BigMapSave {
       get { return bigMapSave_; }
     }
 
-    private pbc::MapField<string, string> bigMapSaveRm_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::MapField<string, string> BigMapSaveRm {
       get { return bigMapSaveRm_; }
@@ -547,7 +521,6 @@ namespace Org.Star.Io.Protobuf {
     /// <summary>
     /// Map position X; as with the other nullable scalars, null means no change was sent.
     /// </summary>
-    private int? mapPosX_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int? MapPosX {
       get { return mapPosX_; }

@@ -26,7 +26,7 @@ namespace Org.Star.Io.Protobuf {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CgtldmVudC5wcm90bxIUb3JnLnN0YXIuaW8ucHJvdG9idWYiLAoLQ1NvbHZl",
-            "RXZmfaGQFYkNlKecUFpAELDoZSRNMdtjirKmqRskOEMqTPaXAmCkwd05skO="));
+            "RXZlbnQSDAoEdHlwZRgBIAEoBRIPCgdldmVudGlkGAIgASgFYgZwcm90bzM="));
       // There are no dependencies. CSolveEvent's properties Type and Eventid are bound in
       // declaration order to the descriptor's fields.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

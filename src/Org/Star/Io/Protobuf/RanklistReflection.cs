@@ -43,7 +43,7 @@ namespace Org.Star.Io.Protobuf {
             "GAsgASgFEhAKCGxhbmd1YWdlGAwgASgFIqwBChZTR2V0UmFua0luZm9Gb3JN",
             "YWNoaW5lEgwKBHR5cGUYASABKAUSEQoJbWFjaGluZWlkGAIgASgFEkQKBGF0",
             "dHIYAyADKAsyNi5vcmcuc3Rhci5pby5wcm90b2J1Zi5TR2V0UmFua0luZm9G",
-            "b3JNYWNoaW5lTorsaVel0dHJFbnRyeRorCglBdHRyRW50cnkSCwoDa2V5GAEgASgF",
+            "b3JNYWNoaW5lLkF0dHJFbnRyeRorCglBdHRyRW50cnkSCwoDa2V5GAEgASgF",
             "Eg0KBXZhbHVlGAIgASgFOgI4ASKbAQoUU0dldFJhbmtJbmZvRm9yQXJlbmES",
             "DAoEdHlwZRgBIAEoBRIMCgRuYW1lGAIgASgJEgwKBGljb24YAyABKAUSEQoJ",
             "dW5pb25uYW1lGAQgASgJEgsKA3ZpcBgFIAEoBRIKCgJsdhgGIAEoBRIOCgZj",

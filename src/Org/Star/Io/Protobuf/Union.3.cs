@@ -37,7 +37,7 @@ public sealed class TDelUnionHelp : pb::IMessage<TDelUnionHelp> {
     // Index 50 ties this class to one position in the descriptor list for the file; if messages
     // are added or reordered there, this index and those of the sibling classes must move with
     // them.
-    get { return global::UnionReflection.Descriptor.MessageTypes[50]; }
+    get { return global::Org.Star.Io.Protobuf.UnionReflection.Descriptor.MessageTypes[50]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -236,7 +236,7 @@ public sealed class CHelpAll : pb::IMessage<CHelpAll> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
     // Index 51 must match this message's position in the file descriptor.
-    get { return global::UnionReflection.Descriptor.MessageTypes[51]; }
+    get { return global::Org.Star.Io.Protobuf.UnionReflection.Descriptor.MessageTypes[51]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -371,7 +371,7 @@ public sealed class THelp : pb::IMessage<THelp> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
     // Index 52 must match this message's position in the file descriptor.
-    get { return global::UnionReflection.Descriptor.MessageTypes[52]; }
+    get { return global::Org.Star.Io.Protobuf.UnionReflection.Descriptor.MessageTypes[52]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
