@@ -1,0 +1,228 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Org.Star.Io.Protobuf {
+
+  #region Messages
+  public sealed partial class CMachineAssembling : pb::IMessage<CMachineAssembling> {
+    private static readonly pb::MessageParser<CMachineAssembling> _parser = new pb::MessageParser<CMachineAssembling>(() => new CMachineAssembling());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CMachineAssembling> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Org.Star.Io.Protobuf.MachineReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CMachineAssembling() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CMachineAssembling(CMachineAssembling other) : this() {
+      type_ = other.type_;
+      machineid_ = other.machineid_;
+      partsid_ = other.partsid_;
+      grooveid_ = other.grooveid_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CMachineAssembling Clone() {
+      return new CMachineAssembling(this);
+    }
+
+    /// <summary>Field number for the "type" field.</summary>
+    public const int TypeFieldNumber = 1;
+    private int type_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Type {
+      get { return type_; }
+      set {
+        type_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "machineid" field.</summary>
+    public const int MachineidFieldNumber = 2;
+    private int machineid_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Machineid {
+      get { return machineid_; }
+      set {
+        machineid_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "partsid" field.</summary>
+    public const int PartsidFieldNumber = 3;
+    private int partsid_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Partsid {
+      get { return partsid_; }
+      set {
+        partsid_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "grooveid" field.</summary>
+    public const int GrooveidFieldNumber = 4;
+    private int grooveid_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Grooveid {
+      get { return grooveid_; }
+      set {
+        grooveid_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CMachineAssembling);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CMachineAssembling other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Type != other.Type) return false;
+      if (Machineid != other.Machineid) return false;
+      if (Partsid != other.Partsid) return false;
+      if (Grooveid != other.Grooveid) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Type != 0) hash ^= Type.GetHashCode();
+      if (Machineid != 0) hash ^= Machineid.GetHashCode();
+      if (Partsid != 0) hash ^= Partsid.GetHashCode();
+      if (Grooveid != 0) hash ^= Grooveid.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Type != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(Type);
+      }
+      if (Machineid != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Machineid);
+      }
+      if (Partsid != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(Partsid);
+      }
+      if (Grooveid != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(Grooveid);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Type != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Type);
+      }
+      if (Machineid != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Machineid);
+      }
+      if (Partsid != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Partsid);
+      }
+      if (Grooveid != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Grooveid);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CMachineAssembling other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Type != 0) {
+        Type = other.Type;
+      }
+      if (other.Machineid != 0) {
+        Machineid = other.Machineid;
+      }
+      if (other.Partsid != 0) {
+        Partsid = other.Partsid;
+      }
+      if (other.Grooveid != 0) {
+        Grooveid = other.Grooveid;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            Type = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            Machineid = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            Partsid = input.ReadInt32();
+            break;
+          }
+          case 32: {
+            Grooveid = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  #endregion
+
+}
+
+#endregion Designer generated code

@@ -1,0 +1,200 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Org.Star.Io.Protobuf {
+
+  #region Messages
+  public sealed partial class PWorldSpeedUp : pb::IMessage<PWorldSpeedUp> {
+    private static readonly pb::MessageParser<PWorldSpeedUp> _parser = new pb::MessageParser<PWorldSpeedUp>(() => new PWorldSpeedUp());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<PWorldSpeedUp> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Org.Star.Io.Protobuf.WorldReflection.Descriptor.MessageTypes[20]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public PWorldSpeedUp() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public PWorldSpeedUp(PWorldSpeedUp other) : this() {
+      roleid_ = other.roleid_;
+      armyid_ = other.armyid_;
+      time_ = other.time_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public PWorldSpeedUp Clone() {
+      return new PWorldSpeedUp(this);
+    }
+
+    /// <summary>Field number for the "roleid" field.</summary>
+    public const int RoleidFieldNumber = 1;
+    private long roleid_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long Roleid {
+      get { return roleid_; }
+      set {
+        roleid_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "armyid" field.</summary>
+    public const int ArmyidFieldNumber = 2;
+    private int armyid_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Armyid {
+      get { return armyid_; }
+      set {
+        armyid_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "time" field.</summary>
+    public const int TimeFieldNumber = 3;
+    private int time_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Time {
+      get { return time_; }
+      set {
+        time_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as PWorldSpeedUp);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(PWorldSpeedUp other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Roleid != other.Roleid) return false;
+      if (Armyid != other.Armyid) return false;
+      if (Time != other.Time) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Roleid != 0L) hash ^= Roleid.GetHashCode();
+      if (Armyid != 0) hash ^= Armyid.GetHashCode();
+      if (Time != 0) hash ^= Time.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Roleid != 0L) {
+        output.WriteRawTag(8);
+        output.WriteInt64(Roleid);
+      }
+      if (Armyid != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Armyid);
+      }
+      if (Time != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(Time);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Roleid != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(Roleid);
+      }
+      if (Armyid != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Armyid);
+      }
+      if (Time != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Time);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(PWorldSpeedUp other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Roleid != 0L) {
+        Roleid = other.Roleid;
+      }
+      if (other.Armyid != 0) {
+        Armyid = other.Armyid;
+      }
+      if (other.Time != 0) {
+        Time = other.Time;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            Roleid = input.ReadInt64();
+            break;
+          }
+          case 16: {
+            Armyid = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            Time = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  #endregion
+
+}
+
+#endregion Designer generated code
