@@ -51,11 +51,11 @@ public class UI_BindAccountTip : BaseDialog
         
         // Handlers are registered once per Init and removed in OnDestroy. Keep both lists in step,
         // or stale handlers will fire on a destroyed dialog.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) SCType.SGetSDKUid, ReceiveSGetSDKUid);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) SCType.SGetUid, ReceiveSGetUid);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) SCType.SBindSDK, ReceiveSBindSDK);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) SCType.SPauseStart, ReceiveSPauseStart);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) SCType.SPauseEnd, ReceiveSPauseEnd);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) CType.SGetSDKUid, ReceiveSGetSDKUid);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) CType.SGetUid, ReceiveSGetUid);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) CType.SBindSDK, ReceiveSBindSDK);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) CType.SPauseStart, ReceiveSPauseStart);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int) CType.SPauseEnd, ReceiveSPauseEnd);
     }
 
     void ReceiveSBindSDK(ProtoBean sdk)
@@ -388,11 +388,11 @@ public class UI_BindAccountTip : BaseDialog
             google.RemoveClickEvent(GoogleHandler);
         }
         
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) SCType.SGetSDKUid, ReceiveSGetSDKUid);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) SCType.SGetUid, ReceiveSGetUid);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) SCType.SBindSDK, ReceiveSBindSDK);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) SCType.SPauseStart, ReceiveSPauseStart);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) SCType.SPauseEnd, ReceiveSPauseEnd);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) CType.SGetSDKUid, ReceiveSGetSDKUid);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) CType.SGetUid, ReceiveSGetUid);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) CType.SBindSDK, ReceiveSBindSDK);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) CType.SPauseStart, ReceiveSPauseStart);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int) CType.SPauseEnd, ReceiveSPauseEnd);
         
         // This removes the Google login hookup that GoogleLogin used for this dialog.
         XSingleton<PlantformManager>.Singleton.RemoveGoogleLogin();
