@@ -2,8 +2,6 @@ using System.Data.Common;
 using Mono.Data.Sqlite;
 using UnityEngine;
 using XLua;
-using DataFunction = BRIRINIA.DataFunction;
-using Debug = DebugUtility.Debug;
 
 /// <summary>
 /// Holds the table names of the local chat, mail and settings database; callers use these constants

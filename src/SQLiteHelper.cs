@@ -13,6 +13,16 @@ public class SQLiteHelper
     private SqliteCommand dbCommand;
     private SqliteDataReader dataReader;
 
+    /// <summary>
+    /// Opens a connection of its own (e.g. GetSQLdb()); the instance methods run on it until
+    /// CloseConnection.
+    /// </summary>
+    public SQLiteHelper(string connectionString)
+    {
+        dbConnection = new SqliteConnection(connectionString);
+        dbConnection.Open();
+    }
+
     public static string GetSQLdb()
     {
         string dataSource = "data source=" + Application.streamingAssetsPath + "/sqlite4unity.db" + ";synchronous = OFF;";

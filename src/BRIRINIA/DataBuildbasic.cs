@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -182,6 +181,14 @@ namespace BRIRINIA
 		public int getIsremove()
 		{
 		    return _isremove;
+		}
+		/// <summary>
+		///Values of isremove: 0 the building cannot be moved, 1 it can
+		/// </summary>
+		public enum IsRemove
+		{
+			NotSale = 0,
+			Sale = 1,
 		}
 		private int _initial;
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 
-using LitJson;
 using System.Security;
 using XLua;
 
@@ -109,7 +108,7 @@ namespace BRIRINIA
 		{
 			if (cache.Count == 0)
 			{
-				cache = DataUtil.ReadTable(getTableName(), new string[]{"x","y"});
+				cache = DataUtil.ReadTable<string, DataMapcity>(getTableName(), new string[]{"x","y"});
 			}
 			return cache.Values.ToList();
 		}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 
-using LitJson;
 using System.Security;
 using XLua;
 
@@ -70,7 +69,7 @@ namespace BRIRINIA
 		{
 			if (cache.Count == 0)
 			{
-				cache = DataUtil.ReadTable(getTableName(), new string[]{"id"});
+				cache = DataUtil.ReadTable<string, DataMaploadprefab>(getTableName(), new string[]{"id"});
 			}
 			// Builds a new list on each call, so changing the list leaves the cache as it is,
 			// though the row objects are shared.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 
-using LitJson;
 using System.Security;
 using XLua;
 
@@ -66,7 +65,7 @@ namespace BRIRINIA
 			{
 				// An empty table leaves the cache empty, so every later call reads the table
 				// again.
-				cache = DataUtil.ReadTable(getTableName(), new string[]{"hour"});
+				cache = DataUtil.ReadTable<string, DataMapnight>(getTableName(), new string[]{"hour"});
 			}
 			return cache.Values.ToList();
 		}

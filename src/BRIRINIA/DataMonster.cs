@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 
-using LitJson;
 using System.Security;
 using XLua;
 
@@ -198,7 +197,7 @@ namespace BRIRINIA
 			// earlier keeps its old rows.
 			if (cache.Count == 0)
 			{
-				cache = DataUtil.ReadTable(getTableName(), new string[]{"id"});
+				cache = DataUtil.ReadTable<string, DataMonster>(getTableName(), new string[]{"id"});
 			}
 			return cache.Values.ToList();
 		}

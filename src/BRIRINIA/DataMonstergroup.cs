@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 
-using LitJson;
 using System.Security;
 using XLua;
 
@@ -77,7 +76,7 @@ namespace BRIRINIA
 		{
 			if (cache.Count == 0)
 			{
-				cache = DataUtil.ReadTable(getTableName(), new string[]{"id"});
+				cache = DataUtil.ReadTable<string, DataMonstergroup>(getTableName(), new string[]{"id"});
 			}
 			return cache.Values.ToList();
 		}

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using LitJson;
-using CFG;
 
 namespace BRIRINIA
 {
