@@ -1,8 +1,5 @@
 #region using
 
-using DR;
-using DR.network;
-using DR.network.socket;
 using UnityEngine;
 using XLua;
 

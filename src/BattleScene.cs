@@ -67,7 +67,7 @@ public class BattleScene : BaseScene
 
                 // The additive "Battle" scene loads only after the ground exists and is unloaded
                 // again in Destroy.
-                SceneManager.LoadSceneAsync("Battle", LoadSceneMode.Additive);
+                UnityEngine.SceneManagement.SceneManager.LoadSceneAsync("Battle", LoadSceneMode.Additive);
                 isLoadGroundComplete = true;
 
                 Util.Log("BattleScene isLoadGroundComplete " + isLoadGroundComplete);
@@ -424,6 +424,6 @@ public class BattleScene : BaseScene
 
         XSingleton<BattleManager>.Singleton.ClearBattleReport();
         XSingleton<SkillManager>.Singleton.ClearShowClone();
-        SceneManager.UnloadSceneAsync("Battle");
+        UnityEngine.SceneManagement.SceneManager.UnloadSceneAsync("Battle");
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using XUPorter;
 using XLua;
 using UnityEngine.U2D;
 using System.Text.RegularExpressions;

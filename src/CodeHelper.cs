@@ -9,6 +9,21 @@ using WorldMap;
 
 public class CodeHelper
 {
+    /// <summary>
+    /// Kind of an item given as a reward: the codes of DropType.
+    /// </summary>
+    public enum EItemType
+    {
+        RESOURCE = 1,
+        ATTR = 2,
+        PROP = 3,
+        MACHINE = 5,
+        SOLDIER = 6,
+        HERO = 7,
+        EQUIP = 8,
+        MACHINE_EQUIP = 9,
+    }
+
     public static string pCameraPath = "Assets/ori_make/prefabs/camera/";
 
     public static string pCitybuildPath = "Assets/ori_make/prefabs/citybuild/";

@@ -4,24 +4,6 @@ using System.Reflection;
 
  
 
-[System.AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-public class TInvokeAttribute : System.Attribute
-{
-    string type;
-    public TInvokeAttribute(string threadtype)
-    {
-        this.type = threadtype;
-    }
-
-    public string Type
-    {
-        get
-        {
-            return type;
-        }
-    }
-}
-
 /// <summary>
 /// Named event bus; each name maps to one combined delegate.
 /// </summary>

@@ -1,5 +1,3 @@
-using header;
-
 /// <summary>
 /// A pooled load request; Destroy resets every field so a reused instance starts from the defaults.
 /// </summary>
@@ -7,6 +5,7 @@ public class LoadFile : PoolObject
 {
 
     public delegate void LoadComplete(LoadFile file);
+    public delegate void LoadError(LoadFile file);
 
     public const string FILE_JPG = ".jpg";
     public const string FILE_PNG = ".png";

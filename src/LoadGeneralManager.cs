@@ -138,8 +138,13 @@ public class LoadGeneralManager : MonoBehaviour
 
 			if(www.error == null)
 			{
-				UnityEngine.Object obj = null;
-				if (target.ResType.Equals(LoadFile.RES_SPRITE_ATLAS))//图集
+				object obj = null;
+				if (target.FileType.Equals(LoadFile.FILE_JSON))
+				{
+					// Text files (the bundle index) are kept as their text.
+					obj = www.text;
+				}
+				else if (target.ResType.Equals(LoadFile.RES_SPRITE_ATLAS))//图集
 				{
 					// Atlases are looked up by name plus extension; other types take the bundle's
 					// main asset.

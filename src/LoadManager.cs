@@ -287,7 +287,7 @@ public class LoadManager :XSingleton<LoadManager>
     {
         // The async parameter is overwritten here, so a value passed in by the caller is never
         // used or updated.
-        async = SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Additive);
+        async = UnityEngine.SceneManagement.SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Additive);
         yield return async;
         if (callback != null)
             callback();

@@ -1,9 +1,5 @@
 #define ENABLE_LOGGING
 using DG.Tweening;
-using Engine;
-using Engine.Event;
-using Engine.TaskSystem;
-using Engine.Utility;
 using Gameplay;
 using System;
 using System.Collections.Generic;

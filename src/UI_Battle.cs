@@ -8,7 +8,7 @@ using UnityEngine.UI;
 using DG.Tweening;
 using Gameplay;
 using BRIRINIA;
-using Engine;
+using static Engine;
 using SyvaTro;
 
 public class UI_Battle : BaseWindow

@@ -1,4 +1,3 @@
-using GameClient;
 using SyvaTro;
 using System;
 using TMPro;

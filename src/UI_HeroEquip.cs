@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using Game;
 using TMPro;
-using Engine;
 using SyvaTro;
 using System.Collections.Generic;
 

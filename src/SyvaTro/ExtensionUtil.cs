@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PrineLiaGame;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
