@@ -1,0 +1,108 @@
+// Stand-in for UnityEngine.ParticleSystem (Unity engine): an effect of particles. Nothing is
+// simulated or drawn; it keeps its settings (with the engine's defaults: 5 seconds, looping,
+// emitting 10 a second, particles living 5 seconds) and whether it has been played. Its main and
+// emission modules are views of those settings, as in the engine: a copy of the module struct
+// still sets the system's values. A ParticleSystemRenderer comes with it.
+using System;
+
+namespace UnityEngine
+{
+    [RequireComponent(typeof(ParticleSystemRenderer))]
+    public sealed class ParticleSystem : Component
+    {
+        [SerializeField] float m_Duration = 5f;
+        [SerializeField] bool m_Looping = true;
+        [SerializeField] float m_StartDelay;
+        [SerializeField] float m_StartLifetime = 5f;
+        [SerializeField] float m_StartSize = 1f;
+        [SerializeField] bool m_EmissionEnabled = true;
+        [SerializeField] float m_RateOverTime = 10f;
+        [NonSerialized] bool m_Playing;
+
+        public MainModule main => new MainModule(this);
+
+        public EmissionModule emission => new EmissionModule(this);
+
+        public float duration => m_Duration;
+
+        public bool loop
+        {
+            get => m_Looping;
+            set => m_Looping = value;
+        }
+
+        public float startDelay
+        {
+            get => m_StartDelay;
+            set => m_StartDelay = value;
+        }
+
+        public float startLifetime
+        {
+            get => m_StartLifetime;
+            set => m_StartLifetime = value;
+        }
+
+        public bool enableEmission
+        {
+            get => m_EmissionEnabled;
+            set => m_EmissionEnabled = value;
+        }
+
+        public float emissionRate
+        {
+            get => m_RateOverTime;
+            set => m_RateOverTime = value;
+        }
+
+        // Whether Play has been called (and the system not destroyed).
+        internal bool isPlaying => m_Playing && IsAlive(this);
+
+        // Plays this system and the systems below it.
+        public void Play()
+        {
+            foreach (ParticleSystem ps in gameObject.GetComponentsInChildren<ParticleSystem>(true))
+                ps.m_Playing = true;
+        }
+
+        public struct MainModule
+        {
+            readonly ParticleSystem m_System;
+
+            internal MainModule(ParticleSystem system) { m_System = system; }
+
+            public float duration => m_System.m_Duration;
+
+            public float startDelayMultiplier
+            {
+                get => m_System.m_StartDelay;
+                set => m_System.m_StartDelay = value;
+            }
+
+            public float startLifetimeMultiplier
+            {
+                get => m_System.m_StartLifetime;
+                set => m_System.m_StartLifetime = value;
+            }
+
+            public float startSizeMultiplier
+            {
+                get => m_System.m_StartSize;
+                set => m_System.m_StartSize = value;
+            }
+        }
+
+        public struct EmissionModule
+        {
+            readonly ParticleSystem m_System;
+
+            internal EmissionModule(ParticleSystem system) { m_System = system; }
+
+            public bool enabled
+            {
+                get => m_System.m_EmissionEnabled;
+                set => m_System.m_EmissionEnabled = value;
+            }
+        }
+    }
+}
