@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.jvalue (Unity engine): one argument value of a raw Java call. There is
+// no Java side; the game names the type only in its Lua bridge signatures.
+namespace UnityEngine
+{
+    public struct jvalue
+    {
+    }
+}
