@@ -5,7 +5,7 @@ using System;
 
 namespace UnityEngine
 {
-    public sealed class AnimationState
+    public sealed class AnimationState : TrackedReference
     {
         internal readonly AnimationClip m_Clip;
         internal readonly string m_Name;
