@@ -16,7 +16,7 @@ namespace UnityEngine
         internal bool m_Done;
         // What it waits for: the next frame (m_ResumeFrame), a time (m_ResumeTime), or an instruction.
         internal int m_ResumeFrame;
-        internal float m_ResumeTime = float.NegativeInfinity;
+        internal double m_ResumeTime = double.NegativeInfinity;
         internal YieldInstruction m_WaitingOn;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
@@ -32,7 +32,7 @@ namespace UnityEngine
         {
             get
             {
-                if (Time.frameCount < m_ResumeFrame || Time.time < m_ResumeTime) return false;
+                if (Time.frameCount < m_ResumeFrame || !Time.Due(m_ResumeTime)) return false;
                 if (m_WaitingOn != null && m_WaitingOn.KeepWaiting) return false;
                 return true;
             }
@@ -42,7 +42,7 @@ namespace UnityEngine
         internal void Step()
         {
             m_WaitingOn = null;
-            m_ResumeTime = float.NegativeInfinity;
+            m_ResumeTime = double.NegativeInfinity;
             while (!m_Done)
             {
                 IEnumerator top = m_Stack.Peek();
@@ -72,7 +72,7 @@ namespace UnityEngine
                         m_Stack.Push(nested);
                         continue;
                     case WaitForSeconds wait:
-                        m_ResumeTime = Time.time + wait.m_Seconds;
+                        m_ResumeTime = Time.timeAsDouble + wait.m_Seconds;
                         return;
                     case YieldInstruction instruction:
                         m_WaitingOn = instruction;

@@ -24,17 +24,17 @@ namespace UnityEngine
             string trace = exception.StackTrace ?? string.Empty;
             string frames = string.Join(" | ", trace.Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries));
             string text = $"{exception.GetType().FullName}: {exception.Message}".Replace('\n', ' ');
-            Output(LogType.Exception, frames.Length > 0 ? text + " | " + frames : text, trace);
+            Output(LogType.Exception, frames.Length > 0 ? text + " | " + frames : text, text, trace);
         }
 
         static void Write(LogType type, object message, Object context)
         {
             string text = message is null ? "Null" : message.ToString();
             string trace = type == LogType.Log ? string.Empty : new StackTrace(2, true).ToString();
-            Output(type, text, trace);
+            Output(type, text, text, trace);
         }
 
-        static void Output(LogType type, string text, string trace)
+        static void Output(LogType type, string line, string text, string trace)
         {
             string level = type switch
             {
@@ -45,7 +45,7 @@ namespace UnityEngine
                 _ => "Exception",
             };
             lock (s_Lock)
-                Console.Out.WriteLine($"[{level}] {text}");
+                Console.Out.WriteLine($"[{level}] {line}");
             Application.OnLogMessage(text, trace, type);
         }
     }

@@ -12,7 +12,7 @@ namespace UnityEngine
         {
             internal MonoBehaviour Owner;
             internal string Method;
-            internal float Due;
+            internal double Due;
             internal float Rate;   // not above zero: once
             internal long Order;
             internal bool Cancelled;
@@ -24,7 +24,7 @@ namespace UnityEngine
         internal static void Add(MonoBehaviour owner, string method, float delay, float rate)
         {
             if (!Object.IsAlive(owner)) return;
-            s_Pending.Add(new Pending { Owner = owner, Method = method, Due = Time.time + System.Math.Max(0f, delay), Rate = rate, Order = s_Order++ });
+            s_Pending.Add(new Pending { Owner = owner, Method = method, Due = Time.timeAsDouble + System.Math.Max(0f, delay), Rate = rate, Order = s_Order++ });
         }
 
         internal static void Cancel(MonoBehaviour owner, string method)
@@ -46,8 +46,7 @@ namespace UnityEngine
         internal static void Tick()
         {
             if (s_Pending.Count == 0) return;
-            float now = Time.time;
-            var due = s_Pending.FindAll(p => p.Due <= now);
+            var due = s_Pending.FindAll(p => Time.Due(p.Due));
             due.Sort((a, b) => a.Due != b.Due ? a.Due.CompareTo(b.Due) : a.Order.CompareTo(b.Order));
             foreach (Pending p in due)
             {

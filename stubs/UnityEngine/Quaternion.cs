@@ -138,7 +138,7 @@ namespace UnityEngine
             if (d < 0) d += 360.0;
             // Values a rounding step below 360 are 0.
             if (d > 359.9999) d = 0.0;
-            return (float)d;
+            return (float)(d + 0.0);
         }
 
         public bool Equals(Quaternion other) => x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);

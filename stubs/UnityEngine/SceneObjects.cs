@@ -18,7 +18,7 @@ namespace UnityEngine
         static readonly List<Transform> s_Roots = new List<Transform>();
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         static readonly List<MonoBehaviour> s_NotStarted = new List<MonoBehaviour>();
-        static readonly List<(Object obj, float due)> s_PendingDestroy = new List<(Object, float)>();
+        static readonly List<(Object obj, double due)> s_PendingDestroy = new List<(Object, double)>();
 
         internal static IReadOnlyList<MonoBehaviour> Behaviours => s_Behaviours;
 
@@ -229,11 +229,7 @@ namespace UnityEngine
         internal static void SetParent(Transform t, Transform p, bool worldPositionStays)
         {
             if (p == t.m_Parent && (p != null || s_Roots.Contains(t) || t.m_GameObject.m_IsAsset))
-            {
-                // Same parent: it only moves to the end of its siblings.
-                if (p != null) { p.m_Children.Remove(t); p.m_Children.Add(t); }
                 return;
-            }
             for (Transform a = p; a != null; a = a.m_Parent)
                 if (a == t)
                 {
@@ -292,7 +288,7 @@ namespace UnityEngine
         internal static void DestroyLater(Object obj, float t)
         {
             if (!Object.IsAlive(obj)) return;
-            float due = Time.time + Math.Max(0f, t);
+            double due = Time.timeAsDouble + Math.Max(0f, t);
             for (int i = 0; i < s_PendingDestroy.Count; i++)
                 if (ReferenceEquals(s_PendingDestroy[i].obj, obj))
                 {
@@ -306,11 +302,10 @@ namespace UnityEngine
         internal static void RunPendingDestroys()
         {
             if (s_PendingDestroy.Count == 0) return;
-            float now = Time.time;
             var due = new List<Object>();
             s_PendingDestroy.RemoveAll(e =>
             {
-                if (e.due > now) return false;
+                if (!Time.Due(e.due)) return false;
                 due.Add(e.obj);
                 return true;
             });
