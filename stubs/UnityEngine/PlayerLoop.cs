@@ -2,13 +2,16 @@
 // frame loop. The host (stubs/Player) and the tests drive the game with it.
 //
 // One frame (RunFrame): Time advances by a fixed step (1/Application.targetFrameRate when that
-// is set above zero, else 1/30 s); Start goes to scripts that have not had it; then FixedUpdate,
-// Update, the coroutines whose wait is over, the Invoke/InvokeRepeating calls that are due, the
-// other stand-ins' per-frame work (tweens ...), LateUpdate; then the objects that Destroy asked
-// for are destroyed (OnDisable, OnDestroy). Awake and OnEnable are not waited for: they are sent
-// at once when a script is added to, or instantiated in, an active hierarchy. A message goes to
-// scripts that are enabled on active objects; an exception in one is logged and the frame goes on.
-// After Application.Quit the frame ends, every script gets OnApplicationQuit, and no more frames run.
+// is set above zero, else 1/30 s); Start goes to the scripts that have not had it; then
+// FixedUpdate, Update, the coroutines whose wait is over, the work posted to the main thread's
+// SynchronizationContext, the Invoke/InvokeRepeating calls that are due, the other stand-ins'
+// per-frame work (tweens ...), LateUpdate; then the objects that Destroy asked for are destroyed
+// (OnDisable, OnDestroy). Awake and OnEnable are not waited for: they are sent at once when a
+// script is added to, or instantiated in, an active hierarchy. A message goes to scripts that are
+// enabled on active objects; an exception in one is logged and the frame goes on. The thread that
+// adds scripts and runs frames is the main thread: SynchronizationContext.Current there is the
+// engine's (FrameSynchronizationContext.cs). After Application.Quit the frame ends, every script
+// gets OnApplicationQuit, and no more frames run.
 using System;
 
 namespace UnityEngine
@@ -41,11 +44,13 @@ namespace UnityEngine
         public static bool RunFrame()
         {
             if (s_Quit) return false;
+            FrameSynchronizationContext.Enter();
             Time.BeginFrame(Step);
             SceneObjects.RunStarts();
             SendToActive("FixedUpdate");
             SendToActive("Update");
             Coroutines.Tick();
+            FrameSynchronizationContext.RunPosted();
             Invokes.Tick();
             FrameUpdate?.Invoke();
             SendToActive("LateUpdate");
@@ -95,6 +100,7 @@ namespace UnityEngine
             SceneObjects.DestroyAll();
             Coroutines.Clear();
             Invokes.Clear();
+            FrameSynchronizationContext.Clear();
             AssetRule.Clear();
             Resetting?.Invoke();
             Application.ResetState();

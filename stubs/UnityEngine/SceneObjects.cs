@@ -50,6 +50,7 @@ namespace UnityEngine
         {
             if (type == null) throw new ArgumentNullException("componentType");
             if (!Object.IsAlive(go)) return null;
+            FrameSynchronizationContext.Enter();
             if (!typeof(Component).IsAssignableFrom(type) || type.IsAbstract)
             {
                 Debug.LogError($"AddComponent asking for invalid type {type.FullName}");
