@@ -62,7 +62,8 @@ namespace UnityEngine
 
         static readonly Dictionary<string, Object> s_Kept = new Dictionary<string, Object>();
         static readonly Dictionary<Type, Func<string, string, Object>> s_BlankMakers = new Dictionary<Type, Func<string, string, Object>>();
-        static readonly Dictionary<string, Type> s_ScriptByName = new Dictionary<string, Type>();
+        static Dictionary<string, Type> s_ScriptByName;
+        static int s_AssembliesIndexed;
         static readonly object s_Lock = new object();
 
         // ---- Loading ----
@@ -222,21 +223,26 @@ namespace UnityEngine
             return go;
         }
 
-        // The game's MonoBehaviour class of that name (in any namespace), if one is loaded.
+        // The game's MonoBehaviour class of that name (in any namespace; the global one first), if
+        // one is loaded.
         static Type ScriptNamed(string name)
         {
             lock (s_Lock)
             {
-                if (s_ScriptByName.TryGetValue(name, out Type found)) return found;
-                Assembly stubs = typeof(MonoBehaviour).Assembly;
-                found = AppDomain.CurrentDomain.GetAssemblies()
-                    .Where(a => a != stubs && !a.IsDynamic)
-                    .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-                    .Where(t => t.Name == name && typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition)
-                    .OrderBy(t => t.Namespace == null ? 0 : 1).ThenBy(t => t.FullName, StringComparer.Ordinal)
-                    .FirstOrDefault();
-                if (found != null) s_ScriptByName[name] = found;
-                return found;
+                Assembly[] assemblies = AppDomain.CurrentDomain.GetAssemblies();
+                if (s_ScriptByName == null || assemblies.Length != s_AssembliesIndexed)
+                {
+                    Assembly stubs = typeof(MonoBehaviour).Assembly;
+                    s_ScriptByName = assemblies
+                        .Where(a => a != stubs && !a.IsDynamic)
+                        .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                        .Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition)
+                        .OrderBy(t => t.Namespace == null ? 0 : 1).ThenBy(t => t.FullName, StringComparer.Ordinal)
+                        .GroupBy(t => t.Name)
+                        .ToDictionary(g => g.Key, g => g.First());
+                    s_AssembliesIndexed = assemblies.Length;
+                }
+                return s_ScriptByName.TryGetValue(name, out Type found) ? found : null;
             }
         }
 

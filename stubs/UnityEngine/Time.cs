@@ -9,7 +9,7 @@ namespace UnityEngine
         static double s_Realtime;
 
         // The step of the frame being run, scaled by timeScale.
-        public static float deltaTime { get; private set; }
+        public static float deltaTime { get; private set; } = 1f / 30f;
 
         // Scaled seconds since the start, at the beginning of this frame.
         public static float time => (float)s_Time;
