@@ -41,7 +41,6 @@ namespace UnityEngine
                 LogType.Log => "Log",
                 LogType.Warning => "Warning",
                 LogType.Error => "Error",
-                LogType.Assert => "Assert",
                 _ => "Exception",
             };
             lock (s_Lock)
