@@ -14,13 +14,12 @@ namespace Org.Star.Io.Protobuf {
   public sealed class DiffBattleSkill : pb::IMessage<DiffBattleSkill> {
     private pb::UnknownFieldSet _unknownFields;
 
-
 private static readonly pb::MessageParser<DiffBattleSkill> _parser = new pb::MessageParser<DiffBattleSkill>(() => new DiffBattleSkill());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static global::Google.Protobuf.MessageParser<DiffBattleSkill> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor {
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
