@@ -24,12 +24,12 @@ namespace XLua
 
         /// <summary>
         /// Calls the function pushed at errFunc + 1 with the nArgs values above it, leaving nResults
-        /// results from errFunc + 1 on. A script error resets the stack below the handler and is
-        /// thrown as a LuaException.
+        /// results from errFunc + 1 on, and returns the call's status (0, LUA_OK). A script error
+        /// resets the stack below the handler and is thrown as a LuaException.
         /// </summary>
-        public void PCall(IntPtr L, int nArgs, int nResults, int errFunc)
+        public int PCall(IntPtr L, int nArgs, int nResults, int errFunc)
         {
-            luaEnv.Call(L, nArgs, nResults, errFunc, errFunc - 1);
+            return luaEnv.Call(L, nArgs, nResults, errFunc, errFunc - 1);
         }
 
         private static readonly MethodInfo invokeMethod = typeof(DelegateBridgeBase).GetMethod(nameof(Invoke), BindingFlags.Instance | BindingFlags.NonPublic);

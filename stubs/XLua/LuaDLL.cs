@@ -10,6 +10,9 @@ namespace XLua.LuaDLL
 
     public static class Lua
     {
+        /// <summary>The same kind of function, named through the class (some wrappers alias LuaDLL to XLua.LuaDLL.Lua).</summary>
+        public delegate int lua_CSFunction(IntPtr L);
+
         internal static KeraLua.Lua State(IntPtr L)
         {
             KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);

@@ -243,18 +243,21 @@ return helpers
 
         /// <summary>
         /// pcall of the function below the nArgs arguments on top of L, with the handler at errFunc.
-        /// On a script error the stack goes back to resetTop and the error is thrown.
+        /// On a script error the stack goes back to resetTop and the error is thrown; else the status
+        /// (LUA_OK) is returned.
         /// </summary>
-        internal void Call(IntPtr L, int nArgs, int nResults, int errFunc, int resetTop)
+        internal int Call(IntPtr L, int nArgs, int nResults, int errFunc, int resetTop)
         {
             KeraLua.Lua thread = LuaDLL.Lua.State(L);
-            if (thread.PCall(nArgs, nResults, errFunc) != KeraLua.LuaStatus.OK)
+            KeraLua.LuaStatus status = thread.PCall(nArgs, nResults, errFunc);
+            if (status != KeraLua.LuaStatus.OK)
             {
                 string message = thread.IsStringOrNumber(-1) ? thread.ToString(-1, false)
                     : "error object is a " + thread.TypeName(thread.Type(-1)) + " value";
                 thread.SetTop(resetTop);
                 throw new LuaException(message);
             }
+            return (int)status;
         }
 
         /// <summary>Pushes the error handler, then the helper function called name; returns the handler's index.</summary>
