@@ -9,7 +9,7 @@ using UnityEngine.U2D;
 /// Sets UI Image sprites from sprite atlases, loading each atlas on first use and caching it by
 /// name for later calls.
 /// </summary>
-public class AtlasHelper
+public static class AtlasHelper
 {
     private static Dictionary<string, SpriteAtlas> atlas = new Dictionary<string, SpriteAtlas>();
 
@@ -42,7 +42,7 @@ public class AtlasHelper
     /// _type picks which data table supplies the icon name; the atlas is then looked up from that
     /// name.
     /// </summary>
-    public static void SetTexture(UnityEngine.UI.Image img, int _type, int id)
+    public static void SetTexture(this UnityEngine.UI.Image img, int _type, int id)
     {
         string AtlasName = string.Empty;
         string imageName = string.Empty;
@@ -99,7 +99,7 @@ public class AtlasHelper
         }
     }
 
-    public static void SetTexture(UnityEngine.UI.Image img, string imageName)
+    public static void SetTexture(this UnityEngine.UI.Image img, string imageName)
     {
         string AtlasName = string.Empty;
         FindAtlasName(ref AtlasName, imageName);
@@ -120,7 +120,7 @@ public class AtlasHelper
         SetTextureByPath(img, "SkillAtlas", imageName);
     }
 
-    public static void SetColorTexture(UnityEngine.UI.Image img, int color)
+    public static void SetColorTexture(this UnityEngine.UI.Image img, int color)
     {
         // Color is appended after a literal 0: 3 gives item_color_03, but 12 gives item_color_012.
         SetTextureByPath(img, "CommonAtlas", "item_color_0" + color);
@@ -164,7 +164,7 @@ public class AtlasHelper
         SetTextureByPath(img, "CommonAtlas", "item_img_" + (40 + num));
     }
 
-    public static void SetTextureByPath(UnityEngine.UI.Image img, string AtlasName, string imageName)
+    public static void SetTextureByPath(this UnityEngine.UI.Image img, string AtlasName, string imageName)
     {
         SetTextureByPath(img, AtlasName, imageName, null);
     }

@@ -7,7 +7,7 @@ using TMPro;
 using Gameplay;
 using WorldMap;
 
-public class CodeHelper
+public static class CodeHelper
 {
     /// <summary>
     /// Kind of an item given as a reward: the codes of DropType.
@@ -719,7 +719,7 @@ public class CodeHelper
     }
 
     //设置图片置灰
-    public static void SetShader(Image m_image, eBtnEffectTpye type)
+    public static void SetShader(this Image m_image, eBtnEffectTpye type)
     {
         // An image that has no material at all is left untouched in both modes.
         if (m_image.material == null)

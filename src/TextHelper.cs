@@ -6,7 +6,7 @@ using TMPro;
 /// UIText辅助类
 /// </summary>
 [Hotfix]
-public class TextHelper
+public static class TextHelper
 {
     /// <summary>
     /// 设置下划线
@@ -173,7 +173,7 @@ public class TextHelper
     /// </summary>
     /// <param name="_text"></param>
     /// <param name="_enum"></param>
-    public static void SetTextColor(TextMeshProUGUI _text, Enum_LabelType _enum)
+    public static void SetTextColor(this TextMeshProUGUI _text, Enum_LabelType _enum)
     {
         if (_text == null)
             return;

@@ -21,6 +21,11 @@ public class WindowManager : XSingleton<WindowManager>
     // UI标识
     public static bool UIFlag = false;
 
+    public static WindowManager Instance
+    {
+        get { return Singleton; }
+    }
+
     //用于计算延时
     private float time = 0f;
     //两个Update之间的间隔
@@ -198,7 +203,7 @@ public class WindowManager : XSingleton<WindowManager>
     /// a time. A cached window is shown again at once; otherwise the prefab loads asynchronously
     /// and the callback runs only when that load succeeds.
     /// </summary>
-    public void OpenWindow(string name, OpenWindowCallBack callBack, bool dontDestroy = false)
+    public void OpenWindow(string name, OpenWindowCallBack callBack = null, bool dontDestroy = false)
     {
         DestroyAllWindow();
 
@@ -498,7 +503,7 @@ public class WindowManager : XSingleton<WindowManager>
 
     #region " 对话框 相关
 
-    public void OpenDialog(string name, OpenWindowCallBack callBack, bool dontDestroy = false)
+    public void OpenDialog(string name, OpenWindowCallBack callBack = null, bool dontDestroy = false)
     {
         if (!dialogCache.ContainsKey(name))
         {
