@@ -4,6 +4,7 @@ using UnityEngine;
 using Gameplay;
 using BRIRINIA;
 using XLua;
+using Org.Star.Io.Protobuf;
 
 [Hotfix]
 [ResourceAttr(Name = "UIEventsManager")]

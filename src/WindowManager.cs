@@ -73,7 +73,7 @@ public class WindowManager : XSingleton<WindowManager>
             {
                 return;
             }
-            GameObject go = GameObject.Instantiate(@file._Data) as GameObject;
+            GameObject go = GameObject.Instantiate(@file._Data as GameObject);
 
             if (null != go)
             {
@@ -241,7 +241,7 @@ public class WindowManager : XSingleton<WindowManager>
             {
                 return;
             }
-            GameObject go = GameObject.Instantiate(@file._Data) as GameObject;
+            GameObject go = GameObject.Instantiate(@file._Data as GameObject);
 
             if (null != go)
             {
@@ -526,7 +526,7 @@ public class WindowManager : XSingleton<WindowManager>
                 {
                     return;
                 }
-                GameObject go = GameObject.Instantiate(@file._Data) as GameObject;
+                GameObject go = GameObject.Instantiate(@file._Data as GameObject);
                 if (null != go)
                 {
                     go.name = name;
