@@ -55,6 +55,7 @@ namespace UnityEngine
             FrameUpdate?.Invoke();
             SendToActive("LateUpdate");
             SceneObjects.RunPendingDestroys();
+            SceneObjects.Compact();
             if (s_QuitRequested)
             {
                 s_Quit = true;

@@ -18,6 +18,7 @@ namespace UnityEngine
         static readonly List<Transform> s_Roots = new List<Transform>();
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         static readonly List<MonoBehaviour> s_NotStarted = new List<MonoBehaviour>();
+        static bool s_HasDead;
         static readonly List<(Object obj, double due)> s_PendingDestroy = new List<(Object, double)>();
 
         internal static IReadOnlyList<MonoBehaviour> Behaviours => s_Behaviours;
@@ -388,14 +389,19 @@ namespace UnityEngine
             Forget(c);
         }
 
+        // Destroyed scripts leave the lists when the frame's destruction is over (Compact).
         static void Forget(Component c)
         {
             c.m_Destroyed = true;
-            if (c is MonoBehaviour mb)
-            {
-                s_Behaviours.Remove(mb);
-                s_NotStarted.Remove(mb);
-            }
+            s_HasDead |= c is MonoBehaviour;
+        }
+
+        internal static void Compact()
+        {
+            if (!s_HasDead) return;
+            s_HasDead = false;
+            s_Behaviours.RemoveAll(mb => mb.m_Destroyed);
+            s_NotStarted.RemoveAll(mb => mb.m_Destroyed);
         }
 
         // ---- Finding ----
@@ -454,6 +460,7 @@ namespace UnityEngine
             s_Behaviours.Clear();
             s_NotStarted.Clear();
             s_PendingDestroy.Clear();
+            s_HasDead = false;
         }
     }
 }
