@@ -10,7 +10,8 @@
 //     there is one. It is an asset (outside the scene: no messages) until it is instantiated.
 //     A component type asked for is that component on the placeholder.
 //   - Inside a placeholder (and in its Instantiate copies) Transform.Find makes a missing child
-//     (and the rest of its path) as a blank placeholder child; GetComponent<T> adds a missing T;
+//     (and the rest of its path) as a blank placeholder child; GetComponent<T> (and
+//     GetComponentInChildren<T>, when no child has one) adds a missing T to the object;
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component); such a

@@ -2,7 +2,7 @@
 // components, an active state, a tag and a layer. Components are found by type (exact or derived,
 // interfaces too); activation sends Awake/OnEnable/OnDisable like the engine (SceneObjects.cs).
 // A GameObject that stands in for a missing prefab (a placeholder, see AssetRule.cs) adds a
-// component that GetComponent asks for and does not have.
+// component that GetComponent (or GetComponentInChildren) asks for and does not find.
 using System;
 using System.Collections.Generic;
 
@@ -97,6 +97,8 @@ namespace UnityEngine
         {
             foreach (Component c in ComponentsInChildren(typeof(T), includeInactive))
                 return (T)(object)c;
+            if (m_Placeholder && IsAlive(this) && (includeInactive || activeInHierarchy))
+                return (T)(object)AssetRule.AddMissingComponent(this, typeof(T));
             return default;
         }
 
