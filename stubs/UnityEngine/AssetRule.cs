@@ -42,7 +42,6 @@
 //   GameObject Placeholder(string name)                a new placeholder prefab (not kept).
 //   void Clear()                                       forgets every kept asset.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

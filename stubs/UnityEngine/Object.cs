@@ -2,7 +2,6 @@
 // that has been destroyed compares equal to null and tests false, as in the engine.
 // Instantiate copies (see ObjectCopier.cs) and Destroy (see SceneObjects.cs) are the engine's.
 using System;
-using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 namespace UnityEngine
