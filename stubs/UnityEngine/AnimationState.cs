@@ -21,7 +21,8 @@ namespace UnityEngine
             m_Clip = clip;
         }
 
-        // Seconds into the clip; setting it starts the clip's events again from there.
+        // Seconds into the clip; setting it starts the clip's events again from there (an event
+        // before the start counts as at the start, one after the end as at the end).
         public float time
         {
             get => m_Time;
@@ -30,7 +31,7 @@ namespace UnityEngine
                 m_Time = value;
                 m_NextEvent = 0;
                 var events = m_Clip.EventList;
-                while (m_NextEvent < events.Count && Math.Min(events[m_NextEvent].time, length) < value) m_NextEvent++;
+                while (m_NextEvent < events.Count && Math.Clamp(events[m_NextEvent].time, 0f, Math.Max(0f, length)) < value) m_NextEvent++;
             }
         }
 
