@@ -4,7 +4,7 @@ namespace UnityEngine
 {
     public sealed class AudioClip : Object
     {
-        [SerializeField] float m_Length;
+        [SerializeField] float m_Length = 0f;
 
         internal AudioClip() { }
 

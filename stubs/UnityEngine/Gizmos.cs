@@ -6,6 +6,11 @@ namespace UnityEngine
     {
         static Color s_Color = Color.white;
 
+        static Gizmos()
+        {
+            PlayerLoop.Resetting += () => s_Color = Color.white;
+        }
+
         public static Color color
         {
             get => s_Color;

@@ -8,6 +8,11 @@ namespace UnityEngine
     {
         static bool s_MultiTouchEnabled = true;
 
+        static Input()
+        {
+            PlayerLoop.Resetting += () => s_MultiTouchEnabled = true;
+        }
+
         public static Vector3 mousePosition => Vector3.zero;
 
         public static int touchCount => 0;
@@ -28,7 +33,5 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) => false;
 
         public static bool GetMouseButtonUp(int button) => false;
-
-        internal static void ResetState() => s_MultiTouchEnabled = true;
     }
 }

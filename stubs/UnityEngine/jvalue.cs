@@ -2,7 +2,9 @@
 // no Java side; the game names the type only in its Lua bridge signatures.
 namespace UnityEngine
 {
+#pragma warning disable CS8981 // the engine's own lower-case name
     public struct jvalue
     {
     }
+#pragma warning restore CS8981
 }
