@@ -7,7 +7,8 @@
 //   - ScreenSpaceCamera: the size of the screen, facing the camera planeDistance in front of it,
 //     scaled to fill the camera's view there;
 //   - WorldSpace: left where the game puts it.
-// The placing is done when those values change and again every frame (the camera may move).
+// The placing is done, for canvases in the scene (not prefab assets), when those values change
+// and again every frame (the camera may move).
 using System;
 using System.Collections.Generic;
 
@@ -81,7 +82,8 @@ namespace UnityEngine
 
         void Place()
         {
-            if (!IsAlive(this) || !(transform is RectTransform rt) || m_RenderMode == RenderMode.WorldSpace || !IsRoot)
+            if (!IsAlive(this) || m_GameObject == null || !SceneObjects.IsLive(m_GameObject) || !(transform is RectTransform rt)
+                || m_RenderMode == RenderMode.WorldSpace || !IsRoot)
                 return;
             float w = Screen.width, h = Screen.height;
             rt.anchorMin = Vector2.zero;

@@ -70,7 +70,7 @@ namespace UnityEngine
         {
             sb.Append('{');
             bool first = true;
-            foreach (FieldInfo f in ObjectCopier.SerializedFields(type))
+            foreach (FieldInfo f in Fields(type))
             {
                 if (!first) sb.Append(',');
                 first = false;
@@ -150,7 +150,7 @@ namespace UnityEngine
 
         static void ReadObject(JsonElement json, object target, int depth)
         {
-            foreach (FieldInfo f in ObjectCopier.SerializedFields(target.GetType()))
+            foreach (FieldInfo f in Fields(target.GetType()))
             {
                 if (!json.TryGetProperty(f.Name, out JsonElement value)) continue;
                 if (TryRead(value, f.FieldType, f.GetValue(target), depth + 1, out object result))
@@ -240,6 +240,15 @@ namespace UnityEngine
         }
 
         // ---- Types ----
+
+        // The serialized fields, less the engine's own ones of a script (its enabled flag ...):
+        // those of the script's class and the game's classes above it.
+        static IEnumerable<FieldInfo> Fields(Type type)
+        {
+            foreach (FieldInfo f in ObjectCopier.SerializedFields(type))
+                if (!(typeof(Object).IsAssignableFrom(f.DeclaringType) && f.DeclaringType.Assembly == typeof(Object).Assembly))
+                    yield return f;
+        }
 
         // The element type of an array or List<T> the engine serializes, else null.
         static Type ElementType(Type type)
