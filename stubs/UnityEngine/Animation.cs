@@ -8,13 +8,12 @@
 // prefab (AssetRule.cs) a clip asked for by name that the component lacks is added as a blank one
 // (length 0), as the prefab would have had it; elsewhere a missing clip is null.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine
 {
-    public sealed class Animation : Behaviour, IEnumerable
+    public sealed class Animation : Behaviour
     {
         static readonly List<Animation> s_Live = new List<Animation>();
 
@@ -87,8 +86,6 @@ namespace UnityEngine
         public void CrossFade(string animation) => CrossFade(animation, 0.3f);
 
         public void CrossFade(string animation, float fadeLength) => Play(animation);
-
-        public IEnumerator GetEnumerator() => new List<AnimationState>(States.Values).GetEnumerator();
 
         // ---- Clips and states ----
 

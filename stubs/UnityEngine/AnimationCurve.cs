@@ -11,7 +11,7 @@ namespace UnityEngine
     {
         [SerializeField] Keyframe[] m_Keys;
 
-        public AnimationCurve(params Keyframe[] keys)
+        internal AnimationCurve(params Keyframe[] keys)
         {
             m_Keys = keys != null ? (Keyframe[])keys.Clone() : new Keyframe[0];
             Array.Sort(m_Keys, (a, b) => a.time.CompareTo(b.time));
@@ -19,7 +19,7 @@ namespace UnityEngine
 
         public AnimationCurve() : this(new Keyframe[0]) { }
 
-        public Keyframe[] keys
+        internal Keyframe[] keys
         {
             get => (Keyframe[])m_Keys.Clone();
             set
@@ -29,7 +29,7 @@ namespace UnityEngine
             }
         }
 
-        public float Evaluate(float time)
+        internal float Evaluate(float time)
         {
             if (m_Keys == null || m_Keys.Length == 0) return 0f;
             if (time <= m_Keys[0].time) return m_Keys[0].value;

@@ -39,7 +39,7 @@ namespace UnityEngine
             set => m_FieldOfView = value;
         }
 
-        public bool orthographic
+        internal bool orthographic
         {
             get => m_Orthographic;
             set => m_Orthographic = value;

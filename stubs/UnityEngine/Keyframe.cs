@@ -2,11 +2,11 @@
 // time, with the slopes the curve has coming in and going out.
 namespace UnityEngine
 {
-    public struct Keyframe
+    internal struct Keyframe
     {
-        public Keyframe(float time, float value) : this(time, value, 0f, 0f) { }
+        internal Keyframe(float time, float value) : this(time, value, 0f, 0f) { }
 
-        public Keyframe(float time, float value, float inTangent, float outTangent)
+        internal Keyframe(float time, float value, float inTangent, float outTangent)
         {
             this.time = time;
             this.value = value;

@@ -13,7 +13,7 @@ namespace UnityEngine
 
         static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI" };
 
-        public int value
+        internal int value
         {
             get => m_Mask;
             set => m_Mask = value;

@@ -12,7 +12,7 @@ namespace UnityEngine
     {
         [SerializeField] float m_Duration = 5f;
         [SerializeField] bool m_Looping = true;
-        [SerializeField] float m_StartDelay;
+        [SerializeField] float m_StartDelay = 0f;
         [SerializeField] float m_StartLifetime = 5f;
         [SerializeField] float m_StartSize = 1f;
         [SerializeField] bool m_EmissionEnabled = true;
@@ -25,35 +25,15 @@ namespace UnityEngine
 
         public float duration => m_Duration;
 
-        public bool loop
-        {
-            get => m_Looping;
-            set => m_Looping = value;
-        }
+        public bool loop => m_Looping;
 
-        public float startDelay
-        {
-            get => m_StartDelay;
-            set => m_StartDelay = value;
-        }
+        public float startDelay => m_StartDelay;
 
-        public float startLifetime
-        {
-            get => m_StartLifetime;
-            set => m_StartLifetime = value;
-        }
+        public float startLifetime => m_StartLifetime;
 
-        public bool enableEmission
-        {
-            get => m_EmissionEnabled;
-            set => m_EmissionEnabled = value;
-        }
+        public bool enableEmission => m_EmissionEnabled;
 
-        public float emissionRate
-        {
-            get => m_RateOverTime;
-            set => m_RateOverTime = value;
-        }
+        public float emissionRate => m_RateOverTime;
 
         // Whether Play has been called (and the system not destroyed).
         internal bool isPlaying => m_Playing && IsAlive(this);
@@ -73,17 +53,9 @@ namespace UnityEngine
 
             public float duration => m_System.m_Duration;
 
-            public float startDelayMultiplier
-            {
-                get => m_System.m_StartDelay;
-                set => m_System.m_StartDelay = value;
-            }
+            public float startDelayMultiplier => m_System.m_StartDelay;
 
-            public float startLifetimeMultiplier
-            {
-                get => m_System.m_StartLifetime;
-                set => m_System.m_StartLifetime = value;
-            }
+            public float startLifetimeMultiplier => m_System.m_StartLifetime;
 
             public float startSizeMultiplier
             {
@@ -98,11 +70,7 @@ namespace UnityEngine
 
             internal EmissionModule(ParticleSystem system) { m_System = system; }
 
-            public bool enabled
-            {
-                get => m_System.m_EmissionEnabled;
-                set => m_System.m_EmissionEnabled = value;
-            }
+            public bool enabled => m_System.m_EmissionEnabled;
         }
     }
 }

@@ -15,17 +15,9 @@ namespace UnityEngine
             m_Distance = d;
         }
 
-        public Vector3 normal
-        {
-            get => m_Normal;
-            set => m_Normal = value;
-        }
+        internal Vector3 normal => m_Normal;
 
-        public float distance
-        {
-            get => m_Distance;
-            set => m_Distance = value;
-        }
+        internal float distance => m_Distance;
 
         // Whether the ray meets the plane ahead of its origin; enter is the distance along the ray
         // (0 when the ray runs parallel to the plane; negative when the plane lies behind).

@@ -16,7 +16,7 @@ namespace UnityEngine
             PlayerLoop.Resetting += () => s_Free.Clear();
         }
 
-        public RenderTexture(int width, int height, int depth)
+        internal RenderTexture(int width, int height, int depth)
         {
             m_Width = width;
             m_Height = height;

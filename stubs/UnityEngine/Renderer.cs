@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Renderer (Unity engine): what draws a GameObject. Nothing is drawn; it
-// keeps whether it is enabled, its sorting order and its materials. A renderer with no material
+// keeps its sorting order and its materials. A renderer with no material
 // (every one in a placeholder prefab) has a blank one, named after its GameObject, made when first
 // asked for. material is this renderer's own copy of the shared material, made on first use as in
 // the engine; sharedMaterial is the one it may share with others.
@@ -9,16 +9,9 @@ namespace UnityEngine
 {
     public class Renderer : Component
     {
-        [SerializeField] internal bool m_Enabled = true;
         [SerializeField] Material m_SharedMaterial;
         [SerializeField] int m_SortingOrder;
         [NonSerialized] Material m_Instance;
-
-        public bool enabled
-        {
-            get => m_Enabled;
-            set => m_Enabled = value;
-        }
 
         public int sortingOrder
         {

@@ -11,12 +11,6 @@ namespace UnityEngine
 
         internal Texture2D() { }
 
-        public Texture2D(int width, int height)
-        {
-            m_Width = width;
-            m_Height = height;
-        }
-
         // An image made from file bytes; a format that is not read gives a blank 0 x 0 image.
         internal static Texture2D FromImageBytes(string name, byte[] data)
         {

@@ -9,7 +9,7 @@ namespace UnityEngine
         public Vector2 position
         {
             get => m_Position;
-            set => m_Position = value;
+            internal set => m_Position = value;
         }
     }
 }
