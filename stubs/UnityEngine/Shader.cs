@@ -21,6 +21,9 @@ namespace UnityEngine
             };
         }
 
+        // A blank shader (the asset rule names it after its asset).
+        Shader() { }
+
         Shader(string name) { this.name = name; }
 
         // The shader of that name (the same object for the same name), or null for no name.
