@@ -19,8 +19,6 @@ using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using TMPro;
 using Star;
-using LuaInterface;
-using LuaTable.W2H.model;
 using SuperScrollView;
 
 public class UI_Temple : BaseActivity

@@ -8,6 +8,7 @@ using Org.Star.Io.Protobuf;
 using network;
 using network.socket;
 using SuperScrollView;
+using XLua;
 using System;
 using UnityEngine.U2D;
 using SyvaTro;

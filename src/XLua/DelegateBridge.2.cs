@@ -1286,5 +1286,200 @@ namespace XLua
             }
         }
         
+        public UnityEngine.GameObject __Gen_Delegate_Imp259(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                UnityEngine.GameObject __gen_ret = (UnityEngine.GameObject)translator.GetObject(L, errFunc + 1, typeof(UnityEngine.GameObject));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp361(object p0, object p1, object p2, int p3)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                translator.PushAny(L, p2);
+                LuaAPI.xlua_pushinteger(L, p3);
+                PCall(L, 4, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public System.Collections.Generic.List<BestHTTP.Extensions.HeaderValue> __Gen_Delegate_Imp376(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                System.Collections.Generic.List<BestHTTP.Extensions.HeaderValue> __gen_ret = (System.Collections.Generic.List<BestHTTP.Extensions.HeaderValue>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.List<BestHTTP.Extensions.HeaderValue>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp391(object p0, int p1, int p2)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                LuaAPI.xlua_pushinteger(L, p1);
+                LuaAPI.xlua_pushinteger(L, p2);
+                PCall(L, 3, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public void __Gen_Delegate_Imp392(object p0, int p1, bool p2)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                LuaAPI.xlua_pushinteger(L, p1);
+                LuaAPI.lua_pushboolean(L, p2);
+                PCall(L, 3, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public System.Exception __Gen_Delegate_Imp438()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                System.Exception __gen_ret = (System.Exception)translator.GetObject(L, errFunc + 1, typeof(System.Exception));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public System.Collections.Generic.List<BestHTTP.Extensions.HeaderValue> __Gen_Delegate_Imp439(object p0, object p1)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                PCall(L, 2, 1, errFunc);
+
+                System.Collections.Generic.List<BestHTTP.Extensions.HeaderValue> __gen_ret = (System.Collections.Generic.List<BestHTTP.Extensions.HeaderValue>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.List<BestHTTP.Extensions.HeaderValue>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp440(object p0, object p1, ref int p2)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                LuaAPI.xlua_pushinteger(L, p2);
+                PCall(L, 3, 1, errFunc);
+
+                p2 = LuaAPI.xlua_tointeger(L, errFunc + 1);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public bool __Gen_Delegate_Imp441(object p0, object p1, out BestHTTP.Extensions.HeaderValue p2)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                PCall(L, 2, 2, errFunc);
+
+                bool __gen_ret = LuaAPI.lua_toboolean(L, errFunc + 1);
+                p2 = (BestHTTP.Extensions.HeaderValue)translator.GetObject(L, errFunc + 2, typeof(BestHTTP.Extensions.HeaderValue));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp442(object p0, object p1, ref int p2, bool p3)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                LuaAPI.xlua_pushinteger(L, p2);
+                LuaAPI.lua_pushboolean(L, p3);
+                PCall(L, 4, 1, errFunc);
+
+                p2 = LuaAPI.xlua_tointeger(L, errFunc + 1);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public void __Gen_Delegate_Imp558(object p0, object p1, object p2, object p3)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                translator.PushAny(L, p2);
+                translator.PushAny(L, p3);
+                PCall(L, 4, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
 	}
 }

@@ -834,5 +834,233 @@ namespace XLua
             }
         }
         
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CAskHelp> __Gen_Delegate_Imp2156()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CAskHelp> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CAskHelp>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CAskHelp>));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.CAskHelp __Gen_Delegate_Imp2157(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.CAskHelp __gen_ret = (Org.Star.Io.Protobuf.CAskHelp)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.CAskHelp));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.DropBean> __Gen_Delegate_Imp2163()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.DropBean> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.DropBean>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.DropBean>));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.DropBean __Gen_Delegate_Imp2164(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.DropBean __gen_ret = (Org.Star.Io.Protobuf.DropBean)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.DropBean));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CJoinBroadcast> __Gen_Delegate_Imp2165()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CJoinBroadcast> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CJoinBroadcast>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CJoinBroadcast>));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.CJoinBroadcast __Gen_Delegate_Imp2166(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.CJoinBroadcast __gen_ret = (Org.Star.Io.Protobuf.CJoinBroadcast)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.CJoinBroadcast));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.SJoinBroadcast> __Gen_Delegate_Imp2167()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.SJoinBroadcast> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.SJoinBroadcast>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.SJoinBroadcast>));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.SJoinBroadcast __Gen_Delegate_Imp2168(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.SJoinBroadcast __gen_ret = (Org.Star.Io.Protobuf.SJoinBroadcast)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.SJoinBroadcast));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CExitBroadcast> __Gen_Delegate_Imp2169()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CExitBroadcast> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CExitBroadcast>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CExitBroadcast>));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.CExitBroadcast __Gen_Delegate_Imp2170(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.CExitBroadcast __gen_ret = (Org.Star.Io.Protobuf.CExitBroadcast)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.CExitBroadcast));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.SExitBroadcast> __Gen_Delegate_Imp2171()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.SExitBroadcast> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.SExitBroadcast>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.SExitBroadcast>));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.SExitBroadcast __Gen_Delegate_Imp2172(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.SExitBroadcast __gen_ret = (Org.Star.Io.Protobuf.SExitBroadcast)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.SExitBroadcast));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.CityInfo __Gen_Delegate_Imp2175(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = XLua.LuaDLL.Lua.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.CityInfo __gen_ret = (Org.Star.Io.Protobuf.CityInfo)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.CityInfo));
+
+                XLua.LuaDLL.Lua.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
     }
 }

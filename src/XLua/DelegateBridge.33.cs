@@ -806,5 +806,97 @@ namespace XLua
             }
         }
         
+        public System.Collections.Generic.List<Org.Star.Io.Protobuf.ArenaRole> __Gen_Delegate_Imp2983(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                System.Collections.Generic.List<Org.Star.Io.Protobuf.ArenaRole> __gen_ret = (System.Collections.Generic.List<Org.Star.Io.Protobuf.ArenaRole>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.List<Org.Star.Io.Protobuf.ArenaRole>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public PVPData[] __Gen_Delegate_Imp2984(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                PVPData[] __gen_ret = (PVPData[])translator.GetObject(L, errFunc + 1, typeof(PVPData[]));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public PVPData __Gen_Delegate_Imp2985(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                PVPData __gen_ret = (PVPData)translator.GetObject(L, errFunc + 1, typeof(PVPData));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp3019(object p0, int p1, out int p2, out int p3)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                LuaAPI.xlua_pushinteger(L, p1);
+                PCall(L, 2, 2, errFunc);
+
+                p2 = LuaAPI.xlua_tointeger(L, errFunc + 1);
+                p3 = LuaAPI.xlua_tointeger(L, errFunc + 2);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public void __Gen_Delegate_Imp3020(object p0, object p1, int p2, int p3, int p4, int p5, object p6)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                LuaAPI.xlua_pushinteger(L, p2);
+                LuaAPI.xlua_pushinteger(L, p3);
+                LuaAPI.xlua_pushinteger(L, p4);
+                LuaAPI.xlua_pushinteger(L, p5);
+                translator.PushAny(L, p6);
+                PCall(L, 7, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
     }
 }

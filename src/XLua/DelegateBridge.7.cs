@@ -6,6 +6,60 @@ namespace XLua
 {
     public partial class DelegateBridge : DelegateBridgeBase
     {
+        public BestHTTP.SignalR.Messages.MessageTypes __Gen_Delegate_Imp1179(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                BestHTTP.SignalR.Messages.MessageTypes __gen_ret;translator.Get(L, errFunc + 1, out __gen_ret);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public object[] __Gen_Delegate_Imp1183(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                object[] __gen_ret = (object[])translator.GetObject(L, errFunc + 1, typeof(object[]));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public System.Collections.Generic.IDictionary<string, object> __Gen_Delegate_Imp1184(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                System.Collections.Generic.IDictionary<string, object> __gen_ret = (System.Collections.Generic.IDictionary<string, object>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.IDictionary<string, object>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
         /// <summary>
         /// Every method here follows one pattern: take the lock, place the error handler and the
         /// script function on the Lua stack, push the arguments in parameter order, call, read the

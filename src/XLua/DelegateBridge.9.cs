@@ -6,6 +6,58 @@ namespace XLua
 {
     public partial class DelegateBridge : DelegateBridgeBase
     {
+        public Google.Protobuf.Reflection.FileDescriptor __Gen_Delegate_Imp1492()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.Reflection.FileDescriptor __gen_ret = (Google.Protobuf.Reflection.FileDescriptor)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.Reflection.FileDescriptor));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.Reflection.MessageDescriptor __Gen_Delegate_Imp1494()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.Reflection.MessageDescriptor __gen_ret = (Google.Protobuf.Reflection.MessageDescriptor)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.Reflection.MessageDescriptor));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.Reflection.MessageDescriptor __Gen_Delegate_Imp1495(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Google.Protobuf.Reflection.MessageDescriptor __gen_ret = (Google.Protobuf.Reflection.MessageDescriptor)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.Reflection.MessageDescriptor));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
         /// <summary>
         /// Calls the bound Lua function with one argument and returns its single result as a
         /// CSevenDaysReward. The argument is passed through PushAny, so any managed value the
@@ -906,5 +958,356 @@ namespace XLua
             }
         }
         
+        public Org.Star.Io.Protobuf.DiffReport __Gen_Delegate_Imp1544(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.DiffReport __gen_ret = (Org.Star.Io.Protobuf.DiffReport)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.DiffReport));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CCreateBuild> __Gen_Delegate_Imp1545()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CCreateBuild> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CCreateBuild>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CCreateBuild>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.CCreateBuild __Gen_Delegate_Imp1546(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.CCreateBuild __gen_ret = (Org.Star.Io.Protobuf.CCreateBuild)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.CCreateBuild));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CUpgradeBuild> __Gen_Delegate_Imp1547()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CUpgradeBuild> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CUpgradeBuild>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CUpgradeBuild>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.CUpgradeBuild __Gen_Delegate_Imp1548(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.CUpgradeBuild __gen_ret = (Org.Star.Io.Protobuf.CUpgradeBuild)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.CUpgradeBuild));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TBuildComplete> __Gen_Delegate_Imp1553()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TBuildComplete> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TBuildComplete>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TBuildComplete>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.TBuildComplete __Gen_Delegate_Imp1554(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.TBuildComplete __gen_ret = (Org.Star.Io.Protobuf.TBuildComplete)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.TBuildComplete));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.COpenArea> __Gen_Delegate_Imp1555()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.COpenArea> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.COpenArea>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.COpenArea>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.COpenArea __Gen_Delegate_Imp1556(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.COpenArea __gen_ret = (Org.Star.Io.Protobuf.COpenArea)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.COpenArea));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.PChat> __Gen_Delegate_Imp1561()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.PChat> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.PChat>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.PChat>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.PChat __Gen_Delegate_Imp1562(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.PChat __gen_ret = (Org.Star.Io.Protobuf.PChat)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.PChat));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.DiffChat __Gen_Delegate_Imp1563(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.DiffChat __gen_ret = (Org.Star.Io.Protobuf.DiffChat)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.DiffChat));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.PChatList> __Gen_Delegate_Imp1564()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.PChatList> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.PChatList>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.PChatList>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.PChatList __Gen_Delegate_Imp1565(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.PChatList __gen_ret = (Org.Star.Io.Protobuf.PChatList)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.PChatList));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.Collections.RepeatedField<Org.Star.Io.Protobuf.DiffChat> __Gen_Delegate_Imp1566(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Google.Protobuf.Collections.RepeatedField<Org.Star.Io.Protobuf.DiffChat> __gen_ret = (Google.Protobuf.Collections.RepeatedField<Org.Star.Io.Protobuf.DiffChat>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.Collections.RepeatedField<Org.Star.Io.Protobuf.DiffChat>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TSaveChat> __Gen_Delegate_Imp1567()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TSaveChat> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TSaveChat>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TSaveChat>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.TSaveChat __Gen_Delegate_Imp1568(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.TSaveChat __gen_ret = (Org.Star.Io.Protobuf.TSaveChat)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.TSaveChat));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CExitGroup> __Gen_Delegate_Imp1575()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CExitGroup> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CExitGroup>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.CExitGroup>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Org.Star.Io.Protobuf.CExitGroup __Gen_Delegate_Imp1576(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                Org.Star.Io.Protobuf.CExitGroup __gen_ret = (Org.Star.Io.Protobuf.CExitGroup)translator.GetObject(L, errFunc + 1, typeof(Org.Star.Io.Protobuf.CExitGroup));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TExitGroup> __Gen_Delegate_Imp1577()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                PCall(L, 0, 1, errFunc);
+
+                Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TExitGroup> __gen_ret = (Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TExitGroup>)translator.GetObject(L, errFunc + 1, typeof(Google.Protobuf.MessageParser<Org.Star.Io.Protobuf.TExitGroup>));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
     }
 }

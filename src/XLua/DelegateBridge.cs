@@ -7,6 +7,180 @@ namespace XLua
 {
     public partial class DelegateBridge : DelegateBridgeBase
     {
+        public void __Gen_Delegate_Imp0()
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                PCall(L, 0, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public string __Gen_Delegate_Imp16(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                string __gen_ret = LuaAPI.lua_tostring(L, errFunc + 1);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public bool __Gen_Delegate_Imp17(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                bool __gen_ret = LuaAPI.lua_toboolean(L, errFunc + 1);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp18(object p0, object p1)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                PCall(L, 2, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public int __Gen_Delegate_Imp19(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                int __gen_ret = LuaAPI.xlua_tointeger(L, errFunc + 1);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp20(object p0, object p1)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                PCall(L, 2, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public void __Gen_Delegate_Imp21(object p0, object p1)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                PCall(L, 2, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public ulong __Gen_Delegate_Imp24(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                ulong __gen_ret;translator.Get(L, errFunc + 1, out __gen_ret);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp25(object p0, ulong p1)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                LuaAPI.lua_pushuint64(L, p1);
+                PCall(L, 2, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public void __Gen_Delegate_Imp26(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public void __Gen_Delegate_Imp30(object p0, object p1, object p2)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                translator.PushAny(L, p2);
+                PCall(L, 3, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
         /// <summary>
         /// Every method here binds one script function to a typed callback and follows the same
         /// steps. It takes the Lua state's lock and pushes the error handler and the function. It
@@ -953,5 +1127,89 @@ namespace XLua
             }
         }
         
+        public float __Gen_Delegate_Imp96(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                float __gen_ret = (float)LuaAPI.lua_tonumber(L, errFunc + 1);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp97(object p0, float p1)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                LuaAPI.lua_pushnumber(L, p1);
+                PCall(L, 2, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
+        public object __Gen_Delegate_Imp121(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                object __gen_ret = (object)translator.GetObject(L, errFunc + 1, typeof(object));
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public double __Gen_Delegate_Imp131(object p0)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                PCall(L, 1, 1, errFunc);
+
+                double __gen_ret = LuaAPI.lua_tonumber(L, errFunc + 1);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+
+                return __gen_ret;
+            }
+        }
+
+        public void __Gen_Delegate_Imp132(object p0, double p1)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var errFunc = LuaAPI.pcall_prepare(L, errorFuncRef, luaReference);
+                var translator = luaEnv.translator;
+                translator.PushAny(L, p0);
+                LuaAPI.lua_pushnumber(L, p1);
+                PCall(L, 2, 0, errFunc);
+
+                LuaAPI.lua_settop(L, errFunc - 1);
+            }
+        }
+
     }
 }

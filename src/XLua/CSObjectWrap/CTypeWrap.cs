@@ -1,4 +1,5 @@
 using System;
+using Org.Star.Io.Protobuf;
 using LuaAPI = XLua.LuaDLL.Lua;
 using RealStatePtr = System.IntPtr;
 

@@ -251,7 +251,6 @@ namespace XLua.CSObjectWrap {
       try {
         ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         Org.Star.Io.Protobuf.CMachineReform self = (Org.Star.Io.Protobuf.CMachineReform)translator.FastGetCSObj(L, 1);
-        // Machineid is held as ulong, but it crosses to Lua through an int cast.
         LuaAPI.xlua_pushinteger(L, (int)self.Machineid);
       } catch (System.Exception ex) {
         return LuaAPI.luaL_error(L, "c# exception:" + ex);
@@ -301,9 +300,7 @@ namespace XLua.CSObjectWrap {
       try {
         ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
         Org.Star.Io.Protobuf.CMachineReform self = (Org.Star.Io.Protobuf.CMachineReform)translator.FastGetCSObj(L, 1);
-        // Lua integers are signed, so the value is cast to ulong before it is stored as the
-        // machine id.
-        self.Machineid = (ulong)LuaAPI.xlua_tointeger(L, 2);
+        self.Machineid = LuaAPI.xlua_tointeger(L, 2);
       } catch (System.Exception ex) {
         return LuaAPI.luaL_error(L, "c# exception:" + ex);
       }
