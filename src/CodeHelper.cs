@@ -501,7 +501,7 @@ public static class CodeHelper
     /// <summary>
     /// 改变层级
     /// </summary>
-    public static void ChangeLayer(Transform trans, string targetLayer)
+    public static void ChangeLayer(this Transform trans, string targetLayer)
     {
         // An unknown layer name makes the whole call a no-op, so no object in the hierarchy is
         // changed.

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Lua调用接口辅助类
 /// </summary>
 [Hotfix]
-public class InterfaceHelper
+public static class InterfaceHelper
 {
     /// <summary>
     /// 自己找到游戏物体
@@ -12,7 +12,7 @@ public class InterfaceHelper
     /// <param name="parent"></param>
     /// <param name="path"></param>
     /// <returns></returns>
-    public static GameObject FindChid(Transform parent, string path)
+    public static GameObject FindChid(this Transform parent, string path)
     {
         // Transform.Find takes a slash-separated path relative to parent, such as "a/b", and also
         // finds inactive children. parent must not be null.

@@ -28,6 +28,11 @@ namespace SyvaTro
         {
             return t.Find(name).GetComponent<T>();
         }
+
+        public static RectTransform CastRectTransform(this Transform t)
+        {
+            return t as RectTransform;
+        }
         
 
         //通过name遍历全部子节点查找对象
