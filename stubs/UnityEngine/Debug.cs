@@ -24,28 +24,27 @@ namespace UnityEngine
             string trace = exception.StackTrace ?? string.Empty;
             string frames = string.Join(" | ", trace.Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries));
             string text = $"{exception.GetType().FullName}: {exception.Message}".Replace('\n', ' ');
-            Output(LogType.Exception, frames.Length > 0 ? text + " | " + frames : text, trace);
+            Output(LogType.Exception, frames.Length > 0 ? text + " | " + frames : text, text, trace);
         }
 
         static void Write(LogType type, object message, Object context)
         {
             string text = message is null ? "Null" : message.ToString();
             string trace = type == LogType.Log ? string.Empty : new StackTrace(2, true).ToString();
-            Output(type, text, trace);
+            Output(type, text, text, trace);
         }
 
-        static void Output(LogType type, string text, string trace)
+        static void Output(LogType type, string line, string text, string trace)
         {
             string level = type switch
             {
                 LogType.Log => "Log",
                 LogType.Warning => "Warning",
                 LogType.Error => "Error",
-                LogType.Assert => "Assert",
                 _ => "Exception",
             };
             lock (s_Lock)
-                Console.Out.WriteLine($"[{level}] {text}");
+                Console.Out.WriteLine($"[{level}] {line}");
             Application.OnLogMessage(text, trace, type);
         }
     }
