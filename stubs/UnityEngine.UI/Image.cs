@@ -1,0 +1,15 @@
+// Stand-in for UnityEngine.UI.Image (Unity UI): a picture element. It keeps its fill amount
+// (0 to 1) and, through Graphic, its color.
+namespace UnityEngine.UI
+{
+    public class Image : Graphic
+    {
+        [SerializeField] float m_FillAmount = 1f;
+
+        public float fillAmount
+        {
+            get => m_FillAmount;
+            set => m_FillAmount = Mathf.Clamp01(value);
+        }
+    }
+}
