@@ -75,6 +75,9 @@ namespace DG.Tweening
 
         // ---- UI ----
 
+        public static Tweener DOFade(this CanvasGroup target, float endValue, float duration)
+            => new ValueTweener<float>(target, () => target.alpha, a => target.alpha = a, endValue, duration, Blend.Float);
+
         public static Tweener DOColor(this Image target, Color endValue, float duration)
             => new ValueTweener<Color>(target, () => target.color, c => target.color = c, endValue, duration, Blend.Color);
 

@@ -94,7 +94,7 @@ namespace SuperScrollView
         {
             if (!m_Initialized || m_Content == null) return;
             m_ItemTotalCount = itemCount;
-            if (resetPos) Scroll = 0f;
+            Scroll = resetPos ? 0f : Scroll;
             LayOut();
         }
 

@@ -1,6 +1,7 @@
 // Part of the Unity UI stand-in: how much room a text takes, for the preferred sizes of Text and
-// TextMeshPro text. There is no font: a wide character (CJK, full width) takes the font size, any
-// other character half of it; a line is the font size high. Rich text tags (<color=...> ...) take
+// TextMeshPro text. As with the engine's Font, a wide character (CJK ideographs, kana, hangul,
+// full-width forms) takes the font size, any other character half of it; a line is the font size
+// high. Rich text tags (<color=...> ...) take
 // no room. Where a width to wrap at is given, a line longer than it takes more lines.
 using System;
 using System.Text;
@@ -42,7 +43,10 @@ namespace UnityEngine.UI
             return w;
         }
 
-        static bool IsWide(char c) => c >= '\u1100' && !(c >= '\u2000' && c <= '\u206F');
+        static bool IsWide(char c)
+            => (c >= 0x1100 && c <= 0x115F) || (c >= 0x2E80 && c <= 0xA4CF) || (c >= 0xAC00 && c <= 0xD7A3)
+            || (c >= 0xF900 && c <= 0xFAFF) || (c >= 0xFE30 && c <= 0xFE4F) || (c >= 0xFF00 && c <= 0xFF60)
+            || (c >= 0xFFE0 && c <= 0xFFE6);
 
         static string StripTags(string text)
         {
