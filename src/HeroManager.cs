@@ -14,6 +14,14 @@ using Google.Protobuf.Collections;
 [ResourceAttr(Name = "HeroManager")]
 public class HeroManager : XSingleton<HeroManager>
 {
+    /// <summary>
+    /// The one instance, as Singleton gives it.
+    /// </summary>
+    public static HeroManager Get()
+    {
+        return Singleton;
+    }
+
 
 	//都是武将的ID 与SDATA.DataHerobasic.getAllData()有关
     //英雄类型列表1 所有英雄

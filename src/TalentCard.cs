@@ -4,8 +4,6 @@ using TMPro;
 using UnityEngine.UI;
 using DG.Tweening;
 using BRIRINIA;
-using test;
-using Protocol;
 using XLua;
 
 public class TalentCard : MonoBehaviour

@@ -7,6 +7,7 @@ using BRIRINIA;
 using XLua;
 using UnityEngine;
 using Google.Protobuf.Collections;
+using Gameplay;
 
 /// <summary>
 /// One tech-tree tab built from the DataTechtree table.

@@ -1,11 +1,8 @@
 using System;
 using DG.Tweening;
-using GameDefine;
 using PrineLia;
 using PrineLia.Effect;
 using SyvaTro;
-using PrineLiaUIFramework;
-using PrineLiaUIFramework.UIEvent;
 using Gameplay;
 using network;
 using network.socket;

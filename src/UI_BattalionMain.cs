@@ -1,5 +1,4 @@
 using DG.Tweening;
-using GameDefine;
 using Gameplay;
 using PrineLia;
 using SyvaTro;

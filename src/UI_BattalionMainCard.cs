@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using BattleSystem;
-using CFunction;
-using PrineLia.PlayerData;
 using Org.Star.Io.Protobuf;
 using XLua;
 using BRIRINIA;
@@ -9,8 +7,6 @@ using network.socket;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using UIExtension;
-using PrineLiaLanguage;
 using SyvaTro;
 using TMPro;
 

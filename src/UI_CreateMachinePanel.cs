@@ -5,7 +5,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using TMPro;
 using BRIRINIA;
-using SGameAPI;
 using Gameplay;
 using SyvaTro;
 using Random = UnityEngine.Random;

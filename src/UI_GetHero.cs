@@ -1,6 +1,5 @@
 using SyvaTro;
 using BRIRINIA;
-using SGameAnimation;
 using UnityEngine;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using PD.SDK;
 
 /// <summary>
 /// Queue of gained-hero pop-ups, shown one at a time; the map list holds heroes deferred until

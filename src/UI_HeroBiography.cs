@@ -9,7 +9,6 @@ using BRIRINIA;
 using network.socket;
 using TMPro;
 using SyvaTro;
-using network.http;
 using SuperScrollView;
 
 public class UI_HeroBiography : BaseDialog

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using Game;
 using TMPro;
 using SyvaTro;
 using System.Collections.Generic;

@@ -503,7 +503,7 @@ public class UI_HeroInfo : BaseActivity
                 showAttrType = (int)HeroAttType.soliderLimit;
                 break;
             case 4:
-                showAttrType = (int)HeroAttType.endAtk;
+                showAttrType = (int)HeroAttType.moreAtk;
                 break;
             case 5:
                 showAttrType = (int)HeroAttType.moreDef;

@@ -1,4 +1,3 @@
-using key;
 using SyvaTro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using network.socket;
-using key;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using LoadFile;
 using BRIRINIA;
-using TableTool;
 using SyvaTro;
 
 /// <summary>

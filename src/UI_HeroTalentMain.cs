@@ -1,10 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
-using LoadFile;
 using BRIRINIA;
 using SyvaTro;
-using ER.Common;
-using TableTool;
 
 /// <summary>
 /// 天赋专精主面板

@@ -5,7 +5,6 @@ using PrineLia;
 using SyvaTro;
 using UnityEngine.UI;
 using TMPro;
-using PrineLiaAudio;
 using UnityEngine.EventSystems;
 using DG.Tweening;
 using BRIRINIA;

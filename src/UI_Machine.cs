@@ -15,11 +15,6 @@ using DG.Tweening;
 using DG.Tweening.Plugins.Options;
 using XLua;
 using PrineLia.Effect;
-using PrineLia.Effect.Particle;
-using PrineLia.Upgrade;
-using PrineLia.Guide;
-using PrineLia.DataStatistics;
-using PrineLia.Common.Manager;
 using BRIRINIA;
 using Gameplay;
 

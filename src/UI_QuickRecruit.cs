@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using SyvaTro;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;
-using Tutorial;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

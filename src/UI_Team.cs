@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using UnityEngine.EventSystems;
 using System.Linq;
 using BRIRINIA;
-using PrineLiaUI;
 using Org.Star.Io.Protobuf;
 using SyvaTro;
 using WorldMap;

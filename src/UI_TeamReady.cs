@@ -1,11 +1,8 @@
 using SyvaTro;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;
-using StringSplit;
 using System.Collections.Generic;
 using TMPro;
-using UI_New.MainCityUI.MainCityMenuBar;
-using UI_New.MainCityUI.RightBar;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;

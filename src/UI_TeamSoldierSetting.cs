@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using BehaviorDesigner.Runtime.Tactical;
 using Gameplay;
 using PrineLia;
 using SyvaTro;
-using Message;
 using System.Linq;
 using TMPro;
 using UnityEngine;

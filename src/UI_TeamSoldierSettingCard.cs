@@ -1,5 +1,4 @@
 using SyvaTro;
-using Message;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

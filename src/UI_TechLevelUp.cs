@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using BRIRINIA;
-using Logic;
 using network.socket;
 using Google.Protobuf;
 using Org.Star.Io.Protobuf;

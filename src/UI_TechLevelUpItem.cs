@@ -2,11 +2,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using DG;
 using DG.Tweening;
-using DataTable;
 using BRIRINIA;
 using Gameplay;
 using UnityEngine.EventSystems;
-using DarkTonic.MasterAudio;
 /// <summary>
 /// One requirement row of the tech upgrade dialog; each Init method fills the row for one kind of
 /// need and returns 1 while that need is unmet, 0 once it is met, so callers can sum the results

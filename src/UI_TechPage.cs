@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using DG;
 using DG.Tweening;
-using DataTable;
 using BRIRINIA;
 
 /// <summary>

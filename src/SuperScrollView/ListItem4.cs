@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using XUPorter;
-using XInput;
 using XLua;
 using SuperScrollView;
 using UnityEngine.U2D;

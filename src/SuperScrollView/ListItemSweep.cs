@@ -141,7 +141,7 @@ namespace SuperScrollView
                 // the current prop's details.
                 EventTriggerListener.Get(downdrops[index]).onClick = (delegate (GameObject a)
                 {
-                    XModule.XSingleton<UI_BubbleModel>.Singleton.CreateOneT_P_I_Box(DropType.PROP, prop.getId(), downdrops[index].transform);
+                    XSingleton<UI_BubbleModel>.Singleton.CreateOneT_P_I_Box(DropType.PROP, prop.getId(), downdrops[index].transform);
                 });
             }
         }
