@@ -321,7 +321,7 @@ public class UI_City : BaseWindow
                         finishText.text = CodeHelper.GetWord(50760);
                     }               
                     break;
-                case PlacementObjectBasicsState.Building:    //建设中
+                case PlacementObjectBasicsState.BuildIng:    //建设中
                     speedup.SetActive(true);
                     finish.SetActive(true);
                     if (BuildManager.Singleton.curPlacementObject.timeoff <= 180f)

@@ -156,7 +156,7 @@ public class UI_CityQueue : MonoBehaviour
 
                 isAnim = true;
                 curIndex = 0;
-                build.instance.SetPlacementObjectBasicsState(Gameplay.PlacementObjectBasicsState.Building);
+                build.instance.SetPlacementObjectBasicsState(Gameplay.PlacementObjectBasicsState.BuildIng);
                 build.instance.UpdateShowTime(lv, buildQueue.finishtime, buildQueue);
                 // isInvoke keeps repeated Init calls from starting a second timer on the same
                 // slot.

@@ -337,7 +337,7 @@ namespace Gameplay
 				// The state is chosen before Init, from the queue matching this build's queueid.
 				// Only a queue in the BBuild state shows the model as building.
 				if (GetCityQueueToCacheByKey (tmpBuild.queueid) != null && GetCityQueueToCacheByKey (tmpBuild.queueid).state == (int)BuildState.BBuild) {
-					curPlacementObject.SetPlacementObjectBasicsState (PlacementObjectBasicsState.Building);
+					curPlacementObject.SetPlacementObjectBasicsState (PlacementObjectBasicsState.BuildIng);
 				} else {
 					curPlacementObject.SetPlacementObjectBasicsState (PlacementObjectBasicsState.Normal);
 				}

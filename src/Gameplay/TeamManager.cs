@@ -24,6 +24,39 @@ namespace Gameplay{
 		public int[] x = new int[9]{2,2,2,1,1,1,0,0,0};
 		public int[] y = new int[9]{2,1,0,2,1,0,2,1,0};
 		/// <summary>
+		/// Values of Team.state, from the server: 0 a locked team, 1 a team in the city (GetTeamState),
+		/// 2 and above a team out on the world map; the map draws a fight at the target for 2 to 4
+		/// and an interception for 9.
+		/// </summary>
+		public static class TeamState
+		{
+			public const int TeamRecle = 1;
+			public const int TeamCity = 2;
+			public const int Attack = 2;
+			public const int TeamRush = 3;
+			public const int Monster = 4;
+			public const int TeamDig = 5;
+			public const int Camp = 6;
+			public const int Encamped = 7;
+			public const int BackCity = 8;
+			public const int TeamStero = 9;
+		}
+
+		/// <summary>
+		/// Values of Team.armyState as the world map's team list reads them (ArmyState names the
+		/// same field by movement).
+		/// </summary>
+		public static class TeamArmyState
+		{
+			public const int None = 0;
+			public const int Attack = 1;
+			public const int Gather = 2;
+			public const int ResReturn = 3;
+			public const int Attacked = 4;
+			public const int Monster = 5;
+		}
+
+		/// <summary>
 		/// A cached team. Fields are overwritten only by fields present in an update, so values the
 		/// server leaves out keep their previous value.
 		/// </summary>
