@@ -1,10 +1,5 @@
 using UnityEngine;
-using DataLook.List;
-using DataLook.Prop;
-using DataInterface;
 using BRIRINIA;
-using DataCenter.Table.Prop;
-using DataLook.ListLogic;
 using System.Collections.Generic;
 using System;
 using PrineLia;

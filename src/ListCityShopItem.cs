@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Atlas;
-using GPC;
-using GPC.WaterfallView;
 using BRIRINIA;
 using UnityEngine;
 

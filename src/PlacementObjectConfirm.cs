@@ -1,5 +1,4 @@
 using DG.Tweening;
-using Logic;
 using UnityEngine;
 /// <summary>
 /// Replays every child DOTweenAnimation from the start each time this panel is enabled.

@@ -1,5 +1,4 @@
 using Facebook.Unity;
-using PrineLiaConst;
 using SyvaTro;
 using Microsoft.Win32.SafeHandles;
 using network.socket;

@@ -1,4 +1,3 @@
-using GPEUtil;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using TMPro;
 using UnityEngine.UI;
 using SyvaTro;
+using Org.Star.Io.Protobuf;
 
 public class UI_BuildUpLv : MonoBehaviour {
 	

@@ -1,12 +1,10 @@
 using System;
 using UnityEngine;
-using Kopio.JSON;
 using UnityEngine.UI;
 using DG.Tweening;
 using BRIRINIA;
 using SyvaTro;
 using Gameplay;
-using GBuildingGroup;
 using WorldMap;
 
 

@@ -1,8 +1,4 @@
-using PrineLiaAudio;
-using PrineLiaData;
 using SyvaTro;
-using PrineLiaLogger;
-using PrineLiaUtils;
 using BRIRINIA;
 using System.Collections.Generic;
 using TMPro;

@@ -1,7 +1,6 @@
 using DG.Tweening;
 using Gameplay;
 using BRIRINIA;
-using Priveza;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -7,7 +7,6 @@ using UnityEngine.UI;
 using network.socket;
 using PrineLia;
 using Gameplay;
-using PrineLia.GameFramework;
 using BRIRINIA;
 using SyvaTro;
 using PrineLia.Effect;

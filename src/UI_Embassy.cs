@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using PrineLia;
-using PrineLia.GameFramework;
 using BRIRINIA;
 using Google.Protobuf;
 using network.socket;

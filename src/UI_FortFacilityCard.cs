@@ -5,6 +5,7 @@ using Gameplay;
 using BRIRINIA;
 using UnityEngine;
 using UnityEngine.UI;
+using Org.Star.Io.Protobuf;
 
 /// <summary>
 /// One facility card showing durability, repair cost, cooldown countdown and skill tooltip, or a

@@ -4,7 +4,6 @@ using UnityEngine.EventSystems;
 using Org.Star.Io.Protobuf;
 using TMPro;
 using SyvaTro;
-using system;
 using BRIRINIA;
 
 public class UI_IssueOrderTip : BaseDialog

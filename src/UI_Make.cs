@@ -1,4 +1,3 @@
-using PrineLia.DataAccess;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
@@ -8,10 +7,8 @@ using DG.Tweening;
 using UnityEngine.EventSystems;
 using System;
 using PrineLia.Effect;
-using Snapshot;
 using PrineLia;
 using SyvaTro;
-using global;
 using Gameplay;
 
 public class UI_Make : BaseActivity

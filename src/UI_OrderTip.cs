@@ -9,9 +9,6 @@ using TMPro;
 using Org.Star.Io.Protobuf;
 
 using network;
-using network.utils;
-using network.handler;
-using network.connection;
 using network.socket;
 using XLua;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Org.Star.Io.Protobuf;
-using DataTable;
 using network.socket;
 using System.Collections.Generic;
 using BRIRINIA;

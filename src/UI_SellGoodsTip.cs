@@ -11,8 +11,6 @@ using TMPro;
 using Org.Star.Io.Protobuf;
 
 using network;
-using network.handler;
-using network.connection;
 using network.socket;
 using XLua;
 

@@ -1,6 +1,7 @@
 using SyvaTro;
 using UnityEngine;
 using UnityEngine.UI;
+using Org.Star.Io.Protobuf;
 
 public class UI_SpeedUpBuild : BaseDialog
 {

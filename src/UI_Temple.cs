@@ -1,24 +1,17 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using \u529f\u80fd\u7ec4\u4ef6;
 using DG.Tweening;
 using System;
 using System.Collections.Generic;
-using PrineLia.Manager.Sound;
-using iGUI;
 using SyvaTro;
-using Assets.Script.Common;
 using BRIRINIA;
 using Gameplay;
 using network;
 using network.socket;
-using PrineLia.Model;
-using PrineLia.Manager.Socket;
 using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using TMPro;
-using Star;
 using LuaInterface;
 using LuaTable.W2H.model;
 using SuperScrollView;
@@ -355,7 +348,7 @@ public class UI_Temple : BaseActivity
             techTreeLoopListView.SetListItemCount(columns.Count, true);
             techTreeLoopListView.RefreshAllShownItem();
 
-			blessCount.text = "" + CodeHelper.GetAttrsNumByType(Star.AttrType.BLESS);
+			blessCount.text = "" + CodeHelper.GetAttrsNumByType(AttrType.BLESS);
 		}
 	}
 
@@ -680,7 +673,7 @@ public class UI_Temple : BaseActivity
 
 	void RefreshAllShownItem(EventData ev)
 	{
-		blessCount.text = "" + CodeHelper.GetAttrsNumByType(Star.AttrType.BLESS);
+		blessCount.text = "" + CodeHelper.GetAttrsNumByType(AttrType.BLESS);
 		techTreeLoopListView.RefreshAllShownItem();
 	}
 

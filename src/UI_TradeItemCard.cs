@@ -4,7 +4,6 @@ using UnityEngine.UI;
 using Google.Protobuf;
 using network.socket;
 using PrineLia;
-using PrineLia.UI;
 using SyvaTro;
 using TMPro;
 

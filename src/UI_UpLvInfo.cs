@@ -1,5 +1,4 @@
 using System;
-using Gameconfig;
 using Gameplay;
 using Org.Star.Io.Protobuf;
 using TMPro;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Org.Star.Io.Protobuf;
 using UnityEngine.EventSystems;
 using network.socket;
-using network.core;
 using DG.Tweening;
 using XLua;
 using BRIRINIA;

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System;
 using System.Linq;
 using UnityEngine;
-using Org.Carrot.Protocol.Module;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
-using Org.Carrot.Protocol;
 using Org.Star.Io.Protobuf;
 
 namespace Gameplay{
