@@ -12,8 +12,6 @@ using network.socket;
 using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using TMPro;
-using LuaInterface;
-using LuaTable.W2H.model;
 using SuperScrollView;
 
 public class UI_Temple : BaseActivity
