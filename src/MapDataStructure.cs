@@ -245,7 +245,7 @@ public class MapDataStructure
         // Protection time comes from lord buff 1, and is zero when that buff is absent.
         m_myCityData.m_protectTime = XSingleton<BossBuffManager>.Singleton.LordBuffMap.ContainsKey(1) ? XSingleton<BossBuffManager>.Singleton.LordBuffMap[1] : 0;
         m_myCityData.m_god = XSingleton<LoginManager>.Singleton.godtype;
-        m_myCityData.CityTablerHandler(CellType.City);
+        m_myCityData.CityTablerHandler(CellType.City, 1);
     }
 
     /// <summary>

@@ -263,7 +263,7 @@ public class MapModelManager : MonoBehaviour
     /// </summary>
     private void CreateCityStateCell()
     {
-        Container<DataMapcity> container = DataMapcity.getAllData();
+        List<DataMapcity> container = DataMapcity.getAllData();
         for (int i = 0; i < container.Count; i++)
         {
             if (isPointInRect(new Vector3(container[i].getX(), 0.1f, container[i].getY())))

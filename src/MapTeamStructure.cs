@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using StateFunc;
+using static StateFunc;
 using Gameplay;
 
 /// <summary>

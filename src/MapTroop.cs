@@ -1,5 +1,5 @@
 using UnityEngine;
-using StateFunc;
+using static StateFunc;
 
 /// <summary>
 /// Marker that moves by itself from centerPos to targetPos over _durtime real seconds. UpdataPos

@@ -1,5 +1,5 @@
 using UnityEngine;
-using StateFunc;
+using static StateFunc;
 
 /// <summary>
 /// Positioned from outside. It only tracks the duration and fires m_complete once the time passed

@@ -65,7 +65,7 @@ public class UI_MapBtn : MonoBehaviour
             case MapBtn.Head://设置 - 联网每日领取奖励
                 // The daily reward dot shows only while today's start of day, taken from server
                 // time, is later than the recorded vipGiftTime.
-                if (XSingleton<LoginManager>.Singleton.serverTime.zero() > XSingleton<LoginManager>.Singleton.vipGiftTime)
+                if (CodeHelper.zero(XSingleton<LoginManager>.Singleton.serverTime) > XSingleton<LoginManager>.Singleton.vipGiftTime)
                 {
                     SetRedPointTip(true);
                 }

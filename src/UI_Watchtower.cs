@@ -631,7 +631,7 @@ public class UI_Watchtower : BaseActivity
 			if (!XSingleton<MapManager>.Singleton.m_WatchHelpOpen)
 			{
 				// Starts the help timer so further clicks show the tip until it ends.
-				XSingleton<MapManager>.Singleton.WatchHelpTimeHandler(start: true);
+				XSingleton<MapManager>.Singleton.WatchHelpTimeHandler(isopen: true);
 			}
 		}
 		else

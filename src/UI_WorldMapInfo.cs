@@ -6,6 +6,7 @@ using Org.Star.Io.Protobuf;
 using Google.Protobuf.Collections;
 using UnityEngine.EventSystems;
 using WorldMap;
+using SyvaTro;
 
 public class UI_WorldMapInfo : BaseActivity
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BRIRINIA;
 using Gameplay;
 using UnityEngine;
 using static Engine;
