@@ -5,9 +5,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UserData;
 using WorldMap;
-using HeroView;
 
 /// <summary>
 /// Popup for a tapped map tile that has an owner or a name. It shows the name and the tile

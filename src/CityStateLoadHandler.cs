@@ -3,12 +3,9 @@ using BRIRINIA;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UserData;
 using WorldMap;
-using HeroView;
 using TMPro;
 using UnityEngine.Rendering;
-using UserData.mail;
 
 /// <summary>
 /// Popup for a city-state tile. It shows the city's name and its centre coordinates, and opens the

@@ -2,7 +2,6 @@ using UnityEngine;
 using SyvaTro;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using PrineLiaHotFix;
 using WorldMap;
 using XLua;
 

@@ -3,7 +3,6 @@ using DG.Tweening;
 using SyvaTro;
 using network.socket;
 using network;
-using NewLife.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.U2D;
 using TMPro;

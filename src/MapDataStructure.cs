@@ -7,7 +7,6 @@ using WorldMap;
 using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
-using PlayerModule;
 
 using XLua;
 

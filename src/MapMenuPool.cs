@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using XWorld;
 
 using WorldMap;
 public class MapMenuPool : XSingleton<MapMenuPool> {

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using BRIRINIA;
 using WorldMap;
-using Data;
 using DG.Tweening;
 
 public class MapModelManager : MonoBehaviour

@@ -2,7 +2,6 @@ using UnityEngine;
 using DG.Tweening;
 using SyvaTro;
 using network.socket;
-using NewLife.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.U2D;
 using TMPro;

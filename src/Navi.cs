@@ -1,7 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
 using network.socket;
-using NewLife.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.U2D;
 using TMPro;

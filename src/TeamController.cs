@@ -1,7 +1,4 @@
 using UnityEngine;
-using Core;
-using Message;
-using Data;
 using System.Diagnostics;
 using DG.Tweening;
 using Gameplay;

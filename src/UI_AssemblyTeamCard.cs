@@ -1,8 +1,4 @@
 using UnityEngine;
-using XGame.UI.UIExtension;
-using XGame.UI.Common;
-using XGame.UI.Widget;
-using XGame.Graphic;
 using UnityEngine.UI;
 using UnityEngine.U2D;
 using System.Collections.Generic;

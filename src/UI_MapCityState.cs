@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using ArpgGUI;
 using UnityEngine.EventSystems;
 using BRIRINIA;
-using Som;
+using SyvaTro;
 using UnityEngine.Events;
-using CityMap;
 using TMPro;
 using Org.Star.Io.Protobuf;
 

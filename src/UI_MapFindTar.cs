@@ -1,5 +1,4 @@
 using SyvaTro;
-using HotFix_Project.NetMsg;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,7 +8,6 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using WorldMap;
-using XNetwork;
 
 public class UI_MapFindTar : BaseDialog
 {

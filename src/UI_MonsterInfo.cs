@@ -6,7 +6,6 @@ using UnityEngine.EventSystems;
 using TMPro;
 using System;
 using Gameplay;
-using DataCenter;
 using Org.Star.Io.Protobuf;
 using network.socket;
 using SyvaTro;

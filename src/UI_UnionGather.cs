@@ -1,4 +1,3 @@
-using DataModel;
 using Gameplay;
 using SyvaTro;
 using Org.Star.Io.Protobuf;

@@ -3,7 +3,6 @@ using PrineLia;
 using PrineLia.Effect;
 using SyvaTro;
 using Gameplay;
-using LibMsg;
 using Mono.Data.Sqlite;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;
@@ -12,13 +11,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TMPro;
-using UI;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using WorldMap;
-using XHotfix;
 
 /// <summary>
 /// Watchtower window with three tabs: 0 shows the upgrade gains, 1 lists incoming marches, and 2

@@ -5,7 +5,6 @@ using SyvaTro;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using network;
-using econfig;
 
 /// <summary>
 /// Popup for an empty tile: relocate the city there, bookmark and share position, with a selection

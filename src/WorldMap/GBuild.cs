@@ -1,6 +1,4 @@
 using UnityEngine;
-using Net_GB;
-using GraphicsTab;
 //地图建筑物
 
 namespace WorldMap

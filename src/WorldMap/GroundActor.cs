@@ -1,5 +1,4 @@
 using UnityEngine;
-using Net_GB;
 using UnityEngine.Sprites;
 namespace WorldMap
 {
