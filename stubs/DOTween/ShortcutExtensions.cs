@@ -92,6 +92,12 @@ namespace DG.Tweening
             => new ValueTweener<float>(target, () => target.color.a,
                 a => { Color c = target.color; c.a = a; target.color = c; }, endValue, duration, Blend.Float);
 
+        // ---- Material ----
+
+        // Tweens the material's color ("_Color").
+        public static Tweener DOColor(this Material target, Color endValue, float duration)
+            => new ValueTweener<Color>(target, () => target.color, c => target.color = c, endValue, duration, Blend.Color);
+
         // ---- The tweens of a target ----
 
         // Kills the target's tweens (with complete, they first jump to their end); gives how many.

@@ -1,6 +1,7 @@
 // Stand-in for DG.Tweening.TweenSettingsExtensions (DOTween): the settings of a tween, made in a
 // chain as it is created (each gives the tween back).
 using System;
+using UnityEngine;
 
 namespace DG.Tweening
 {
@@ -18,6 +19,15 @@ namespace DG.Tweening
             if (!TweenExtensions.IsLive(t)) return t;
             t.m_Ease = ease;
             t.m_Curve = null;
+            return t;
+        }
+
+        // Runs along the curve: its value at the elapsed fraction (0 to 1) is the fraction of the
+        // way from the start to the end value.
+        public static T SetEase<T>(this T t, AnimationCurve animCurve) where T : Tween
+        {
+            if (!TweenExtensions.IsLive(t)) return t;
+            t.m_Curve = animCurve != null ? animCurve.Evaluate : (Func<float, float>)null;
             return t;
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for TMPro.TMP_Text (TextMesh Pro): the base of TextMesh Pro text. It keeps its text
 // and font size; its preferred size grows with the text (rich text tags take no room), wrapping
-// at its own width.
+// at its own width. fontMaterial is the text's own material (made the first time it is asked
+// for), whose values (outline ...) the game sets.
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -10,6 +11,7 @@ namespace TMPro
     {
         [SerializeField] string m_text = string.Empty;
         [SerializeField] float m_fontSize = 36f;
+        [SerializeField] Material m_fontMaterial;
 
         public virtual string text
         {
@@ -23,6 +25,17 @@ namespace TMPro
         {
             get => m_fontSize;
             set => m_fontSize = value;
+        }
+
+        public Material fontMaterial
+        {
+            get
+            {
+                if (m_fontMaterial == null)
+                    m_fontMaterial = new Material(Shader.Find("TextMeshPro/Mobile/Distance Field")) { name = name + " Material (Instance)" };
+                return m_fontMaterial;
+            }
+            set => m_fontMaterial = value;
         }
 
         public float preferredWidth => TextMeasure.Width(m_text, m_fontSize, true);
