@@ -662,7 +662,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Move;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1294((object) this, (object) targetPosition, (object) rotation, (object) isValidLocation);
+        fix.__Gen_Delegate_Imp1294((object) this, targetPosition, rotation, isValidLocation);
       }
       else
       {
@@ -929,7 +929,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Init;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp174((object) this, (object) tb, (object) id);
+        fix.__Gen_Delegate_Imp174((object) this, (object) tb, id);
       }
       else
       {
@@ -1448,7 +1448,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateTechShowTime;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1307((object) this, (object) complete, (object) techname, (object) totaltime, (object) queue);
+        fix.__Gen_Delegate_Imp1307((object) this, complete, (object) techname, totaltime, (object) queue);
       }
       else
       {
@@ -1760,7 +1760,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetShow;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1309((object) this, (object) isOpen, (object) t, (object) rate, (object) istech);
+        fix.__Gen_Delegate_Imp1309((object) this, isOpen, t, rate, istech);
       }
       else
       {
