@@ -17,7 +17,7 @@ namespace XLua
         {
         }
 
-        public DelegateBridgeBase(int reference, LuaEnv luaenv) : base(reference, luaenv)
+        internal DelegateBridgeBase(int reference, LuaEnv luaenv) : base(reference, luaenv)
         {
             errorFuncRef = luaenv.errorFuncRef;
         }

@@ -6,7 +6,7 @@ namespace XLua
 {
     public class LuaTable : LuaBase
     {
-        public LuaTable(int reference, LuaEnv luaenv) : base(reference, luaenv)
+        internal LuaTable(int reference, LuaEnv luaenv) : base(reference, luaenv)
         {
         }
 
