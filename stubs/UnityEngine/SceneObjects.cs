@@ -18,7 +18,8 @@ namespace UnityEngine
         static readonly List<Transform> s_Roots = new List<Transform>();
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         static readonly List<MonoBehaviour> s_NotStarted = new List<MonoBehaviour>();
-        static readonly List<(Object obj, float due)> s_PendingDestroy = new List<(Object, float)>();
+        static bool s_HasDead;
+        static readonly List<(Object obj, double due)> s_PendingDestroy = new List<(Object, double)>();
 
         internal static IReadOnlyList<MonoBehaviour> Behaviours => s_Behaviours;
 
@@ -50,6 +51,7 @@ namespace UnityEngine
         {
             if (type == null) throw new ArgumentNullException("componentType");
             if (!Object.IsAlive(go)) return null;
+            FrameSynchronizationContext.Enter();
             if (!typeof(Component).IsAssignableFrom(type) || type.IsAbstract)
             {
                 Debug.LogError($"AddComponent asking for invalid type {type.FullName}");
@@ -229,11 +231,7 @@ namespace UnityEngine
         internal static void SetParent(Transform t, Transform p, bool worldPositionStays)
         {
             if (p == t.m_Parent && (p != null || s_Roots.Contains(t) || t.m_GameObject.m_IsAsset))
-            {
-                // Same parent: it only moves to the end of its siblings.
-                if (p != null) { p.m_Children.Remove(t); p.m_Children.Add(t); }
                 return;
-            }
             for (Transform a = p; a != null; a = a.m_Parent)
                 if (a == t)
                 {
@@ -292,7 +290,7 @@ namespace UnityEngine
         internal static void DestroyLater(Object obj, float t)
         {
             if (!Object.IsAlive(obj)) return;
-            float due = Time.time + Math.Max(0f, t);
+            double due = Time.timeAsDouble + Math.Max(0f, t);
             for (int i = 0; i < s_PendingDestroy.Count; i++)
                 if (ReferenceEquals(s_PendingDestroy[i].obj, obj))
                 {
@@ -306,11 +304,10 @@ namespace UnityEngine
         internal static void RunPendingDestroys()
         {
             if (s_PendingDestroy.Count == 0) return;
-            float now = Time.time;
             var due = new List<Object>();
             s_PendingDestroy.RemoveAll(e =>
             {
-                if (e.due > now) return false;
+                if (!Time.Due(e.due)) return false;
                 due.Add(e.obj);
                 return true;
             });
@@ -392,14 +389,19 @@ namespace UnityEngine
             Forget(c);
         }
 
+        // Destroyed scripts leave the lists when the frame's destruction is over (Compact).
         static void Forget(Component c)
         {
             c.m_Destroyed = true;
-            if (c is MonoBehaviour mb)
-            {
-                s_Behaviours.Remove(mb);
-                s_NotStarted.Remove(mb);
-            }
+            s_HasDead |= c is MonoBehaviour;
+        }
+
+        internal static void Compact()
+        {
+            if (!s_HasDead) return;
+            s_HasDead = false;
+            s_Behaviours.RemoveAll(mb => mb.m_Destroyed);
+            s_NotStarted.RemoveAll(mb => mb.m_Destroyed);
         }
 
         // ---- Finding ----
@@ -458,6 +460,7 @@ namespace UnityEngine
             s_Behaviours.Clear();
             s_NotStarted.Clear();
             s_PendingDestroy.Clear();
+            s_HasDead = false;
         }
     }
 }
