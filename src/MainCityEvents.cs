@@ -8,6 +8,18 @@ using SyvaTro;
 
 public class MainCityEvents
 {
+    /// <summary>
+    /// Category of a city event in the list, its table type / 100 - 1 (UIEventsManager.GetEventType);
+    /// also the index of its colour in MainCityEventItem. Wait is the one the player acts on
+    /// (ClickItem opens its tip); Information is the harmful kind (CityEventType.Harm).
+    /// </summary>
+    public enum EventType
+    {
+        Complete = 0,
+        Wait = 1,
+        Information = 2
+    }
+
     private UI_MainCity mcity = null;
     private TMPro.TextMeshProUGUI bnum;
     private TMPro.TextMeshProUGUI hnum;

@@ -184,9 +184,9 @@ public class MainCityUpLv : MonoBehaviour
             resource1 = InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform, "bg/left/need/resource/1");
             resource2 = InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform, "bg/left/need/resource/2");
             resource3 = InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform, "bg/left/need/resource/3");
-            resource.Add(resource1);
-            resource.Add(resource2);
-            resource.Add(resource3);
+            this.resource.Add(resource1);
+            this.resource.Add(resource2);
+            this.resource.Add(resource3);
             resourceImg1 = InterfaceHelper.GetComponent<Image>(this.transform, "bg/left/need/resource/1/icon");
             resourceImg2 = InterfaceHelper.GetComponent<Image>(this.transform, "bg/left/need/resource/2/icon");
             resourceImg3 = InterfaceHelper.GetComponent<Image>(this.transform, "bg/left/need/resource/3/icon");
@@ -209,9 +209,9 @@ public class MainCityUpLv : MonoBehaviour
             // Each resource row's "skip" button is found under its label. Index i here lines up
             // with resource, resourceImg, seageImg and resourceNum, so all five lists must keep
             // the same order of three.
-            for (int i = 0; i < resource.Count; i++)
+            for (int i = 0; i < this.resource.Count; i++)
             {
-                var resobtn = InterfaceHelper.FindChid(resource[i].transform, "skip");
+                var resobtn = InterfaceHelper.FindChid(this.resource[i].transform, "skip");
                 resSkip.Add(resobtn);
             }
             needDiamond = InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform, "bg/right/Text");

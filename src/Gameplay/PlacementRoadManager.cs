@@ -536,7 +536,7 @@ namespace Gameplay
 						{
 							// Roads of type EndHasctract are neither linked nor queued here unless
 							// they are fixed tiles.
-							if (current2.Value.ins.type == PlacementRoad.RoadType.EndHasctract)
+							if (current2.Value.ins.type == PlacementRoadType.EndHasctract)
 							{
 								continue;
 							}

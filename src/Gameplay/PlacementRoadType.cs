@@ -15,6 +15,9 @@ namespace Gameplay
 		// Three neighbours.
 		VerticalDing,
 		// Four neighbours.
-		Cross
+		Cross,
+		// Left out of the linking of roads (PlacementRoadManager); no cell takes it from its
+		// neighbours.
+		EndHasctract
 	}
 }
