@@ -1,6 +1,7 @@
 using DG.Tweening;
 using Gameplay;
 using BRIRINIA;
+using SyvaTro;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1158,7 +1158,7 @@ public class UI_Make : BaseActivity
                     {
                         if (_instance != null)
                         {                                
-                            GameObject go = (GameObject)GameObject.Instantiate(file._Data);
+                            GameObject go = (GameObject)GameObject.Instantiate((GameObject)file._Data);
                             Util.AddParent(uplvPanel.transform, go.transform);
                             RectTransform rt = go.GetComponent<RectTransform>();
                             rt.localPosition = Vector3.zero;
@@ -1276,7 +1276,7 @@ public class UI_Make : BaseActivity
 
             Util.LoadOneResource(path + name + ".prefab", delegate(LoadFile file)
             {
-                animFactory = (GameObject)GameObject.Instantiate(file._Data);
+                animFactory = (GameObject)GameObject.Instantiate((GameObject)file._Data);
                 animFactory.transform.parent = cmask.transform;
                 animFactory.transform.localRotation = Quaternion.Euler(ANIM_ROTATION);
                 animFactory.transform.localScale = ANIM_SCALE;
@@ -1307,7 +1307,7 @@ public class UI_Make : BaseActivity
         {
             animpaly = animFactory.AddComponent<UIAnimationPlay>();
         }
-        animpaly.AddPlayComplete(PlayAnimCallback, anim);        
+        animpaly.AddPlayComplete(PlayAnimCallback, anim, 0);        
         Animation pAnimat = animFactory.GetComponent<Animation>();
         pAnimat.Play(anim);
         aniIcon.gameObject.SetActive(false);
@@ -1357,7 +1357,7 @@ public class UI_Make : BaseActivity
             string path = CodeHelper.pUIEffectPath;
             Util.LoadOneResource(path + MAKE_ANIM_EFF + ".prefab", delegate(LoadFile file)
             {
-                animFactoryEff = (GameObject)GameObject.Instantiate(file._Data);
+                animFactoryEff = (GameObject)GameObject.Instantiate((GameObject)file._Data);
                 Transform parent = animFactory.transform;
                 // The effect attaches to the named slot on the model when the slot exists, and to
                 // the model root otherwise.

@@ -426,7 +426,7 @@ namespace Gameplay
             return;
           this.tmpUi_city17 = gameObject;
           gameObject.SetActive(false);
-        }), (object) null);
+        }), (string) null);
       }
     }
 
@@ -487,7 +487,7 @@ namespace Gameplay
             this.modelRenderer = this.model.GetComponentsInChildren<Renderer>();
             this.preMainCityModelPath = this.mainCityModelPath;
           }
-        }), (object) null);
+        }), (string) null);
       }
     }
 
@@ -496,7 +496,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetPlacementObjectBasicsState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1304((object) this, (object) state);
+        fix.__Gen_Delegate_Imp1304((object) this, state);
       }
       else
       {
@@ -514,7 +514,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetPlacementObjectEventState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1305((object) this, (object) state);
+        fix.__Gen_Delegate_Imp1305((object) this, state);
       }
       else
       {
@@ -543,7 +543,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_PutPlacementObjectEventState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1305((object) this, (object) state);
+        fix.__Gen_Delegate_Imp1305((object) this, state);
       }
       else
       {
@@ -662,7 +662,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Move;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1294((object) this, (object) targetPosition, (object) rotation, (object) isValidLocation);
+        fix.__Gen_Delegate_Imp1294((object) this, targetPosition, rotation, isValidLocation);
       }
       else
       {
@@ -760,7 +760,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Placement;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1306((object) this, (object) grid, (object) gridPos, (object) isPlayEffect);
+        fix.__Gen_Delegate_Imp1306((object) this, (object) grid, gridPos, isPlayEffect);
       }
       else
       {
@@ -929,7 +929,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Init;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp174((object) this, (object) tb, (object) id);
+        fix.__Gen_Delegate_Imp174((object) this, (object) tb, id);
       }
       else
       {
@@ -1059,7 +1059,7 @@ namespace Gameplay
       {
         if (this.build == null)
           return;
-        this.placementController.OpenBuildModelWindow(this.build, (string) null, true);
+        this.placementController.OpenBuildModelWindow(this.build, (Action) null, true);
       }
     }
 
@@ -1448,7 +1448,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateTechShowTime;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1307((object) this, (object) complete, (object) techname, (object) totaltime, (object) queue);
+        fix.__Gen_Delegate_Imp1307((object) this, complete, (object) techname, totaltime, (object) queue);
       }
       else
       {
@@ -1706,7 +1706,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetCityMenu;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1308((object) this, (object) type, (object) usenum);
+        fix.__Gen_Delegate_Imp1308((object) this, type, usenum);
       }
       else
       {
@@ -1737,7 +1737,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_PutCityMenu;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1308((object) this, (object) type, (object) usenum);
+        fix.__Gen_Delegate_Imp1308((object) this, type, usenum);
       }
       else
       {
@@ -1760,7 +1760,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetShow;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1309((object) this, (object) isOpen, (object) t, (object) rate, (object) istech);
+        fix.__Gen_Delegate_Imp1309((object) this, isOpen, t, rate, istech);
       }
       else
       {
