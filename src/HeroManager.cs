@@ -22,6 +22,15 @@ public class HeroManager : XSingleton<HeroManager>
         return Singleton;
     }
 
+    /// <summary>
+    /// Kinds of a unit in a team (HeroInfo.type, the server's number). Heroes are 7 and war
+    /// machines 5 (eHeroType); monsters are 105, as in battle reports.
+    /// </summary>
+    public static class HeroType
+    {
+        public const int Monster = 105;
+    }
+
 
 	//都是武将的ID 与SDATA.DataHerobasic.getAllData()有关
     //英雄类型列表1 所有英雄

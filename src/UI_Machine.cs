@@ -484,7 +484,7 @@ public class UI_Machine : BaseActivity, IBeginDragHandler, IDragHandler, IEndDra
                 if(_instance != null)
                 {
                     GameObject respa;
-                    respa = (GameObject)GameObject.Instantiate(file._Data);
+                    respa = (GameObject)GameObject.Instantiate((GameObject)file._Data);
                     Util.AddParent(ParentUI_LvUpParent.transform, respa.transform);
                     RectTransform sr = InterfaceHelper.GetComponent<RectTransform>(respa);
                     sr.localPosition = Vector3.zero;
@@ -984,7 +984,7 @@ public class UI_Machine : BaseActivity, IBeginDragHandler, IDragHandler, IEndDra
             // only the model that loads last stays on screen.
             ClearMachineModel();
             GameObject respa;
-            respa = (GameObject)GameObject.Instantiate(file._Data);
+            respa = (GameObject)GameObject.Instantiate((GameObject)file._Data);
             respa.transform.parent = MachineModelPatent.gameObject.transform;
             respa.transform.localScale = new Vector3(dataMachine.getScale(), dataMachine.getScale(), dataMachine.getScale());
             respa.transform.localPosition = Vector3.zero;

@@ -139,7 +139,7 @@ public class UI_PartMachinePanel : BaseDialog, IBeginDragHandler, IDragHandler, 
 
 		Util.LoadOneResource(path + dataHero.getAvatar() + ".prefab", file =>
 		{
-			GameObject modelObj = (GameObject) Instantiate(file._Data);
+			GameObject modelObj = (GameObject) Instantiate((GameObject)file._Data);
 			modelObj.transform.parent = MachineModelPatent.transform;
 			// Configured scale is multiplied by 100 for display in the UI model holder.
 			modelObj.transform.localScale = new Vector3(dataHero.getInfoscale() * 100, dataHero.getInfoscale() * 100, dataHero.getInfoscale() * 100);
@@ -459,7 +459,7 @@ public class UI_PartMachinePanel : BaseDialog, IBeginDragHandler, IDragHandler, 
 			string rootPath = CodeHelper.pUIWindowPath;
 			Util.LoadOneResource(rootPath + "machine/PartDragItem.prefab", file =>
 			{
-				GameObject dragObj = (GameObject) Instantiate(file._Data);
+				GameObject dragObj = (GameObject) Instantiate((GameObject)file._Data);
 				dragItemCtrl = dragObj.GetComponent<PartDragItemCtrl>();
 				// Parented to the panel so it renders with the UI and is cleaned up along with it.
 				dragItemCtrl.transform.parent = this.transform;

@@ -1511,7 +1511,7 @@ public class UI_Team : BaseActivity
 				}
 				// The instance is moved far off screen before being placed, so it does not show at
 				// a stale spot while Placement puts it onto its grid tile.
-				hero.instance.Move(Vector3.one * 10000);
+				hero.instance.Move(Vector3.one * 10000, false);
 				hero.instance.Placement(BuildManager.Get().TeamGrid, new IntVector2(TeamManager.Get().x[i], TeamManager.Get().y[i]));
 			}
 			else
