@@ -5,7 +5,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using WorldMap;
 using TMPro;
-using UnityEngine.Rendering;
 
 /// <summary>
 /// Popup for a city-state tile. It shows the city's name and its centre coordinates, and opens the

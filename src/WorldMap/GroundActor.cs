@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Sprites;
 namespace WorldMap
 {
     /// <summary>
