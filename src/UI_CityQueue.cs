@@ -1,7 +1,6 @@
 using DG.Tweening;
 using Gameplay;
 using BRIRINIA;
-using Priveza;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -156,7 +155,7 @@ public class UI_CityQueue : MonoBehaviour
 
                 isAnim = true;
                 curIndex = 0;
-                build.instance.SetPlacementObjectBasicsState(Gameplay.PlacementObjectBasicsState.Building);
+                build.instance.SetPlacementObjectBasicsState(Gameplay.PlacementObjectBasicsState.BuildIng);
                 build.instance.UpdateShowTime(lv, buildQueue.finishtime, buildQueue);
                 // isInvoke keeps repeated Init calls from starting a second timer on the same
                 // slot.
