@@ -20,5 +20,18 @@ namespace BattleSystem
         public UI_BattleHeroHead headInstance;
 
         public int mp;
+
+        /// <summary>
+        /// Values of type (DiffFightingUnit.type): the wall, the monster (DataMonsterhero, no
+        /// soldiers) and the monster hero of a stage (DataMonsterhero, with soldiers).
+        /// </summary>
+        public static class Type
+        {
+            public const int Hall = 0;
+
+            public const int Boss = 105;
+
+            public const int CopyBoss = 107;
+        }
     }
 }

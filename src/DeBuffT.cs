@@ -1,0 +1,9 @@
+namespace RoleDefine
+{
+    /// <summary>
+    /// The kind of a negative status effect on a role (BaseDeBuff).
+    /// </summary>
+    public enum DeBuffT
+    {
+    }
+}
