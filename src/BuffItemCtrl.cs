@@ -1,4 +1,3 @@
-using GPEUtil;
 using Org.Star.Io.Protobuf;
 using System.Collections.Generic;
 using TMPro;

@@ -1,5 +1,4 @@
 using Facebook.Unity;
-using PrineLiaConst;
 using SyvaTro;
 using network.socket;
 using System.Collections.Generic;

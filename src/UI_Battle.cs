@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections;
-using ArtsFX;
 using System.Collections.Generic;
 using BattleSystem;
 using UnityEngine.UI;

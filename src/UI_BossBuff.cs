@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GPEUtil;
 using SyvaTro;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;

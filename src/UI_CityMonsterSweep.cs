@@ -1,5 +1,3 @@
-using LitJson;
-using Priveza;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using GameDB;
 using BRIRINIA;
-using Hotfix_LT.UI;
-using ConfigXmlAttribute;
 using UnityEngine.U2D;
 
 public class UI_GuideBattleEnd : MonoBehaviour {

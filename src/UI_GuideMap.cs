@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using DevelopmentKit;
-using GameDB;
 using BRIRINIA;
 using network;
 using network.socket;

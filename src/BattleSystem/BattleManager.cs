@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Org.Star.Io.Protobuf;
 using System;
-using StaticData;
 using XLua;
 using System.IO;
 

@@ -1,4 +1,3 @@
-using GPEUtil;
 using Org.Star.Io.Protobuf;
 using UnityEngine;
 using network.socket;
