@@ -26,7 +26,7 @@ public class ArtsEffectManager : XSingleton<ArtsEffectManager>
         // The ".prefab" suffix is appended here, so path must not already carry it.
         Util.LoadOneResource(path + ".prefab", (LoadFile file) =>
         {
-            var clone = UnityEngine.Object.Instantiate(file._Data) as GameObject;
+            var clone = UnityEngine.Object.Instantiate((GameObject)file._Data) as GameObject;
             if (parent != null)
             {
                 // Assigning parent this way keeps the world transform, so the local position and
@@ -57,7 +57,7 @@ public class ArtsEffectManager : XSingleton<ArtsEffectManager>
     {
         Util.LoadOneResource(path + ".prefab", (LoadFile file) =>
         {
-            var clone = UnityEngine.Object.Instantiate(file._Data) as GameObject;
+            var clone = UnityEngine.Object.Instantiate((GameObject)file._Data) as GameObject;
             if (parent != null)
             {
                 clone.transform.parent = parent;
@@ -106,7 +106,7 @@ public class ArtsEffectManager : XSingleton<ArtsEffectManager>
             {
                 return;
             }
-            var clone = UnityEngine.Object.Instantiate(file._Data) as GameObject;
+            var clone = UnityEngine.Object.Instantiate((GameObject)file._Data) as GameObject;
             if (parent != null)
             {
                 clone.transform.parent = parent;
@@ -139,7 +139,7 @@ public class ArtsEffectManager : XSingleton<ArtsEffectManager>
             {
                 return;
             }
-            var clone = UnityEngine.Object.Instantiate(file._Data) as GameObject;
+            var clone = UnityEngine.Object.Instantiate((GameObject)file._Data) as GameObject;
             if (parent != null)
             {
                 clone.transform.parent = parent;

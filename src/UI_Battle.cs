@@ -184,7 +184,7 @@ public class UI_Battle : BaseWindow
 
         Util.LoadOneResource(CodeHelper.pMapEffectPath + "ui_battle07.prefab", (file) =>
             {
-                GameObject gameobj = (GameObject)GameObject.Instantiate(file._Data);
+                GameObject gameobj = (GameObject)GameObject.Instantiate((GameObject)file._Data);
                 gameobj.transform.parent = Camera2D.transform;
                 gameobj.transform.localPosition = new Vector3(0, 0, 1);
                 gameobj.transform.localScale = Vector3.one;
@@ -588,7 +588,7 @@ public class UI_Battle : BaseWindow
             Util.LoadOneResource(pea + ".prefab", (file) =>
             {
                 {
-                    winOrLoseEffect = (GameObject)GameObject.Instantiate(file._Data);
+                    winOrLoseEffect = (GameObject)GameObject.Instantiate((GameObject)file._Data);
                     winOrLoseEffect.transform.parent = Camera2D.transform;
                     winOrLoseEffect.transform.localPosition = new Vector3(0, 0, 1);
                     winOrLoseEffect.transform.localScale = Vector3.one;
@@ -610,7 +610,7 @@ public class UI_Battle : BaseWindow
             Util.LoadOneResource(pea + ".prefab", (file) =>
             {
                 {
-                    winOrLoseEffect = (GameObject)GameObject.Instantiate(file._Data);
+                    winOrLoseEffect = (GameObject)GameObject.Instantiate((GameObject)file._Data);
                     winOrLoseEffect.transform.parent = Camera2D.transform;
                     winOrLoseEffect.transform.localPosition = new Vector3(0, 0, 1);
                     winOrLoseEffect.transform.localScale = Vector3.one;

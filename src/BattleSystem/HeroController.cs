@@ -1108,7 +1108,7 @@ namespace BattleSystem
                         // points to the new one.
                         soldiers[i].gameObject.SetActive(false);
                         //播放变换特效
-                        XSingleton<ArtsEffectManager>.Singleton.Play(CodeHelper.pSkillEffectPath + eff, null, soldiers[i].transform.position, Vector3.zero);
+                        XSingleton<ArtsEffectManager>.Singleton.Play(CodeHelper.pSkillEffectPath + eff, null, soldiers[i].transform.position, Vector3.zero, true);
                         GameObject obj = (GameObject)GameObject.Instantiate((GameObject)file1._Data);
                         var solder = obj.AddComponent<SoldierController>();
                         solder.Init(this, soldierParnet.transform, i, tmpSoldier);

@@ -101,7 +101,7 @@ namespace BattleSystem
             Range = soldierInfo.getRadius();
             animControl.Init(soldierInfo.getMovement());
             slotControl.Init();
-            moveControl.Init(moveSpeed, targetJudge: 50, jumpHeight: 0.5f);
+            moveControl.Init(moveSpeed, priority: 50, radius: 0.5f);
             transform.parent = parent;
             transform.localScale = Vector3.one;
 
