@@ -1,4 +1,3 @@
-#if GAME_SCRIPT
 using DG.Tweening;
 using System;
 using UnityEngine;
@@ -215,4 +214,3 @@ public enum DragState
     START,
     END,
 }
-#endif

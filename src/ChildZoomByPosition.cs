@@ -1,4 +1,3 @@
-#if GAME_SCRIPT
 using UnityEngine;
 using UnityEngine.UI;
 using XLua;
@@ -142,4 +141,3 @@ public class ChildZoomByPosition : MonoBehaviour
     }
 
 }//Class_end
-#endif

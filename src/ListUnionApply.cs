@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
 using PrineLia;
-using PrineLia.UI;
 using SyvaTro;
 using network.socket;
 using Google.Protobuf;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using SyvaTro;
-using LitJson;
 using network.socket;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;

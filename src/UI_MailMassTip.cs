@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using SyvaTro;
-using network.pbmessage;
 using network.socket;
 using BRIRINIA;
 using TMPro;

@@ -5,7 +5,6 @@ using TMPro;
 using UnityEngine.EventSystems;
 using network.socket;
 using Org.Star.Io.Protobuf;
-using Org.Star.Sys;
 using SyvaTro;
 /// <summary>
 /// Dialog for a system mail: it shows the template's text and the gift icons, and sends the read

@@ -5,7 +5,6 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 using Org.Star.Io.Protobuf;
 using EventSystems = UnityEngine.EventSystems;
-using BrinolinAudio;
 using TMPro;
 using Google.Protobuf;
 using network.socket;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using LitJson;
 using network;
 using Org.Star.Io.Protobuf;
 using UnityEngine.UI;

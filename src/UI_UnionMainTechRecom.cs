@@ -4,6 +4,7 @@ using UnityEngine.UI;
 using BRIRINIA;
 using SyvaTro;
 using TMPro;
+using Org.Star.Io.Protobuf;
 
 public class UI_UnionMainTechRecom : BaseDialog
 {

@@ -1,6 +1,4 @@
 using SyvaTro;
-using GameSystem;
-using GameUI;
 using Google.Protobuf.Collections;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;

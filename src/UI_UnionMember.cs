@@ -4,7 +4,6 @@ using SyvaTro;
 using network.socket;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;
-using Elvalio;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

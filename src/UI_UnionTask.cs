@@ -4,25 +4,12 @@ using UnityEngine;
 using UnityEngine.UI;
 using BRIRINIA;
 using TMPro;
-using ExtensionGraphController;
-using ExtensionSocketController;
-using ExtensionBlockController;
-using ExtensionTimerController;
-using ExtensionSoundController;
-using ExtensionActions;
-using ExtensionMusicController;
-using ExtensionFontController;
 using DG.Tweening;
-using ExtensionEasing;
 using Org.Star.Io.Protobuf;
-using network.model;
-using ProtoMessage;
-using network.model.Reply;
 using network.socket;
 using UnityEngine.Events;
 using SyvaTro;
 using UnityEngine.EventSystems;
-using AnimationController;
 
     /// <summary>
     /// Guild task screen with three tracks (sign-in type 1, help type 2, donate type 3). Each track

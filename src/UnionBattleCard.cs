@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using network.model;
 using XLua;
 using UnityEngine.UI;
 using TMPro;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using XLua;
 using UnityEngine;
 using UnityEngine.UI;
-using PrineLia.DataAccess;
 using UnityEngine.Events;
 using Object = UnityEngine.Object;
 using SyvaTro;

@@ -1,15 +1,11 @@
 using UnityEngine;
 using System.Collections.Generic;
-using network.model;
 using XLua;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using DG.Tweening;
-using ExtensionGraphController;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;
-using cfg.Battle;
-using ProtoMessage;
 
 namespace SuperScrollView
 {
