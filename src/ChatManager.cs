@@ -8,6 +8,16 @@ using Google.Protobuf;
 using System;
 
 
+//接收聊天,世界
+public enum ChatChannel
+{
+    None = 0,
+    World = 1,
+    Union,
+    Private,
+    Group,
+}
+
 /// <summary>
 /// The singleton keeps every chat channel's state in one place: six fixed group slots (0 to 5),
 /// world, union and private queues, the blacklist, the newest-message bar and the tab notification
@@ -179,18 +189,9 @@ public class ChatManager : XSingleton< ChatManager>
         }
     }
 
-    //接收聊天,世界
-    public enum ChatChannel
-    {
-        World = 1,
-        Union,
-        Private,
-        Group,
-    }
-
     /// <summary>
-    /// Static and shared across instances; 0 is not a member of ChatChannel, so it stands for no
-    /// channel being open. The red-dot logic compares incoming messages against this value.
+    /// Static and shared across instances; None (0) stands for no channel being open. The red-dot
+    /// logic compares incoming messages against this value.
     /// </summary>
     public static ChatChannel channel = 0;
 

@@ -161,7 +161,7 @@ public class UI_ActivityRank : MonoBehaviour
 
             if (IsNeedGetRankList)
             {
-                XSingleton<RankManager>.Singleton.RequestRankInfoByType((int)RankMgr.RankType.ACTIVITY_RANK, thisRankTypeID);
+                XSingleton<RankManager>.Singleton.RequestRankInfoByType((int)RankkindRef.Arena5Day, thisRankTypeID);
                 // Stamps the request time that the rank manager's cooldown is measured from.
                 XSingleton<RankManager>.Singleton.ActivitypreRequestCDTime = XSingleton<LoginManager>.Singleton.serverTime;
             }
@@ -174,7 +174,7 @@ public class UI_ActivityRank : MonoBehaviour
         {
             // Outside the cooldown, the list is always requested. The panel is redrawn when the
             // "LeftRankPlayerItemList" event arrives.
-            XSingleton<RankManager>.Singleton.RequestRankInfoByType((int)RankMgr.RankType.ACTIVITY_RANK, thisRankTypeID);
+            XSingleton<RankManager>.Singleton.RequestRankInfoByType((int)RankkindRef.Arena5Day, thisRankTypeID);
             XSingleton<RankManager>.Singleton.ActivitypreRequestCDTime = XSingleton<LoginManager>.Singleton.serverTime;
         }
     }

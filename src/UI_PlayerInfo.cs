@@ -142,7 +142,7 @@ public class UI_PlayerInfo : BaseDialog
 		{
 			if(XSingleton<ChatManager>.Singleton.chatPrivates[privateid].headClone != null)
 			{
-				XSingleton<ChatManager>.Singleton.chatPrivates[privateid].headClone.UpdateInfo(privateid,data.getIcon(),roleInfo.Name);
+				XSingleton<ChatManager>.Singleton.chatPrivates[privateid].headClone.UpdateInfo(privateid,data.getIcon(),roleInfo.Name,0);
 				XSingleton<EventManager>.Singleton.Publish(new EventData("UpdateChatPrivatePlayer", privateid));
 			}
 

@@ -126,7 +126,7 @@ public class UI_Union : BaseActivity
         UI_UnionListItem = InterfaceHelper.FindChid(JionItemScroll.transform, "Viewport/ParentUI_UnionListItem/UI_UnionListItem");
 
         XSingleton<ArtsEffectManager>.Singleton.PlayUI(CodeHelper.pUIEffectPath + "ui_inte44", FlagEffectParent.transform, Vector3.zero, Vector3.zero, false, this);
-        QuestTable quest = DataStoryquest.getData(XSingleton<TaskManager>.Singleton.storyQuest);
+        DataStoryquest quest = DataStoryquest.getData(XSingleton<TaskManager>.Singleton.storyQuest);
         if (quest != null)
         {
             // The quest request is sent only when the current story quest has event type 38 and

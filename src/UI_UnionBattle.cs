@@ -513,7 +513,7 @@ public class UI_UnionBattle : BaseActivity
         if (XSingleton<WorldMap.MapManager>.Singleton.m_curCaptionId != -1 && XSingleton<WorldMap.MapManager>.Singleton.m_curCaptionTeamId != -1)
         {
             XSingleton<WorldMap.MapManager>.Singleton.m_isNeedTeam = 1;
-            XSingleton<UI_MarchModel>.Singleton.SendCGetMassInfo(XSingleton<WorldMap.MapManager>.Singleton.m_curCaptionId, XSingleton<WorldMap.MapManager>.Singleton.m_curCaptionTeamId);
+            XSingleton<UI_MarchModel>.Singleton.SendCGetMassInfo(XSingleton<WorldMap.MapManager>.Singleton.m_curCaptionId, XSingleton<WorldMap.MapManager>.Singleton.m_curCaptionTeamId, 1);
         }
     }
 
@@ -1071,7 +1071,7 @@ public class UI_UnionBattle : BaseActivity
         XSingleton<WorldMap.MapManager>.Singleton.m_curCaptionId = m_MassListValue[index].Value.CaptionId.Value;
         XSingleton<WorldMap.MapManager>.Singleton.m_curCaptionTeamId = m_MassListValue[index].Value.CaptionTeamId.Value;
 
-        XSingleton<UI_MarchModel>.Singleton.SendCGetMassInfo(m_MassListValue[index].Value.CaptionId.Value, m_MassListValue[index].Value.CaptionTeamId.Value);
+        XSingleton<UI_MarchModel>.Singleton.SendCGetMassInfo(m_MassListValue[index].Value.CaptionId.Value, m_MassListValue[index].Value.CaptionTeamId.Value, 1);
     }
 
     //援防
