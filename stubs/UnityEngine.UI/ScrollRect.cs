@@ -91,6 +91,9 @@ namespace UnityEngine.UI
             if (m_MovementType != MovementType.Unrestricted) KeepOverView();
         }
 
+        // The content moves only by drag and scroll deltas, with no inertia, so no movement is left to stop.
+        public void StopMovement() { }
+
         Vector2 AlongAxes(Vector2 delta) => new Vector2(m_Horizontal ? delta.x : 0f, m_Vertical ? delta.y : 0f);
 
         void MoveContent(Vector2 delta)
