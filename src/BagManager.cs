@@ -78,7 +78,7 @@ public class BagManager:XSingleton<BagManager>
                 }
             }
             // The count is stored even when no data row exists for the id.
-            XSingleton<CacheMapHelper>.Singleton.add<int, int>(prop, item.Key, item.Value);
+            XSingleton<CacheMapHelper>.Singleton.add(prop, item.Key, item.Value);
         }
         foreach (var item in sdiff.Role.PropRm)
         {
@@ -163,7 +163,7 @@ public class BagManager:XSingleton<BagManager>
 
                 }
             }
-            XSingleton<CacheMapHelper>.Singleton.add<int, int>(part, item.Key, item.Value);
+            XSingleton<CacheMapHelper>.Singleton.add(part, item.Key, item.Value);
         }
         foreach (var item in sdiff.Role.PartsRm)
         {

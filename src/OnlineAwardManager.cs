@@ -2,7 +2,6 @@ using network;
 using network.socket;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;
-using SkillData;
 using UnityEngine;
 
 [ResourceAttr(Name ="OnlineAwardManager")]

@@ -18,6 +18,15 @@ public class RedPointTip
 	/// </summary>
 	static byte loadState = 0;
 
+	/// <summary>
+	/// Component kinds (EGComType values) of the red points that several windows share.
+	/// </summary>
+	public static class CommonRedPointOffsetType
+	{
+		/// <summary>The activity icons beside the sign-in icon on the city screen.</summary>
+		public const int ROCT_UI_ACTIVITY_RECHARGE = (int)EGComType.Progressbar;
+	}
+
 	public static void ShowRedPointTip(string slotName, Vector3 offset, byte num = 0, float scaler = 1)
 	{
 		if (!tips.ContainsKey(slotName))

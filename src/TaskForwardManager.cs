@@ -1,5 +1,4 @@
 using Gameplay;
-using GameUI.ShopUI;
 using BRIRINIA;
 using System;
 using System.Collections.Generic;

@@ -712,8 +712,8 @@ public class TaskManager : XSingleton<TaskManager>
 				//移除已存在物件
 				if (XSingleton<UI_MapModel>.Singleton.bigMapPersonalMonster.ContainsKey(biographyMonster))
 				{
-					Vector3 pos = XSingleton<WorldMap.MapManager>.Singleton.PosIDTurnVec3(biographyMonster);
-					MapData mapdata = XSingleton<WorldMap.MapManager>.Singleton.GetMapData((int)pos.x, (int)pos.z);
+					Vector3 oldPos = XSingleton<WorldMap.MapManager>.Singleton.PosIDTurnVec3(biographyMonster);
+					MapData mapdata = XSingleton<WorldMap.MapManager>.Singleton.GetMapData((int)oldPos.x, (int)oldPos.z);
 					if (mapdata != null)
 						mapdata.m_cellType = WorldMap.CellType.Grassland;
 					//移除对应物件

@@ -408,7 +408,7 @@ public class UI_Activity : BaseActivity
 		int type = actiRank.getType();
 		// All rows of DataActicverank are shown; the event's type only chooses which award column
 		// is used.
-		printLog.log("过来了" + type);
+		PrintLog.Print("过来了" + type);
 		List<DataActicverank> AllReward = DataActicverank.getAllData();
 		for (int i = 0; i < AllReward.Count; i++)
 		{

@@ -1,4 +1,3 @@
-using LuaFramework;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +5,6 @@ using SyvaTro;
 using network.socket;
 using Org.Star.Io.Protobuf;
 using SuperScrollView;
-using TableConfig;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

@@ -1,10 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
-using GameDB;
 using BRIRINIA;
-using Hotfix_LT.UI;
-using ConfigXmlAttribute;
 using network;
 using Org.Star.Io.Protobuf;
 using Google.Protobuf;

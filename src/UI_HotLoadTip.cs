@@ -1,4 +1,3 @@
-using GameClient;
 using SyvaTro;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using BRIRINIA;
-using TableConfig;
 using network.socket;
 using UnityEngine.UI;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using SyvaTro;
 using UnityEngine;
-using AppDto;
 using Org.Star.Io.Protobuf;
 using TMPro;
 /// <summary>

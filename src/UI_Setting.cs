@@ -6,6 +6,7 @@ using TMPro;
 using BRIRINIA;
 using Org.Star.Io.Protobuf;
 using network.socket;
+using SyvaTro;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using XLua;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using DG.Tweening;
 using Org.Star.Io.Protobuf;
 using TMPro;
+using BRIRINIA;
 
 /// <summary>
 /// 七日活动的具体UI描述等等

@@ -1,11 +1,9 @@
 using UnityEngine;
 using BRIRINIA;
-using TableColumnDefine;
 using UnityEngine.UI;
 using SyvaTro;
 using Org.Star.Io.Protobuf;
 using System.Collections.Generic;
-using UIExtendedVariables;
 using UnityEngine.U2D;
 using TMPro;
 

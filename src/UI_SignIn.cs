@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using System;
 using BRIRINIA;
 using System.Collections.Generic;
-using TableColumnDefine;
 using TMPro;
 using Gameplay;
 using SyvaTro;

@@ -70,7 +70,7 @@ public class UI_SigninItemCtrl : MonoBehaviour
     {
         if (this.rewardItemInfos.Count <= 0)
             return;
-        XSingleton<UI_RewardTipModel>.Singleton.AddOnceRewardInfoList(this.rewardItemInfos, (List<PropsInfo>)null);
+        XSingleton<UI_RewardTipModel>.Singleton.AddOnceRewardInfoList(this.rewardItemInfos, (CloseRewardTipCallBack)null);
         this.rewardItemInfos = new List<RewardItemInfo>();
     }
 
@@ -144,7 +144,7 @@ public class UI_SigninItemCtrl : MonoBehaviour
                         // This is sent so that other listeners can update their mask once the
                         // effect exists.
                         XSingleton<EventManager>.Singleton.Publish(new EventData("ResetSigninMask", (object[])null, (EventData.WarningResult)null));
-                    }), (LoadFile.LoadError)null);
+                    }), (string)null);
                 }
                 else
                     this.NeedSigninEffect.gameObject.SetActive(true);
@@ -180,7 +180,7 @@ public class UI_SigninItemCtrl : MonoBehaviour
         // and signbuy = 2, the price is 70. The confirmation shows this price and EvtSendBuySignin
         // recomputes it.
         int num = global::BRIRINIA.DataValue.getData(93).getNum() + global::BRIRINIA.DataValue.getData(94).getNum() * signbuy;
-        CodeHelper.Common2Tip(CodeHelper.GetWord(110208), string.Format(CodeHelper.GetWord(110209), (object)num), (Action)null, new Action(this.EvtSendBuySignin));
+        CodeHelper.Common2Tip(CodeHelper.GetWord(110208), string.Format(CodeHelper.GetWord(110209), (object)num), (string)null, new Action(this.EvtSendBuySignin));
     }
 
     private void EvtSendBuySignin()

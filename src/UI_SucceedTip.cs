@@ -1,4 +1,3 @@
-using UnityEngine.XUI;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using xx;
 public class UI_TaskAchievement : MonoBehaviour {
     #region 变量
     const int ONCE_EVENT_TYPE = 42;
@@ -97,7 +96,7 @@ public class UI_TaskAchievement : MonoBehaviour {
         }
 
         cards.Clear();
-        Dictionary<int, DailyQuestInfo> MyDictionary = XSingleton<TaskManager>.Singleton.GetAchievementQuest();
+        List<KeyValuePair<int, DailyQuestInfo>> MyDictionary = XSingleton<TaskManager>.Singleton.GetAchievementQuest();
         foreach (KeyValuePair<int, DailyQuestInfo> kvp in MyDictionary) {
             GameObject card = Instantiate(taskCard);
             // Setting parent this way keeps world position, so local position and scale are reset
@@ -121,7 +120,7 @@ public class UI_TaskAchievement : MonoBehaviour {
             card.SetActive(true);
             cards.Add(card);
 
-            // Only the first card in dictionary enumeration order is auto-selected, and only when
+            // Only the first card in the sorted order is auto-selected, and only when
             // nothing is selected yet, so a refresh keeps the current selection.
             if (indexID == -1) {
                 indexID = kvp.Value.id;

@@ -1,7 +1,6 @@
 using DG.Tweening.Plugins.Core.PathCore;
 using SyvaTro;
 using BRIRINIA;
-using SDUI;
 using System.Collections.Generic;
 using System.Reflection.Emit;
 using TMPro;

@@ -1,10 +1,8 @@
 using DG.Tweening.Plugins.Core.PathCore;
 using SyvaTro;
-using network.Sender;
 using network.socket;
 using Org.Star.Io.Protobuf;
 using BRIRINIA;
-using SDUI;
 using System;
 using System.Collections.Generic;
 using TMPro;

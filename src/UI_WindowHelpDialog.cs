@@ -1,12 +1,10 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using TableName;
 using PrineLia;
 using BRIRINIA;
 using SyvaTro;
 using UnityEngine.Events;
-using PrineLia.GameFramework;
 using TMPro;
 
 /// <summary>
