@@ -11,6 +11,18 @@ public class SoundManager
     static GSound groundSound;
     private static short curBGID = -1;
 
+    /// <summary>
+    /// Effect sounds of the world map, by id (the name of the clip under Resources "music/"),
+    /// numbered on from the effect sounds of EffectSoundEnum.
+    /// </summary>
+    public static class SOUND_Resource
+    {
+        /// <summary>A team marches out of the city.</summary>
+        public const short sound_zhengzhan_chuzheng = 27;
+        /// <summary>A team attacks a monster.</summary>
+        public const short sound_atkmonster = 28;
+    }
+
     //背景音乐开关，每次切场景需要调用
     public static void closeBackGround(bool off)
     {

@@ -751,4 +751,13 @@ public class TaskForwardManager : XSingleton<TaskForwardManager>
         buildid1 = 1017,
         buildid2 = 1036
     }
+
+    /// <summary>
+    /// Tab numbers published with "OpenWindowGotoTab" once a building's window has opened.
+    /// </summary>
+    public static class OpenWinGotoTabType
+    {
+        /// <summary>The first tab of a building's window: the building and its upgrade.</summary>
+        public const int ShowCentreBuild = 0;
+    }
 }
