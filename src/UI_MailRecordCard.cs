@@ -77,7 +77,7 @@ public class UI_MailRecordCard : MonoBehaviour
         {
             UI_MailExpeditionTip uI_MailExpeditionTip = varObj as UI_MailExpeditionTip;
             uI_MailExpeditionTip.dataHandler(MailData);
-        }, false, WindowManager.EDIALOG_TYPE.None);
+        }, false);
 
         // The mail counts as read locally as soon as it is tapped, without waiting for the dialog.
         XSingleton<UI_MailModel>.Singleton.AddReadMail(MailData.mailid);

@@ -99,13 +99,13 @@ public class UI_MailSystemTip : BaseDialog
                 Transform hadObj = item.transform.parent.Find(e.gifts[i - 1].id.ToString());
                 if (hadObj == null)
                 {
-                    dataInfo itemData = XSingleton<DataHelper>.Singleton.GetData((CodeHelper.EItemType)e.gifts[i - 1].type,e.gifts[i - 1].id);
+                    dataInfo itemData = XSingleton<DataHelper>.Singleton.GetData(e.gifts[i - 1].type,e.gifts[i - 1].id);
                     GameObject itemobj = GameObject.Instantiate(item);
                     itemobj.transform.parent = item.transform.parent;
                     itemobj.transform.localPosition = Vector3.zero;
                     itemobj.transform.localScale = Vector3.one;
 
-                    AtlasHelper.SetTexture(InterfaceHelper.GetComponent<Image>(itemobj.transform,"icon"), (CodeHelper.EItemType)e.gifts[i - 1].type, e.gifts[i - 1].id);
+                    AtlasHelper.SetTexture(InterfaceHelper.GetComponent<Image>(itemobj.transform,"icon"), e.gifts[i - 1].type, e.gifts[i - 1].id);
                     AtlasHelper.SetColorTexture(InterfaceHelper.GetComponent<Image>(itemobj.transform), itemData.color);
                     InterfaceHelper.GetComponent<TextMeshProUGUI>(itemobj.transform, "num").text = CodeHelper.SetTextNumberPub(e.gifts[i - 1].value);
                     itemobj.name = (i - 1).ToString();
