@@ -5,14 +5,6 @@ using System.Collections.Generic;
 public class BarrackManager : XSingleton<BarrackManager>
 {
     /// <summary>
-    /// The one instance, as Singleton gives it.
-    /// </summary>
-    public static BarrackManager Get()
-    {
-        return Singleton;
-    }
-
-    /// <summary>
     /// Barracks keyed by barrack id; entries stored from a diff are the diff objects themselves and
     /// are patched in place by later diffs.
     /// </summary>

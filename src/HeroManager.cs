@@ -15,14 +15,6 @@ using Google.Protobuf.Collections;
 public class HeroManager : XSingleton<HeroManager>
 {
     /// <summary>
-    /// The one instance, as Singleton gives it.
-    /// </summary>
-    public static HeroManager Get()
-    {
-        return Singleton;
-    }
-
-    /// <summary>
     /// Kinds of a unit in a team (HeroInfo.type, the server's number). Heroes are 7 and war
     /// machines 5 (eHeroType); monsters are 105, as in battle reports.
     /// </summary>

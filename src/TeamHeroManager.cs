@@ -38,14 +38,6 @@ public class HeroInfo
 [ResourceAttr(Name = "TeamHeroManager")]
 public class TeamHeroManager : XSingleton<TeamHeroManager>
 {
-    /// <summary>
-    /// The one instance, as Singleton gives it.
-    /// </summary>
-    public static TeamHeroManager Get()
-    {
-        return Singleton;
-    }
-
     public Dictionary<int, HeroInfo> heros;
     public int InTeamHeroNum;
     public int InTeamMachineNum;

@@ -4,6 +4,7 @@ using System.Linq;
 using Gameplay;
 using Google.Protobuf;
 using network.socket;
+using Org.Star.Io.Protobuf;
 using BRIRINIA;
 using UnityEngine;
 using UnityEngine.UI;

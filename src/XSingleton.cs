@@ -18,5 +18,13 @@ public class XSingleton<T> where T : new()
         }
     }
 
+    /// <summary>
+    /// The one instance, as Singleton gives it; the managers are called as BuildManager.Get() and the like.
+    /// </summary>
+    public static T Get()
+    {
+        return Singleton;
+    }
+
 
 }
