@@ -20,8 +20,9 @@ public class UI_MailModel : XSingleton<UI_MailModel>
     /// </summary>
     Dictionary<string, mailBattleInfo> battleInfos = new Dictionary<string, mailBattleInfo>();
     /// <summary>
-    /// Ids of the mails this role has read. Null until the local table is read, which happens on
-    /// first use after login.
+    /// Ids of the mails this role has read. Null until the local table is read: the mails of the
+    /// login come before the role id does (SLogin before SDiff), so the table is read on the first
+    /// use once the role is known.
     /// </summary>
     HashSet<string> readMails = null;
     List<LocalMailReadData> otherRoleRows = new List<LocalMailReadData>();
@@ -240,7 +241,7 @@ public class UI_MailModel : XSingleton<UI_MailModel>
         {
             e = new mailInfo();
             e.mailid = mailid;
-            e.read = ReadMails.Contains(mailid) ? 1 : 0;
+            e.read = readMails != null && readMails.Contains(mailid) ? 1 : 0;
             list.Add(mailid, e);
         }
         return e;
@@ -312,6 +313,10 @@ public class UI_MailModel : XSingleton<UI_MailModel>
     /// </summary>
     public void AllRedPoint()
     {
+        if (readMails == null && XSingleton<LoginManager>.Singleton.roleId > 0)
+        {
+            ReadFromLocal();
+        }
         redPoint = false;
         foreach (var list in mails.Values)
         {
@@ -429,8 +434,8 @@ public class UI_MailModel : XSingleton<UI_MailModel>
     }
 
     /// <summary>
-    /// Loads this role's read marks. Rows written for other roles on this device are kept aside
-    /// and written back unchanged.
+    /// Loads this role's read marks and marks the mails already held. Rows written for other roles
+    /// on this device are kept aside and written back unchanged.
     /// </summary>
     void ReadFromLocal()
     {
@@ -448,6 +453,16 @@ public class UI_MailModel : XSingleton<UI_MailModel>
             else
             {
                 otherRoleRows.Add(rows[i]);
+            }
+        }
+        foreach (var list in mails.Values)
+        {
+            foreach (var item in list.Values)
+            {
+                if (readMails.Contains(item.mailid))
+                {
+                    item.read = 1;
+                }
             }
         }
     }
