@@ -10,6 +10,32 @@ namespace Gameplay{
 	[ResourceAttr(Name = "TeamManager")]
 	public class TeamManager : XSingleton<TeamManager> 
 	{
+		/// <summary>
+		/// The one instance, as Singleton gives it.
+		/// </summary>
+		public static TeamManager Get()
+		{
+			return Singleton;
+		}
+
+		/// <summary>
+		/// Ids of the city teams kept apart: the last team (the lineup window's sixth tab) is the
+		/// arena's.
+		/// </summary>
+		public enum TeamType
+		{
+			PVP = 6
+		}
+
+		/// <summary>
+		/// Kind of a member of a team (HeroInfo.type), the drop type of what it is.
+		/// </summary>
+		public enum Suit
+		{
+			MACHINE = 5,
+			HERO = 7
+		}
+
 		private int heroMaxNum;						   //当前可上阵上限（战士）
 		private int machineMaxNum;					   //当前可上阵上限（机械）
 		private Boolean  first = true;
