@@ -12,14 +12,6 @@ using UnityEngine;
 public class AdditionManager:XSingleton<AdditionManager>
 {
     /// <summary>
-    /// The one instance, as Singleton gives it.
-    /// </summary>
-    public static AdditionManager Get()
-    {
-        return Singleton;
-    }
-
-    /// <summary>
     /// For each source block, additions are applied before removals. A key that appears in both
     /// ends up as 0 for this AdditionEnum slot.
     /// </summary>

@@ -20,11 +20,6 @@ public class UI_BubbleModel : XSingleton<UI_BubbleModel>
     public UI_BubbleCtrl Ctrl = null;
     private UI_BubbleItem curItem;
 
-    public static UI_BubbleModel Get()
-    {
-        return XSingleton<UI_BubbleModel>.Singleton;
-    }
-
     /// <summary>
     /// A tap while a bubble is shown closes it, with its dialog; a tap before the bubble has
     /// loaded leaves it.

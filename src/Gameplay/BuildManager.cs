@@ -13,14 +13,6 @@ namespace Gameplay
 	[Hotfix]
 	public class BuildManager : XSingleton<BuildManager>
 	{
-		/// <summary>
-		/// The one instance, as Singleton gives it.
-		/// </summary>
-		public static BuildManager Get ()
-		{
-			return Singleton;
-		}
-
 		public int lookBuildModelId = 1001;//展示建筑的ID
 		public bool lookBuildOpenUI = false;//展示建筑打开面板
 		public bool lookBuildOpenUIPlay = true;//展示建筑打开面板是否播放动画

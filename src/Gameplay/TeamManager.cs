@@ -11,14 +11,6 @@ namespace Gameplay{
 	public class TeamManager : XSingleton<TeamManager> 
 	{
 		/// <summary>
-		/// The one instance, as Singleton gives it.
-		/// </summary>
-		public static TeamManager Get()
-		{
-			return Singleton;
-		}
-
-		/// <summary>
 		/// Ids of the city teams kept apart: the last team (the lineup window's sixth tab) is the
 		/// arena's.
 		/// </summary>
