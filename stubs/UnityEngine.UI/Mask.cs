@@ -8,5 +8,6 @@ namespace UnityEngine.UI
     [RequireComponent(typeof(RectTransform))]
     public class Mask : UIBehaviour
     {
+        public RectTransform rectTransform => transform as RectTransform;
     }
 }
