@@ -153,7 +153,7 @@ public static class AtlasHelper
         SetTextureByPath(img, "HeroAtlas", data.getIcon().ToString());
     }
 
-    public static void SetSoldierTexture(UnityEngine.UI.Image img, Int32 id)
+    public static void SetSoldierTexture(this UnityEngine.UI.Image img, Int32 id)
     {
         SetTextureByPath(img, "CommonAtlas", "type_icon_" + id);
     }

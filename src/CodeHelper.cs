@@ -858,7 +858,7 @@ public static class CodeHelper
     /// <summary>
     /// 改变TextMeshProUGUI里的显示
     /// </summary>
-    public static void ChangeNumber(TextMeshProUGUI coinText, int svalue, int evalue, Action Complete = null, float spaceTime = 0.7f)
+    public static void ChangeNumber(this TextMeshProUGUI coinText, int svalue, int evalue, Action Complete = null, float spaceTime = 0.7f)
     {
         NumberChange.ToShow(coinText, svalue, evalue, spaceTime, Complete);
     }

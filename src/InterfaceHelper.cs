@@ -65,7 +65,7 @@ public static class InterfaceHelper
     /// <param name="parent"></param>
     /// <param name="path"></param>
     /// <returns></returns>
-    public static T GetComponent<T>(Transform parent, string path) where T : Component
+    public static T GetComponent<T>(this Transform parent, string path) where T : Component
     {
         GameObject go = InterfaceHelper.FindChid(parent, path);
         if (go == null)

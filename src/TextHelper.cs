@@ -161,7 +161,7 @@ public static class TextHelper
     /// </summary>
     /// <param name="_text"></param>
     /// <param name="_enum"></param>
-    public static void SetTextColor(TextMeshProUGUI _text, string _content, Enum_LabelType _enum)
+    public static void SetTextColor(this TextMeshProUGUI _text, string _content, Enum_LabelType _enum)
     {
         // _text must not be null here, because the text is written before the overload's null
         // check.
