@@ -10,7 +10,7 @@ public class UIAnimationPlay : MonoBehaviour
     /// Registers a callback for the end of a clip; a second call for the same clip is ignored,
     /// keeping the first callback and param.
     /// </summary>
-    public void AddPlayComplete(Action<int, UIAnimationPlay> complete, string clipName, int param)
+    public void AddPlayComplete(Action<int, UIAnimationPlay> complete, string clipName, int param = 0)
     {
         if (completeDic.ContainsKey(clipName))
             return;
