@@ -71,7 +71,7 @@ public abstract class BaseScene : BaseSimpleInit, IUpdate
     /// </summary>
     public virtual void InitScene(BaseScene pScene)
     {
-        Util.Log("InitScene initState " + initState);
+        Util.Log("InitScene " + sceneindex + " initState " + initState);
 
         if (initState == NO_INIT)
         {

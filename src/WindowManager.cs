@@ -618,6 +618,7 @@ public class WindowManager : XSingleton<WindowManager>
                 dialog.Display();
 
                 SetDialogDepth(dialog);
+                Util.Log("OpenDialogFromRes:" + name);
 
                 if (null != callBack)
                     callBack(dialog);
