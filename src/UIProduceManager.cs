@@ -457,7 +457,7 @@ public class UIProduceManager
                 DataProductjob productJobById = this.GetProductJobById(career);
                 if ((produceSkillUpOpenList != null) && (productJobById != null))
                 {
-                    tip.SetUIData(CodeHelper.GetWord(productJobById.getName(), new string[0]), oldlevel, newlevel, produceSkillUpOpenList);
+                    tip.SetUIData(CodeHelper.GetWord(productJobById.getName()), oldlevel, newlevel, produceSkillUpOpenList);
                 }
             }, true);
         }, true);

@@ -269,7 +269,7 @@ public class UI_TeamReady : BaseDialog
                 if (tempTime2 > 0)
                 {
                     CodeHelper.Common2Tip(CodeHelper.GetWord(50054), string.Format(CodeHelper.GetWord(50753),
-    CodeHelper.ConvertToHours((float)DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
+    CodeHelper.ConvertToHours(DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
     () =>
     {
         // The lambda reads m_curTabIndex when the dialog is confirmed, not when it is created.
@@ -309,7 +309,7 @@ public class UI_TeamReady : BaseDialog
                     if (XSingleton<WorldMap.MapManager>.Singleton.m_mapDataStructure.m_myCityData.m_protectTime > 0)
                     {
                         CodeHelper.Common2Tip(CodeHelper.GetWord(50054), string.Format(CodeHelper.GetWord(50753),
-CodeHelper.ConvertToHours((float)DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
+CodeHelper.ConvertToHours(DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
 () =>
 {
     XSingleton<UI_MarchModel>.Singleton.SendCMarch(m_teamID[m_curTabIndex], state, propid,
@@ -334,7 +334,7 @@ CodeHelper.ConvertToHours((float)DataValue.getData((int)ParameterInfo.Em_WolrdPr
                 if (XSingleton<WorldMap.MapManager>.Singleton.m_mapDataStructure.m_myCityData.m_protectTime > 0)
                 {
                     CodeHelper.Common2Tip(CodeHelper.GetWord(50054), string.Format(CodeHelper.GetWord(50753),
-CodeHelper.ConvertToHours((float)DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
+CodeHelper.ConvertToHours(DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
 () =>
 {
     XSingleton<UI_MarchModel>.Singleton.SendCMarch(m_teamID[m_curTabIndex], state, propid,
@@ -400,7 +400,7 @@ CodeHelper.ConvertToHours((float)DataValue.getData((int)ParameterInfo.Em_WolrdPr
                 if (tempTime > 0)
                 {
                     CodeHelper.Common2Tip(CodeHelper.GetWord(50054), string.Format(CodeHelper.GetWord(50753),
-CodeHelper.ConvertToHours((float)DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
+CodeHelper.ConvertToHours(DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
 () =>
 {
     // The intercept target is looked up first in alliance military data and then in vigilance
@@ -517,7 +517,7 @@ CodeHelper.ConvertToHours((float)DataValue.getData((int)ParameterInfo.Em_WolrdPr
                         if (XSingleton<WorldMap.MapManager>.Singleton.m_mapDataStructure.m_myCityData.m_protectTime > 0)
                         {
                             CodeHelper.Common2Tip(CodeHelper.GetWord(50054), string.Format(CodeHelper.GetWord(50753),
-    CodeHelper.ConvertToHours((float)DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
+    CodeHelper.ConvertToHours(DataValue.getData((int)ParameterInfo.Em_WolrdProtect).getNum())), null,
     () =>
     {
         XSingleton<UI_MarchModel>.Singleton.SendCMarch(m_teamID[m_curTabIndex], state, propid,
