@@ -5,7 +5,6 @@ public class LoadFile : PoolObject
 {
 
     public delegate void LoadComplete(LoadFile file);
-    public delegate void LoadError(LoadFile file);
 
     public const string FILE_JPG = ".jpg";
     public const string FILE_PNG = ".png";
