@@ -38,19 +38,11 @@ namespace GameServer
                 Console.Error.WriteLine("no SERVER_PORT in " + config);
                 return 1;
             }
-            Seed seed = Seed.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
             SType.Init();
-            Protocol protocol = new Protocol(seed);
-
-            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
-            listener.Start();
-            Console.WriteLine("game server stand-in listening on 127.0.0.1:" + port);
-            while (true)
-            {
-                TcpClient client = listener.AcceptTcpClient();
-                Session session = new Session(client, protocol);
-                new Thread(session.Run) { IsBackground = true }.Start();
-            }
+            Server server = Server.Start(port, Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            Console.WriteLine("game server stand-in listening on 127.0.0.1:" + server.Port);
+            Thread.Sleep(Timeout.Infinite);
+            return 0;
         }
 
         /// <summary>
@@ -58,7 +50,7 @@ namespace GameServer
         /// holding Assets/ or Game.csproj up from the current directory, then from this program's
         /// folder.
         /// </summary>
-        static string FindRoot()
+        public static string FindRoot()
         {
             string env = Environment.GetEnvironmentVariable("GAME_ROOT");
             if (!string.IsNullOrEmpty(env))
@@ -81,7 +73,7 @@ namespace GameServer
         /// <summary>
         /// The value of one key=value line of the settings file, or null.
         /// </summary>
-        static string ReadSetting(string path, string key)
+        public static string ReadSetting(string path, string key)
         {
             if (!File.Exists(path))
             {
@@ -96,6 +88,147 @@ namespace GameServer
                 }
             }
             return null;
+        }
+    }
+
+    /// <summary>
+    /// The listening server: accepts clients on 127.0.0.1 and gives each a session. It keeps the
+    /// requests it got, in order, so that a test can read what the client built; a test may also
+    /// set the replies one request gets (Script), which the server otherwise derives from Protocol.
+    /// </summary>
+    public class Server
+    {
+        readonly TcpListener listener;
+        readonly List<(string Name, byte[] Body)> requests = new List<(string Name, byte[] Body)>();
+        readonly Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>> scripts = new Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>>();
+
+        public Protocol Protocol { get; }
+        public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
+
+        Server(int port, Protocol protocol)
+        {
+            Protocol = protocol;
+            listener = new TcpListener(IPAddress.Loopback, port);
+        }
+
+        /// <summary>
+        /// Starts listening; SType's table must be filled first (SType.Init, which the game's start
+        /// also calls once in a process).
+        /// </summary>
+        public static Server Start(int port, string seedPath)
+        {
+            Server server = new Server(port, new Protocol(Seed.Load(seedPath)));
+            server.listener.Start();
+            new Thread(server.Accept) { IsBackground = true }.Start();
+            return server;
+        }
+
+        void Accept()
+        {
+            while (true)
+            {
+                TcpClient client;
+                try
+                {
+                    client = listener.AcceptTcpClient();
+                }
+                catch (SocketException)
+                {
+                    return;
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+                new Thread(new Session(client, this).Run) { IsBackground = true }.Start();
+            }
+        }
+
+        public void Stop()
+        {
+            listener.Stop();
+        }
+
+        /// <summary>
+        /// The requests got so far, oldest first: the name and the message read with its class.
+        /// </summary>
+        public List<(string Name, IMessage Message)> Requests()
+        {
+            lock (requests)
+            {
+                List<(string, IMessage)> list = new List<(string, IMessage)>();
+                foreach ((string name, byte[] body) in requests)
+                {
+                    list.Add((name, Protocol.Read(name, body)));
+                }
+                return list;
+            }
+        }
+
+        /// <summary>
+        /// The last request of this message type, or null.
+        /// </summary>
+        public T Last<T>() where T : class, IMessage
+        {
+            List<(string Name, IMessage Message)> list = Requests();
+            for (int i = list.Count - 1; i >= 0; i--)
+            {
+                if (list[i].Message is T found)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        public void ClearRequests()
+        {
+            lock (requests)
+            {
+                requests.Clear();
+            }
+        }
+
+        /// <summary>
+        /// From now on the request of this name is answered with the messages make gives (from the
+        /// request's id and body), in order; null gives back the usual answer.
+        /// </summary>
+        public void Script(string request, Func<int, byte[], IEnumerable<IMessage>> make)
+        {
+            lock (scripts)
+            {
+                if (make == null)
+                {
+                    scripts.Remove(request);
+                }
+                else
+                {
+                    scripts[request] = make;
+                }
+            }
+        }
+
+        internal List<Reply> Answer(string name, int id, byte[] body)
+        {
+            lock (requests)
+            {
+                requests.Add((name, body));
+            }
+            Func<int, byte[], IEnumerable<IMessage>> make;
+            lock (scripts)
+            {
+                scripts.TryGetValue(name, out make);
+            }
+            if (make == null)
+            {
+                return Protocol.Answer(name, id, body);
+            }
+            List<Reply> replies = new List<Reply>();
+            foreach (IMessage message in make(id, body))
+            {
+                replies.Add(Protocol.Make(message.Descriptor.Name, message));
+            }
+            return replies;
         }
     }
 
@@ -181,23 +314,38 @@ namespace GameServer
         public Protocol(Seed seed)
         {
             this.seed = seed;
-            // The id table is SType's; CType names every message of it.
-            foreach (string name in Enum.GetNames(typeof(CType)))
+        }
+
+        /// <summary>
+        /// The id table is SType's, filled by SType.Init (the game's start fills it too when the
+        /// server runs in the game's process); CType names every message of it.
+        /// </summary>
+        void FillIds()
+        {
+            lock (ids)
             {
-                try
+                if (ids.Count > 0)
                 {
-                    int id = SType.getType(name);
-                    names[id] = name;
-                    ids[name] = id;
+                    return;
                 }
-                catch (KeyNotFoundException)
+                foreach (string name in Enum.GetNames(typeof(CType)))
                 {
+                    try
+                    {
+                        int id = SType.getType(name);
+                        names[id] = name;
+                        ids[name] = id;
+                    }
+                    catch (KeyNotFoundException)
+                    {
+                    }
                 }
             }
         }
 
         public string NameOf(int id)
         {
+            FillIds();
             return names.TryGetValue(id, out string name) ? name : null;
         }
 
@@ -211,16 +359,10 @@ namespace GameServer
         /// </summary>
         public static string Json(string name, byte[] body)
         {
-            Type type = typeof(SDiff).Assembly.GetType("Org.Star.Io.Protobuf." + name);
-            if (type == null)
-            {
-                return "(" + body.Length + " bytes)";
-            }
             try
             {
-                IMessage message = (IMessage)Activator.CreateInstance(type);
-                message.MergeFrom(body);
-                return JsonFormatter.Default.Format(message);
+                IMessage message = Read(name, body);
+                return message == null ? "(" + body.Length + " bytes)" : JsonFormatter.Default.Format(message);
             }
             catch (Exception e)
             {
@@ -228,7 +370,22 @@ namespace GameServer
             }
         }
 
-        Reply Make(string name, IMessage message)
+        /// <summary>
+        /// The message read with its generated class, or null when there is no such class.
+        /// </summary>
+        public static IMessage Read(string name, byte[] body)
+        {
+            Type type = typeof(SDiff).Assembly.GetType("Org.Star.Io.Protobuf." + name);
+            if (type == null)
+            {
+                return null;
+            }
+            IMessage message = (IMessage)Activator.CreateInstance(type);
+            message.MergeFrom(body);
+            return message;
+        }
+
+        internal Reply Make(string name, IMessage message)
         {
             return new Reply { Name = name, Id = ids[name], Body = message == null ? new byte[0] : message.ToByteArray() };
         }
@@ -347,12 +504,12 @@ namespace GameServer
     public class Session
     {
         readonly TcpClient client;
-        readonly Protocol protocol;
+        readonly Server server;
 
-        public Session(TcpClient client, Protocol protocol)
+        public Session(TcpClient client, Server server)
         {
             this.client = client;
-            this.protocol = protocol;
+            this.server = server;
         }
 
         public void Run()
@@ -378,14 +535,14 @@ namespace GameServer
                     byte[] body = new byte[len - 4];
                     Array.Copy(frame, 4, body, 0, body.Length);
 
-                    string name = protocol.NameOf(id);
+                    string name = server.Protocol.NameOf(id);
                     if (name == null || !name.StartsWith("C"))
                     {
                         Console.WriteLine("<- " + id + " (not a request) " + body.Length + " bytes");
                         continue;
                     }
                     Console.WriteLine("<- " + name + " " + id + " " + Protocol.Json(name, body));
-                    foreach (Reply reply in protocol.Answer(name, id, body))
+                    foreach (Reply reply in server.Answer(name, id, body))
                     {
                         byte[] output = new byte[8 + reply.Body.Length];
                         BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(0), 4 + reply.Body.Length);
