@@ -170,7 +170,12 @@ public class UI_StartPage : BaseActivity
         XSingleton<EventManager>.Singleton.unSubscrib("SkipScene", SkipScene);
         NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101009, ReceiveSGetUid);
         NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101015, ReceiveSIsNewUid);
-        _instance = null;
+        // A page destroyed after the next one has started (a log out and restart in one frame)
+        // leaves the new page in place.
+        if (_instance == this)
+        {
+            _instance = null;
+        }
     }
     #endregion
     /// <summary>

@@ -11,7 +11,7 @@
 // enabled on active objects; an exception in one is logged and the frame goes on. The thread that
 // adds scripts and runs frames is the main thread: SynchronizationContext.Current there is the
 // engine's (FrameSynchronizationContext.cs). After Application.Quit the frame ends, every script
-// gets OnApplicationQuit, and no more frames run.
+// gets OnApplicationQuit, and no more frames run (until Reset, or ClearQuit).
 using System;
 
 namespace UnityEngine
@@ -39,6 +39,15 @@ namespace UnityEngine
         static float Step => Application.targetFrameRate > 0 ? 1f / Application.targetFrameRate : DefaultStep;
 
         internal static void RequestQuit() => s_QuitRequested = true;
+
+        // Forgets a quit that has been asked for or honoured, and nothing else: frames run again
+        // on the same objects. A host that keeps the game after it quit (a test that checks the
+        // quit) gives it back this way.
+        public static void ClearQuit()
+        {
+            s_QuitRequested = false;
+            s_Quit = false;
+        }
 
         // Runs one frame. False (and nothing is run) once the game has quit.
         public static bool RunFrame()

@@ -1,3 +1,12 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+using Google.Protobuf;
+using network.socket;
+using Org.Star.Io.Protobuf;
+using PrineLia.RES;
 using UnityEngine;
 using Xunit;
 
@@ -5,29 +14,206 @@ using Xunit;
 public class StartTests
 {
     [Fact]
-    public void TheStartEntersTheLoginSceneAndShowsTheStartPage()
+    public void TheStartEntersTheLoginSceneWithTheStartPageAndTheNoticeItAsksFor()
     {
-        Assert.True(XSingleton<SceneManager>.Singleton.IsLoginScene());
-        Assert.True(XSingleton<SceneManager>.Singleton.GetCurrentScene().IsPostEnter());
-        BaseWindow page = XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_StartPage");
-        Assert.IsType<UI_StartPage>(page);
-        Assert.True(page.Active);
+        SceneManager scenes = XSingleton<SceneManager>.Singleton;
+        bool loggedIn = scenes.GetCurrentScene() is CityScene;
+
+        // What Engine's Awake and Start leave for the rest of the run: the stages, every scene the
+        // game switches to, the host components.
+        Assert.Same(Engine.Stage2D.transform, Engine.Camera2D.transform.parent);
+        Assert.IsType<LoginScene>(scenes.GetSceneByIndex(SceneType.LoginScene));
+        Assert.IsType<MapScene>(scenes.GetSceneByIndex(SceneType.Map));
+        Assert.IsType<CityScene>(scenes.GetSceneByIndex(SceneType.City));
+        Assert.IsType<BattleScene>(scenes.GetSceneByIndex(SceneType.Battle));
+        Assert.IsType<GuideMapScene>(scenes.GetSceneByIndex(SceneType.GuideMap));
+        Assert.NotNull(NoticeManager.Instance);
+
+        // The start's last step, on a game with no scene as after Engine.Start: the resource index,
+        // "event_start_game", the login scene. The server knows the player's user id but no role
+        // yet (a god is still to be chosen), so the start page stays.
+        QuitModel.LogOut();
+        Play.Server.Script("CIsNewUid", (id, body) => new IMessage[] { new SIsNewUid { Have = 0 } });
+        try
+        {
+            using (NoticeServer notice = new NoticeServer("Servers open at noon."))
+            {
+                HotResManager.Instance.Init();
+                Play.Until(() => NoticeTip() != null);
+
+                Assert.Equal("language=2&type=0", notice.Form);
+                UI_CommonTip tip = NoticeTip();
+                Assert.Equal("Servers open at noon.", Text(tip, "root/bg/infoImg/infoTxt"));
+                Assert.False(tip.transform.Find("root/bg/okBtn").gameObject.activeSelf);
+                UnityEngine.Object.Destroy(tip.gameObject);
+            }
+            Assert.True(scenes.IsLoginScene() && scenes.GetCurrentScene().IsPostEnter());
+            Assert.False(scenes.IsLocked());
+            BaseWindow page = XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_StartPage");
+            Assert.IsType<UI_StartPage>(page);
+            Assert.True(page.Active);
+            Assert.IsType<UI_Wait>(XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_Wait"));
+        }
+        finally
+        {
+            Play.Server.Script("CIsNewUid", null);
+        }
+        if (loggedIn)
+        {
+            Play.LogIn();
+        }
     }
 
     [Fact]
-    public void AfterLogOutTheRestartShowsTheStartPageAgain()
+    public void LoggingOutSendsCLogoutClosesAllAndTheRestartLogsInAgainFromTheStartPage()
     {
+        SceneManager scenes = XSingleton<SceneManager>.Singleton;
+        Play.Until(() => NetWorkConnect.GetInstance().IsConnected());
+        Play.Server.ClearRequests();
+        // After the restart the server knows the user id but no role: the player chooses a god.
+        Play.Server.Script("CIsNewUid", (id, body) => new IMessage[] { new SIsNewUid { Have = 0 } });
+        try
+        {
+            // As the game does after a lost connection: log out and restart at once.
+            QuitModel.LogOut();
+            Assert.False(NetWorkConnect.GetInstance().IsConnected());
+            Assert.Null(scenes.GetCurrentScene());
+            Assert.Null(XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_StartPage"));
+            Engine.ReStartGame();
+
+            Assert.True(scenes.IsLoginScene() && scenes.GetCurrentScene().IsPostEnter());
+            Assert.False(scenes.IsLocked());
+            BaseWindow page = XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_StartPage");
+            Assert.IsType<UI_StartPage>(page);
+            Assert.True(page.Active);
+            Play.Until(() => Play.Server.Last<CLogout>() != null);
+
+            // The new start page logs in with the god chosen and the device's name.
+            Play.LogIn();
+            CLogin login = Play.Server.Last<CLogin>();
+            Assert.Equal(1, login.God);
+            Assert.Equal(XSingleton<SettingManager>.Singleton.GetDevBrand(), login.PhoneType);
+        }
+        finally
+        {
+            Play.Server.Script("CIsNewUid", null);
+        }
+    }
+
+    [Fact]
+    public void WhenTheServerDoesNotAnswerAKnownPlayerTheTipsButtonQuitsTheGameAndLogsOut()
+    {
+        SceneManager scenes = XSingleton<SceneManager>.Singleton;
+        bool loggedIn = scenes.GetCurrentScene() is CityScene;
+        // The start page keeps the user id the server gave: the player is known from now on, and
+        // on the next start the start page asks the server about it.
+        Play.Until(() => !string.IsNullOrEmpty(XSingleton<LoginManager>.Singleton.userId));
         QuitModel.LogOut();
-        Assert.Null(XSingleton<SceneManager>.Singleton.GetCurrentScene());
-        Assert.Null(XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_StartPage"));
+        Play.Server.Script("CIsNewUid", (id, body) => new IMessage[0]);
+        try
+        {
+            Play.Server.ClearRequests();
+            Engine.ReStartGame();
+            Play.Until(() => Play.Server.Last<CIsNewUid>() != null);
 
-        Engine.ReStartGame();
-        PlayerLoop.RunFrames(2);
+            // No answer for 15 seconds of game time: nothing comes from the network, so the frames
+            // need not wait for it.
+            Assert.True(PlayerLoop.RunUntil(() => Play.Shown<UI_CommonTip>() != null, 60 * 20));
+            UI_CommonTip tip = Play.Shown<UI_CommonTip>();
+            Assert.Equal("The server does not answer. The game will close.", Text(tip, "root/bg/infoImg/infoTxt"));
 
-        Assert.True(XSingleton<SceneManager>.Singleton.IsLoginScene());
-        Assert.False(XSingleton<SceneManager>.Singleton.IsLocked());
-        BaseWindow page = XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_StartPage");
-        Assert.IsType<UI_StartPage>(page);
-        Assert.True(page.Active);
+            Play.Click(tip, "root/bg/okBtn");
+            Assert.False(PlayerLoop.RunFrame());
+            Assert.True(PlayerLoop.HasQuit);
+            // QuitModel logged out when the game quit.
+            Assert.Null(scenes.GetCurrentScene());
+            Assert.False(NetWorkConnect.GetInstance().IsConnected());
+        }
+        finally
+        {
+            Play.Server.Script("CIsNewUid", null);
+            PlayerLoop.ClearQuit();
+        }
+        Play.Until(() => Play.Server.Last<CLogout>() != null);
+        if (loggedIn)
+        {
+            Play.LogIn();
+        }
+        else
+        {
+            Engine.ReStartGame();
+        }
+    }
+
+    static string Text(Component root, string path)
+    {
+        return root.transform.Find(path).GetComponent<UnityEngine.UI.Text>().text;
+    }
+
+    /// <summary>
+    /// The notice tip: the common tip the notice's answer opens above everything.
+    /// </summary>
+    static UI_CommonTip NoticeTip()
+    {
+        foreach (UI_CommonTip tip in Engine.Stage2D.GetComponentsInChildren<UI_CommonTip>())
+        {
+            if (tip.windowRoot.sortingOrder == XSingleton<WindowManager>.Singleton.GetTopDialogDepth() + (int)TopDialogLayer.Notice)
+            {
+                return tip;
+            }
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// The notice server at AppConfig.NOCTICE_PATH: keeps the form the game posts and answers with
+    /// one notice.
+    /// </summary>
+    sealed class NoticeServer : IDisposable
+    {
+        readonly HttpListener listener = new HttpListener();
+        readonly string answer;
+        volatile string form;
+
+        public NoticeServer(string content)
+        {
+            answer = "{\"code\":0,\"data\":{\"content\":\"" + content + "\"}}";
+            Uri uri = new Uri(AppConfig.NOCTICE_PATH);
+            listener.Prefixes.Add(uri.GetLeftPart(UriPartial.Authority) + "/");
+            listener.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        public string Form => form;
+
+        void Serve()
+        {
+            try
+            {
+                while (true)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                    {
+                        form = reader.ReadToEnd();
+                    }
+                    byte[] body = Encoding.UTF8.GetBytes(answer);
+                    context.Response.ContentType = "application/json";
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            }
+            catch (HttpListenerException)
+            {
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
+        }
     }
 }

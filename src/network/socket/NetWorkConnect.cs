@@ -315,6 +315,22 @@ namespace network.socket
             {
             // A second call after the socket is gone does nothing.
             if (_Socket == null) return;
+            // What is still queued (the logout QuitModel sends just before closing) is written
+            // before the queue goes; on a broken link there is nothing to write to.
+            try
+                {
+                lock (_SendObjectLock)
+                    {
+                    while (_SendPackList.Count > 0)
+                        {
+                        _Socket.Send(_SendPackList.First.Value.getProto());
+                        _SendPackList.RemoveFirst();
+                        }
+                    }
+                }
+            catch (Exception)
+                {
+                }
             try
                 {
                 _SendObjectLock = null;
