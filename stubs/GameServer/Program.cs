@@ -431,10 +431,11 @@ namespace GameServer
                         login.ServerTime = Now();
                         login.StartServerTime = startTime;
                         replies.Add(Make("SLogin", login));
-                        // The full snapshot, marked as the login's by its reqid; a god chosen at
-                        // this login is the role's god.
+                        // The full snapshot, tied to no request (no reqid): the client takes a
+                        // diff without reqid as the server's own (SigninManager queues the day's
+                        // sign-in on it), and the city places the snapshot's buildings once its
+                        // scene has loaded; a god chosen at this login is the role's god.
                         SDiff diff = new SDiff();
-                        diff.Reqid = id;
                         diff.Role = seed.Role.Clone();
                         if (request.God != 0)
                         {

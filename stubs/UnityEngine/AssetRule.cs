@@ -14,8 +14,8 @@
 //     GetComponentInChildren<T>, when no child has one) adds a missing T to the object;
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
-//     blank child named after the field (a GameObject, or one carrying that component); such a
-//     field that is an array or List gets an empty one.
+//     blank child named after the field (a GameObject, or one carrying that component: a
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one.
 //   - Any other Object type asked for (Sprite, Texture, AudioClip, Material ...) is a blank
 //     object named after the asset: made by the factory registered for its type (or a base
 //     type) with RegisterBlank, else by the type's parameterless constructor (any access).
@@ -295,6 +295,7 @@ namespace UnityEngine
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject);
                 else if (typeof(Component).IsAssignableFrom(ft))
                 {
+                    if (ft == typeof(Collider)) ft = typeof(BoxCollider);
                     if (ft.IsAbstract) continue;
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject.GetComponent(ft));
                 }
