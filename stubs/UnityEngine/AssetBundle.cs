@@ -8,8 +8,12 @@
 //   - mainAsset: the asset the bundle's own file is, of the type its extension gives (a .prefab
 //     is a GameObject, a .png a Texture2D, a .spriteatlas a SpriteAtlas ...; any other extension
 //     a TextAsset when the file is text and exists).
+// A folder stands for a bundle file that holds files: its assets are the files under it, named by
+// their paths below it; LoadAsset finds one by that path or by its short name (the file name, with
+// or without its extension), and GetAllAssetNames lists them all.
 // The same name and type give the same object while the bundle is loaded. GetAllAssetNames lists,
-// in lower case, the assets loaded from it so far. Unload(true) destroys them too.
+// in lower case, the assets loaded from it so far (of a folder: all of its files). Unload(true)
+// destroys them too.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,15 +38,17 @@ namespace UnityEngine
         // The path the bundle was loaded from, and the file found there (null when none exists).
         readonly string m_Path;
         readonly string m_File;
+        readonly string m_Folder;
         readonly Dictionary<string, Object> m_Loaded = new Dictionary<string, Object>();
         readonly List<string> m_Names = new List<string>();
         bool m_Unloaded;
         Object m_MainAsset;
 
-        AssetBundle(string path, string file)
+        AssetBundle(string path, string file, string folder = null)
         {
             m_Path = path;
             m_File = file;
+            m_Folder = folder;
             name = Path.GetFileName(path.Replace('\\', '/'));
         }
 
@@ -53,7 +59,7 @@ namespace UnityEngine
         {
             if (path == null) return null;
             string assetPath = WebTransfer.LocalPath(path, out string file);
-            return new AssetBundle(assetPath, file);
+            return new AssetBundle(assetPath, file, file == null ? FolderAt(assetPath) : null);
         }
 
         public Object mainAsset
@@ -83,7 +89,7 @@ namespace UnityEngine
             string key = name + "|" + type.FullName;
             if (m_Loaded.TryGetValue(key, out Object kept) && IsAlive(kept))
                 return kept is GameObject go && type != typeof(GameObject) ? go.GetComponent(type) : kept;
-            string file = name.Contains("/") ? AssetRule.FindFile(name) : null;
+            string file = m_Folder != null ? FileInFolder(name) : name.Contains("/") ? AssetRule.FindFile(name) : null;
             if (file == null && m_File != null && SameName(name, m_Path)) file = m_File;
             Object asset = AssetRule.Load(name, file, type);
             if (asset != null)
@@ -98,7 +104,42 @@ namespace UnityEngine
         // next frame.
         public AssetBundleRequest LoadAllAssetsAsync() => new AssetBundleRequest(Time.frameCount);
 
-        public string[] GetAllAssetNames() => m_Names.ToArray();
+        public string[] GetAllAssetNames()
+        {
+            if (m_Folder == null) return m_Names.ToArray();
+            var names = new List<string>();
+            foreach (string f in Directory.GetFiles(m_Folder, "*", SearchOption.AllDirectories))
+                names.Add(Path.GetRelativePath(m_Folder, f).Replace('\\', '/').ToLowerInvariant());
+            names.Sort(StringComparer.Ordinal);
+            return names.ToArray();
+        }
+
+        // The folder a bundle's path names (under StreamingAssets, the project, Assets/ or the
+        // persistent folder, or a full path), or null.
+        static string FolderAt(string path)
+        {
+            foreach (string root in new[] { Application.streamingAssetsPath, Application.ProjectRoot(), Application.dataPath, Application.persistentDataPath })
+            {
+                string full = Path.Combine(root, path);
+                if (Directory.Exists(full)) return Path.GetFullPath(full);
+            }
+            return null;
+        }
+
+        // The file of a folder bundle that a name gives: by its path below the folder, else (a name
+        // without a folder) by its short name.
+        string FileInFolder(string name)
+        {
+            string wanted = name.Replace('\\', '/');
+            string byShortName = null;
+            foreach (string f in Directory.GetFiles(m_Folder, "*", SearchOption.AllDirectories))
+            {
+                string relative = Path.GetRelativePath(m_Folder, f).Replace('\\', '/');
+                if (string.Equals(relative, wanted, StringComparison.OrdinalIgnoreCase)) return f;
+                if (byShortName == null && !wanted.Contains("/") && SameName(wanted, relative)) byShortName = f;
+            }
+            return byShortName;
+        }
 
         // The bundle can no longer be loaded from; with unloadAllLoadedObjects the assets loaded
         // from it are destroyed too.
