@@ -5,8 +5,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The game started once, as a player starts it: the stand-in game server listening on the
-/// configured port, then Engine on a new GameObject with its frames run by PlayerLoop, on an empty
+/// The game started once, as a player starts it: the stand-in game server listening on
+/// 127.0.0.1, then Engine on a new GameObject with its frames run by PlayerLoop, on an empty
 /// persistent folder (a new player). The game's managers are static, so one start serves every
 /// test of the collection "Game", one test at a time.
 /// </summary>
@@ -18,10 +18,11 @@ public class GameStart : IDisposable
         Directory.CreateDirectory(data);
         Environment.SetEnvironmentVariable("GAME_DATA_DIR", data);
         PlayerLoop.Reset();
-        string config = Path.Combine(Application.dataPath, "Resources", "cfg", "appconfig.txt");
-        int port = int.Parse(Program.ReadSetting(config, "SERVER_PORT"));
-        Play.Server = Server.Start(port, Path.Combine(AppContext.BaseDirectory, "seed.json"));
+        // The server listens on a free port of 127.0.0.1, and the game's setting is pointed at it
+        // once Engine.Awake has read the settings, so that test runs side by side don't collide.
+        Play.Server = Server.Start(0, Path.Combine(AppContext.BaseDirectory, "seed.json"));
         new GameObject("Engine").AddComponent<Engine>();
+        AppConfig.SERVER_PORT = Play.Server.Port;
         Play.Until(() => XSingleton<SceneManager>.Singleton.IsLoginScene(), 300);
     }
 
