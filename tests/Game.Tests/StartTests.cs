@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Google.Protobuf;
@@ -166,21 +167,27 @@ public class StartTests
     }
 
     /// <summary>
-    /// The notice server at AppConfig.NOCTICE_PATH: keeps the form the game posts and answers with
-    /// one notice.
+    /// The notice server: on a free port of the host AppConfig.NOCTICE_PATH names, to which the
+    /// setting is pointed while it runs (so that test runs side by side don't collide); it keeps
+    /// the form the game posts and answers with one notice.
     /// </summary>
     sealed class NoticeServer : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
         readonly string answer;
+        readonly string setting = AppConfig.NOCTICE_PATH;
         volatile string form;
 
         public NoticeServer(string content)
         {
             answer = "{\"code\":0,\"data\":{\"content\":\"" + content + "\"}}";
-            Uri uri = new Uri(AppConfig.NOCTICE_PATH);
-            listener.Prefixes.Add(uri.GetLeftPart(UriPartial.Authority) + "/");
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            UriBuilder uri = new UriBuilder(setting) { Port = ((IPEndPoint)probe.LocalEndpoint).Port };
+            probe.Stop();
+            listener.Prefixes.Add(uri.Uri.GetLeftPart(UriPartial.Authority) + "/");
             listener.Start();
+            AppConfig.NOCTICE_PATH = uri.Uri.ToString();
             new Thread(Serve) { IsBackground = true }.Start();
         }
 
@@ -213,6 +220,7 @@ public class StartTests
 
         public void Dispose()
         {
+            AppConfig.NOCTICE_PATH = setting;
             listener.Close();
         }
     }
