@@ -19,6 +19,10 @@ public class StartTests
     {
         SceneManager scenes = XSingleton<SceneManager>.Singleton;
         bool loggedIn = scenes.GetCurrentScene() is CityScene;
+        if (loggedIn)
+        {
+            Play.EnterCity();
+        }
 
         // What Engine's Awake and Start leave for the rest of the run: the stages, every scene the
         // game switches to, the host components.
@@ -61,7 +65,7 @@ public class StartTests
         }
         if (loggedIn)
         {
-            Play.LogIn();
+            Play.EnterCity();
         }
     }
 
@@ -69,6 +73,10 @@ public class StartTests
     public void LoggingOutSendsCLogoutClosesAllAndTheRestartLogsInAgainFromTheStartPage()
     {
         SceneManager scenes = XSingleton<SceneManager>.Singleton;
+        if (scenes.GetCurrentScene() is CityScene)
+        {
+            Play.EnterCity();
+        }
         Play.Until(() => NetWorkConnect.GetInstance().IsConnected());
         Play.Server.ClearRequests();
         // After the restart the server knows the user id but no role: the player chooses a god.
@@ -90,7 +98,7 @@ public class StartTests
             Play.Until(() => Play.Server.Last<CLogout>() != null);
 
             // The new start page logs in with the god chosen and the device's name.
-            Play.LogIn();
+            Play.EnterCity();
             CLogin login = Play.Server.Last<CLogin>();
             Assert.Equal(1, login.God);
             Assert.Equal(XSingleton<SettingManager>.Singleton.GetDevBrand(), login.PhoneType);
@@ -106,6 +114,10 @@ public class StartTests
     {
         SceneManager scenes = XSingleton<SceneManager>.Singleton;
         bool loggedIn = scenes.GetCurrentScene() is CityScene;
+        if (loggedIn)
+        {
+            Play.EnterCity();
+        }
         // The start page keeps the user id the server gave: the player is known from now on, and
         // on the next start the start page asks the server about it.
         Play.Until(() => !string.IsNullOrEmpty(XSingleton<LoginManager>.Singleton.userId));
@@ -138,7 +150,7 @@ public class StartTests
         Play.Until(() => Play.Server.Last<CLogout>() != null);
         if (loggedIn)
         {
-            Play.LogIn();
+            Play.EnterCity();
         }
         else
         {

@@ -32,6 +32,30 @@ public class WindowTests
     }
 
     [Fact]
+    public void TheCastleWindowOpensAboveTheCityUiAndClosedLeavesTheCityToTheTouchAgain()
+    {
+        Play.EnterCity();
+        BaseWindow cityUi = Windows.GetWindowCacheByName("city/UI_City");
+        Assert.Equal(Windows.GetWindowMinDepth() - (int)FloorWindowLayer.UICity, cityUi.windowRoot.sortingOrder);
+
+        UI_MainCity castle = City.OpenBuilding<UI_MainCity>(Gameplay.BuildManager.Singleton.GetOneBuild(1));
+        Assert.Same(castle, Windows.GetWindowCacheByName("maincity/UI_MainCity"));
+        Assert.Same(Engine.Stage2D.transform, castle.transform.parent);
+        Assert.Equal(Windows.GetWindowMinDepth(), castle.windowRoot.sortingOrder);
+        Assert.True(Windows.isUI);
+
+        // The close button's listener is set in the prefab: the method it calls.
+        castle.CloseWindow();
+        Assert.Null(Windows.GetWindowCacheByName("maincity/UI_MainCity"));
+        Assert.False(Windows.isUI);
+        Assert.True(cityUi.Active);
+        // Half a second after the last window, the city takes touches again.
+        Assert.True(WindowManager.UIFlag);
+        Play.Until(() => !WindowManager.UIFlag, 40);
+        Assert.False(castle);
+    }
+
+    [Fact]
     public void ACommon2TipRunsItsActionOnlyOnOkAndBothButtonsCloseIt()
     {
         int done = 0;
