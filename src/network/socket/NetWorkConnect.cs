@@ -149,8 +149,9 @@ namespace network.socket
         private void SendMessageThreadFun()
             {
             // Leaves after a failed or partial send, or once CloseSever nulls the socket or clears
-            // _IsConnected.
-            while (_IsConnected && _Socket != null && !_IsNeedClose)
+            // _IsConnected, or once a new connection has replaced the one it was started for.
+            Socket socket = _Socket;
+            while (_IsConnected && _Socket != null && !_IsNeedClose && socket == _Socket)
                 {
                 Protocal pack = null;
                 if (_SendObjectLock == null) _SendObjectLock = new Object();
@@ -211,7 +212,9 @@ namespace network.socket
         //接受消息
         private void ReceiveMessageThreadFun()
             {
-            while (_IsConnected)
+            // Like the send thread, it ends with the connection it was started for.
+            Socket socket = _Socket;
+            while (_IsConnected && socket == _Socket)
                 {
                 if (!_Socket.Connected)
                     {
@@ -315,21 +318,11 @@ namespace network.socket
             {
             // A second call after the socket is gone does nothing.
             if (_Socket == null) return;
-            // What is still queued (the logout QuitModel sends just before closing) is written
-            // before the queue goes; on a broken link there is nothing to write to.
-            try
+            // What is still queued (the logout QuitModel sends just before closing) is left to the
+            // send thread for a few of its turns before the queue goes.
+            for (int i = 0; i < 10 && _SendPackList != null && _SendPackList.Count > 0 && !_IsNeedClose; i++)
                 {
-                lock (_SendObjectLock)
-                    {
-                    while (_SendPackList.Count > 0)
-                        {
-                        _Socket.Send(_SendPackList.First.Value.getProto());
-                        _SendPackList.RemoveFirst();
-                        }
-                    }
-                }
-            catch (Exception)
-                {
+                Thread.Sleep(frameRate);
                 }
             try
                 {
