@@ -118,4 +118,19 @@ public class XLuaTests
         UnityEngine.Object.Destroy(tool);
         Play.Frames(1);
     }
+
+    [Fact]
+    public void AttributeTestRunsEachMarkedMethodWithItsAttributesName()
+    {
+        List<string> lines = Logged(AttributeTest.InvokeAttribute);
+        Assert.Contains("AttributeTest OnTestAttributeTest", lines);
+        Assert.Contains("AttributeTest OnTest2AttributeTest2", lines);
+    }
+
+    [Fact]
+    public void ACallOnTheTransparentProxyOfAnAOPTestReachesTheRealObjectOnce()
+    {
+        List<string> lines = Logged(AOPTest.TestRealProxy);
+        Assert.Single(lines, line => line == "test transparentproxy dispatch invoke");
+    }
 }
