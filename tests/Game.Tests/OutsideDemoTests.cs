@@ -116,6 +116,8 @@ public class OutsideDemoTests
     [Fact]
     public void SocketTestConnectsToTheConfiguredServerSendsItsLoginAndClosesWhenDestroyed()
     {
+        // The game's own connection is the one SocketTest uses: the player logs out first.
+        Play.EnterCity();
         QuitModel.LogOut();
         Play.Server.ClearRequests();
         GameObject go = null;
