@@ -138,4 +138,28 @@ public class OutsideTests
         Assert.Equal("", login.PushId);
         Assert.Equal(AndroidExtTool.ERROR_MSG, XSingleton<PlantformManager>.Singleton.IsGoogleLogin());
     }
+
+    [Fact]
+    public void AGoogleSignInIsAnsweredByTheNativeMessageWhichTheErrorMarkMakesNotLoggedIn()
+    {
+        // The calls PlantformManager makes on Android; the activity answers by a message to the
+        // tool's GameObject.
+        AndroidExtTool.Init();
+        AndroidExtTool tool = new GameObject("AndroidExtTool").AddComponent<AndroidExtTool>();
+        var answers = new List<SDKLogin>();
+        AndroidExtTool.GoogleLogin(answers.Add);
+        tool.GoogleSignIn(AndroidExtTool.ERROR_MSG);
+        tool.GoogleSignIn("g-10001");
+        AndroidExtTool.RemoveGoogleLogin();
+        tool.GoogleSignIn("g-10002");
+
+        Assert.Equal(2, answers.Count);
+        Assert.False(answers[0].IsLoggedIn);
+        Assert.Null(answers[0].UserId);
+        Assert.True(answers[1].IsLoggedIn);
+        Assert.Equal("g-10001", answers[1].UserId);
+        Assert.Null(AndroidExtTool.GetRemoteRegistrationID());
+        Object.Destroy(tool.gameObject);
+        Play.Frames(1);
+    }
 }
