@@ -110,7 +110,7 @@ public class OutsideTests
             queue.state = 2;
             queue.finishtime = now + 125;
             lines = Logged(() => push.OnApplicationPause(true));
-            Assert.Contains(lines, line => line.StartsWith("LocalNotification 1 in 125000 ms"));
+            Assert.Contains("LocalNotification 1 in 125000 ms on channel default: Building done - A building in your city is finished.", lines);
 
             // Ten seconds or less left: no notification.
             queue.finishtime = now + 10;
