@@ -1,16 +1,17 @@
 namespace Gameplay
 {
 	/// <summary>
-	/// What a building on the city grid is doing. 0 is no state: a model whose state was never set
-	/// (BuildManager.GetBuildMaxLevel leaves such models out).
+	/// What a building on the city grid is doing. Under construction is the default (0): UI_City
+	/// speeds up and finishes a building in state 0 as one being upgraded, and
+	/// BuildManager.GetBuildMaxLevel leaves buildings not yet built out.
 	/// </summary>
 	public enum PlacementObjectBasicsState
 	{
-		// Being placed, not yet sent to the server.
-		NotBuild = 1,
-		Normal,
 		// Under construction: its queue is in the building state.
 		BuildIng,
+		// Being placed, not yet sent to the server.
+		NotBuild,
+		Normal,
 		Upgradeing,
 		Researching,
 		Moveing

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Gameplay;
+using Google.Protobuf;
+using Org.Star.Io.Protobuf;
 using UnityEngine;
 using Xunit;
 
@@ -52,7 +55,7 @@ public static class City
     {
         BuildManager.Singleton.PlacementController.CameraLookAtModel(build, null);
         Play.Until(() => BuildManager.Singleton.curPlacementObject == build.instance);
-        WindowManager.UIFlag = false;
+        Free();
     }
 
     /// <summary>
@@ -72,7 +75,54 @@ public static class City
     public static void CloseWindows()
     {
         XSingleton<WindowManager>.Singleton.DestroyAllWindow();
-        WindowManager.UIFlag = false;
-        Play.Frames(2);
+        Free();
+    }
+
+    /// <summary>
+    /// Until the city takes clicks again: the city UI ignores clicks while a window is shown and
+    /// for half a second after (WindowManager.UIFlag).
+    /// </summary>
+    public static void Free()
+    {
+        Play.Until(() => !WindowManager.UIFlag);
+    }
+
+    /// <summary>
+    /// Out of the city again as the test found the game: windows closed, the server's replies its
+    /// own again, and logged out, so that the next login takes the seed role afresh.
+    /// </summary>
+    public static void Leave(params string[] scripted)
+    {
+        CloseWindows();
+        foreach (string request in scripted)
+        {
+            Play.Server.Script(request, null);
+        }
+        QuitModel.LogOut();
+    }
+
+    /// <summary>
+    /// The server's diff for a request: reqid = the request's id, and the role's changes.
+    /// </summary>
+    public static SDiff Diff(int reqid, Action<DiffRole> change)
+    {
+        SDiff diff = new SDiff();
+        diff.Reqid = reqid;
+        diff.Role = new DiffRole();
+        change(diff.Role);
+        return diff;
+    }
+
+    /// <summary>
+    /// The server's answer to a request: these messages, made from the request's id.
+    /// </summary>
+    public static void Reply(string request, Func<int, IMessage> make)
+    {
+        Play.Server.Script(request, (id, body) => new IMessage[] { make(id) });
+    }
+
+    public static int Now
+    {
+        get { return XSingleton<LoginManager>.Singleton.serverTime; }
     }
 }

@@ -38,6 +38,8 @@ public class CityTests
         }
         Assert.Equal("2000", shown[101]);
         Assert.Equal("500", shown[106]);
-        City.CloseWindows();
+        Play.Click(main, "root/content/back");
+        Assert.Null(Play.Shown<UI_MainCity>());
+        Assert.True(UI_City.Instance().gameObject.activeInHierarchy);
     }
 }

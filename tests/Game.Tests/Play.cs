@@ -78,6 +78,20 @@ public static class Play
     }
 
     /// <summary>
+    /// A click on the city UI's button of this kind (UI_City's UI_CityBtn whose citybtn is kind).
+    /// The kind is set on each button in the prefab; the placeholder prefab has none, so the button
+    /// is made under UI_City as the prefab has it, then clicked once its Start has run.
+    /// </summary>
+    public static void CityButton(UI_CityBtn.CityBtn kind)
+    {
+        Transform button = UI_City.Instance().transform.Find("edit/citybtn/" + kind);
+        UI_CityBtn cityButton = button.GetComponent<UI_CityBtn>();
+        cityButton.citybtn = kind;
+        Frames(1);
+        Click(button.gameObject);
+    }
+
+    /// <summary>
     /// Logged in: a new player picks the first god that the start page's god choice offers; a
     /// known player is logged in at once. Ends when the city is the current scene.
     /// </summary>
