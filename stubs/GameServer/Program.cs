@@ -101,6 +101,7 @@ namespace GameServer
         readonly TcpListener listener;
         readonly List<(string Name, byte[] Body)> requests = new List<(string Name, byte[] Body)>();
         readonly Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>> scripts = new Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>>();
+        readonly List<TcpClient> clients = new List<TcpClient>();
 
         public Protocol Protocol { get; }
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -140,7 +141,27 @@ namespace GameServer
                 {
                     return;
                 }
+                lock (clients)
+                {
+                    clients.Add(client);
+                }
                 new Thread(new Session(client, this).Run) { IsBackground = true }.Start();
+            }
+        }
+
+        /// <summary>
+        /// Closes the connection of every client, as a server going down does; it goes on
+        /// listening for new ones.
+        /// </summary>
+        public void DropClients()
+        {
+            lock (clients)
+            {
+                foreach (TcpClient client in clients)
+                {
+                    client.Close();
+                }
+                clients.Clear();
             }
         }
 
@@ -558,6 +579,9 @@ namespace GameServer
             {
             }
             catch (IOException)
+            {
+            }
+            catch (ObjectDisposedException)
             {
             }
             catch (Exception e)

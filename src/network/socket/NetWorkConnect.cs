@@ -137,20 +137,22 @@ namespace network.socket
             if (_ReceivePackList == null) _ReceivePackList = new LinkedList<ProtoBean>();
             if (_ReceiveObjectLock == null) _ReceiveObjectLock = new object();
 
+            // Each thread works for this socket only, so threads of a closed link that have not yet
+            // woken stop instead of going on with the next one.
             //创建一个发送线程 
             Thread SendMessageThread = new Thread(SendMessageThreadFun);
-            SendMessageThread.Start();
+            SendMessageThread.Start(_Socket);
 
             //创建一个接受线程 
             Thread ReceiveMessageThread = new Thread(ReceiveMessageThreadFun);
-            ReceiveMessageThread.Start();
+            ReceiveMessageThread.Start(_Socket);
             }
 
-        private void SendMessageThreadFun()
+        private void SendMessageThreadFun(object socket)
             {
             // Leaves after a failed or partial send, or once CloseSever nulls the socket or clears
             // _IsConnected.
-            while (_IsConnected && _Socket != null && !_IsNeedClose)
+            while (_IsConnected && _Socket == (Socket)socket && !_IsNeedClose)
                 {
                 Protocal pack = null;
                 if (_SendObjectLock == null) _SendObjectLock = new Object();
@@ -209,11 +211,11 @@ namespace network.socket
             }
 
         //接受消息
-        private void ReceiveMessageThreadFun()
+        private void ReceiveMessageThreadFun(object socket)
             {
-            while (_IsConnected)
+            while (_IsConnected && _Socket == (Socket)socket)
                 {
-                if (!_Socket.Connected)
+                if (!_Socket.Connected || IsClosedByServer())
                     {
                     Util.Log("_Socket:断开连接");
                     //连接服务器失败
@@ -278,6 +280,23 @@ namespace network.socket
                     break;
                     }
                 Thread.Sleep(frameRate);
+                }
+            }
+
+        /// <summary>
+        /// Connected stays true after the server closes the link: the socket then polls readable
+        /// with nothing to read. A close of our own (CloseSever clears _IsConnected first) is not
+        /// the server's.
+        /// </summary>
+        private bool IsClosedByServer()
+            {
+            try
+                {
+                return _Socket.Poll(0, SelectMode.SelectRead) && _Socket.Available == 0 && _IsConnected;
+                }
+            catch (Exception)
+                {
+                return false;
                 }
             }
 
