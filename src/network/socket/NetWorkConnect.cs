@@ -155,16 +155,19 @@ namespace network.socket
             while (_IsConnected && _Socket == (Socket)socket && !_IsNeedClose)
                 {
                 Protocal pack = null;
-                if (_SendObjectLock == null) _SendObjectLock = new Object();
-                if (_SendPackList == null) _SendPackList = new LinkedList<Protocal>();
+                // CloseSever may clear the queue at any moment, so a pass works on the queue it
+                // finds, and a cleared one ends the thread.
+                Object sendLock = _SendObjectLock;
+                LinkedList<Protocal> sendList = _SendPackList;
+                if (sendLock == null || sendList == null) break;
                 // The send happens inside the lock, so SendMessage callers wait while a packet is
                 // written.
-                lock (_SendObjectLock)
+                lock (sendLock)
                     {
-                    if (_SendPackList.Count > 0)
+                    if (sendList.Count > 0)
                         {
-                        pack = _SendPackList.First.Value;
-                        _SendPackList.RemoveFirst();
+                        pack = sendList.First.Value;
+                        sendList.RemoveFirst();
                         try
                             {
                             byte[] reData = pack.getProto();
@@ -215,7 +218,7 @@ namespace network.socket
             {
             while (_IsConnected && _Socket == (Socket)socket)
                 {
-                if (!_Socket.Connected || IsClosedByServer())
+                if (!((Socket)socket).Connected || IsClosedByServer())
                     {
                     Util.Log("_Socket:断开连接");
                     //连接服务器失败
