@@ -62,11 +62,12 @@ public class UI_StartPage : BaseActivity
             NetWorkEventMgr.GetInstance().SendMessage(cIsNewUid);
 
             // If no reply arrives within 15 units of the timeout, a tip is shown whose button
-            // quits the game; ReceiveSIsNewUid clears this timer.
+            // quits the game; ReceiveSIsNewUid, or the page's end, clears this timer.
             tt = Util.SetTimeout(() =>
             {
                 if (tt != null)
                     Util.ClearTimeout(tt);
+                tt = null;
 
                 CodeHelper.CommonTip(CodeHelper.GetWord(50054), CodeHelper.GetWord(70), ()=> {
 
@@ -90,6 +91,7 @@ public class UI_StartPage : BaseActivity
         if (tt != null)
         {
             Util.ClearTimeout(tt);
+            tt = null;
         }
        
 
@@ -166,6 +168,7 @@ public class UI_StartPage : BaseActivity
     {
         base.OnDestroy();
         Util.Log("UI_StartPage-OnDestroy");
+        Util.ClearTimeout(tt);
         XSingleton<EventManager>.Singleton.unSubscrib("IsConnected", SendGetUid);
         XSingleton<EventManager>.Singleton.unSubscrib("SkipScene", SkipScene);
         NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101009, ReceiveSGetUid);

@@ -18,11 +18,7 @@ public class StartTests
     public void TheStartEntersTheLoginSceneWithTheStartPageAndTheNoticeItAsksFor()
     {
         SceneManager scenes = XSingleton<SceneManager>.Singleton;
-        bool loggedIn = scenes.GetCurrentScene() is CityScene;
-        if (loggedIn)
-        {
-            Play.EnterCity();
-        }
+        Play.EnterCity();
 
         // What Engine's Awake and Start leave for the rest of the run: the stages, every scene the
         // game switches to, the host components.
@@ -36,7 +32,7 @@ public class StartTests
 
         // The start's last step, on a game with no scene as after Engine.Start: the resource index,
         // "event_start_game", the login scene. The server knows the player's user id but no role
-        // yet (a god is still to be chosen), so the start page stays.
+        // (a god is still to be chosen), so the start page stays.
         QuitModel.LogOut();
         Play.Server.Script("CIsNewUid", (id, body) => new IMessage[] { new SIsNewUid { Have = 0 } });
         try
@@ -63,21 +59,14 @@ public class StartTests
         {
             Play.Server.Script("CIsNewUid", null);
         }
-        if (loggedIn)
-        {
-            Play.EnterCity();
-        }
+        Play.EnterCity();
     }
 
     [Fact]
     public void LoggingOutSendsCLogoutClosesAllAndTheRestartLogsInAgainFromTheStartPage()
     {
         SceneManager scenes = XSingleton<SceneManager>.Singleton;
-        if (scenes.GetCurrentScene() is CityScene)
-        {
-            Play.EnterCity();
-        }
-        Play.Until(() => NetWorkConnect.GetInstance().IsConnected());
+        Play.EnterCity();
         Play.Server.ClearRequests();
         // After the restart the server knows the user id but no role: the player chooses a god.
         Play.Server.Script("CIsNewUid", (id, body) => new IMessage[] { new SIsNewUid { Have = 0 } });
@@ -87,7 +76,7 @@ public class StartTests
             QuitModel.LogOut();
             Assert.False(NetWorkConnect.GetInstance().IsConnected());
             Assert.Null(scenes.GetCurrentScene());
-            Assert.Null(XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_StartPage"));
+            Assert.Null(XSingleton<WindowManager>.Singleton.GetWindowCacheByName("city/UI_City"));
             Engine.ReStartGame();
 
             Assert.True(scenes.IsLoginScene() && scenes.GetCurrentScene().IsPostEnter());
@@ -113,14 +102,9 @@ public class StartTests
     public void WhenTheServerDoesNotAnswerAKnownPlayerTheTipsButtonQuitsTheGameAndLogsOut()
     {
         SceneManager scenes = XSingleton<SceneManager>.Singleton;
-        bool loggedIn = scenes.GetCurrentScene() is CityScene;
-        if (loggedIn)
-        {
-            Play.EnterCity();
-        }
-        // The start page keeps the user id the server gave: the player is known from now on, and
-        // on the next start the start page asks the server about it.
-        Play.Until(() => !string.IsNullOrEmpty(XSingleton<LoginManager>.Singleton.userId));
+        // Logged in once, the player is known: on the next start the start page asks the server
+        // about the user id it keeps.
+        Play.EnterCity();
         QuitModel.LogOut();
         Play.Server.Script("CIsNewUid", (id, body) => new IMessage[0]);
         try
@@ -147,15 +131,40 @@ public class StartTests
             Play.Server.Script("CIsNewUid", null);
             PlayerLoop.ClearQuit();
         }
+        // The game is given back: the frame after the quit ends what the log out destroyed, and
+        // the player starts again.
+        Play.Frames(1);
         Play.Until(() => Play.Server.Last<CLogout>() != null);
-        if (loggedIn)
+        Play.EnterCity();
+    }
+
+    [Fact]
+    public void ARestartBeforeTheServerAnswersLeavesNoQuitTipOfTheStartPageItReplaced()
+    {
+        Play.EnterCity();
+        try
         {
-            Play.EnterCity();
-        }
-        else
-        {
+            // The start page asks about the known player and gets no answer yet.
+            Play.Server.Script("CIsNewUid", (id, body) => new IMessage[0]);
+            QuitModel.LogOut();
+            Play.Server.ClearRequests();
             Engine.ReStartGame();
+            Play.Until(() => Play.Server.Last<CIsNewUid>() != null);
+
+            // Restarted meanwhile, the new start page has its answer: a god is to be chosen.
+            Play.Server.Script("CIsNewUid", (id, body) => new IMessage[] { new SIsNewUid { Have = 0 } });
+            QuitModel.LogOut();
+            Play.Frames(1);
+            Engine.ReStartGame();
+            Play.Until(() => Play.Shown<UI_SelectTemple>() != null);
+            PlayerLoop.RunUntil(() => Play.Shown<UI_CommonTip>() != null, 60 * 16);
+            Assert.Null(Play.Shown<UI_CommonTip>());
         }
+        finally
+        {
+            Play.Server.Script("CIsNewUid", null);
+        }
+        Play.EnterCity();
     }
 
     static string Text(Component root, string path)
