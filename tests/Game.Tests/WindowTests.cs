@@ -44,8 +44,7 @@ public class WindowTests
         Assert.Equal(Windows.GetWindowMinDepth(), castle.windowRoot.sortingOrder);
         Assert.True(Windows.isUI);
 
-        // The close button's listener is set in the prefab: the method it calls.
-        castle.CloseWindow();
+        Play.Click(castle, "root/content/back");
         Assert.Null(Windows.GetWindowCacheByName("maincity/UI_MainCity"));
         Assert.False(Windows.isUI);
         Assert.True(cityUi.Active);
@@ -141,6 +140,26 @@ public class WindowTests
         Assert.True(PlayerLoop.RunUntil(() => desp.text == "The scouts are back.", 60 * 4));
         Assert.True(PlayerLoop.RunUntil(() => !tips, 60 * 4));
         Assert.Null(Windows.GetWindowCacheByName("common/UI_TopTips"));
+    }
+
+    [Fact]
+    public void AFloatTextShowsTheNameAndCountOfWhatWasGotRisesAndGoes()
+    {
+        XSingleton<UI_FloatTextModel>.Singleton.CreateOneFloat(DropType.RESOURCE, 106, 250);
+        // The item shows its words once it has started.
+        Play.Until(() => Play.Shown<UI_FloatTextItem>() != null && Play.Shown<UI_FloatTextItem>().UI_ItemText.text != "");
+        UI_FloatText floats = (UI_FloatText)Windows.GetWindowCacheByName("floattext/UI_FloatText");
+        Assert.Equal(Windows.GetTopDialogDepth() + (int)TopDialogLayer.FloatText, floats.windowRoot.sortingOrder);
+        UI_FloatTextItem item = Play.Shown<UI_FloatTextItem>();
+        Assert.Same(floats.transform, item.transform.parent);
+        Assert.Equal("Goldx250", item.UI_ItemText.text);
+        float start = item.transform.position.y;
+
+        // It rises for 1.3 seconds, then is gone; the dialog stays for the next one.
+        Play.Frames(30);
+        Assert.True(item.transform.position.y > start);
+        Assert.True(PlayerLoop.RunUntil(() => !item, 60 * 2));
+        Assert.True(floats.Active);
     }
 
     /// <summary>
