@@ -118,6 +118,9 @@ public class MapModelManager : MonoBehaviour
         if (m_mapMenu != null)
             m_mapMenu.Clear();
         _instance = null;
+        // The map's data is gone; the world that carries this manager goes at the end of the
+        // frame, and the refresh must not run on it before then.
+        enabled = false;
     }
 
     private float m_cd = 0f;

@@ -92,6 +92,9 @@ public class MapScene : BaseScene
 							GameObject gameObject = XSingleton<MapManager>.Singleton.m_mapDataStructure.CreateAppointNameModel(dmp.getName(), "0", file._Data as GameObject);
 							gameObject.SetActive(true);
 							XSingleton<MapManager>.Singleton.mapworld = gameObject;
+							// The world carries the managers of the map's models and march lines.
+							gameObject.AddComponent<MapModelManager>();
+							gameObject.AddComponent<MapLineManager>();
 							curnum++;
 						}
 						else if (name == MapConfig.SEL_FRAME || name == MapConfig.TROOP_BLUE || name == MapConfig.TROOP_RED || name == MapConfig.MAP_LINE_MY || name == MapConfig.DOWN_MIGRATED || name == MapConfig.UP_MIGRATED)

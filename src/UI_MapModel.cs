@@ -605,7 +605,7 @@ public class UI_MapModel : XSingleton<UI_MapModel>
     public void SendCGetMapInfo()
     {
         CGetMapInfo info = new CGetMapInfo();
-        info.Roleid = XSingleton<LoginManager>.Singleton.reqId;
+        info.Roleid = XSingleton<LoginManager>.Singleton.roleId;
         NetWorkEventMgr.GetInstance().SendMessage(info);
     }
 

@@ -15,7 +15,8 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider); such a field that is an array or List gets an empty one.
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one;
+//     a SpriteAtlas field gets a blank atlas named after the field.
 //   - Any other Object type asked for (Sprite, Texture, AudioClip, Material ...) is a blank
 //     object named after the asset: made by the factory registered for its type (or a base
 //     type) with RegisterBlank, else by the type's parameterless constructor (any access).
@@ -278,7 +279,7 @@ namespace UnityEngine
         }
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
-        // children named after them (not again for a script of a class already filled above it).
+        // children named after them, and its SpriteAtlas fields with blank atlases (not again for a script of a class already filled above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
@@ -299,6 +300,8 @@ namespace UnityEngine
                     if (ft.IsAbstract) continue;
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject.GetComponent(ft));
                 }
+                else if (ft == typeof(U2D.SpriteAtlas))
+                    f.SetValue(c, Blank(ft, f.Name, null));
                 else if (ft.IsArray && IsPart(ft.GetElementType()))
                     f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
                 else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsPart(ft.GetGenericArguments()[0]))
