@@ -3,6 +3,7 @@ using System.Linq;
 using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 /// <summary>
@@ -13,13 +14,16 @@ public static class World
 {
     const string MapWindow = "Assets/ori_make/panels/map/UI_Map.prefab";
     const string MapMenus = "Assets/ori_make/prefabs/map/mapbuild/MapMenu.prefab";
+    const string NewCityPlace = "Assets/ori_make/prefabs/map/BuildCityLand.prefab";
 
     /// <summary>
     /// In the world map, the scene change over. The map window's prefab holds the four team slots
-    /// of UI_Map (set in the editor); the placeholder prefab has none, so the loaded prefab is
+    /// of UI_Map and the nine tips of a clicked place under its ring m_quan, in the order of the
+    /// place's kind (set in the editor); the placeholder prefab has none, so the loaded prefab is
     /// given them before the map is entered. The labels' prefab MapMenu is the canvas that holds
     /// the label template "pos" (a MapMenu); its own root is none, unlike the placeholder named
-    /// after the script. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
+    /// after the script. The preview of a moved city (BuildCityLand) carries its confirm and cancel
+    /// buttons' handler on a child. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
     /// clicked.
     /// </summary>
     public static void Enter()
@@ -33,8 +37,13 @@ public static class World
             {
                 map.m_teamState.Add(map.transform.Find("teams/team" + i).gameObject);
             }
+            for (int i = 0; i < 9; i++)
+            {
+                map.m_mapIcon.Add(map.transform.Find("m_quan/tip" + i).gameObject);
+            }
         }
         Object.DestroyImmediate(Prefab(MapMenus).GetComponent<MapMenu>());
+        Prefab(NewCityPlace).transform.Find("menu").GetComponent<BuildCityLandHandler>();
         // Inside a placeholder GetComponent adds the missing button; its Start adds the click.
         UI_CityBtn world = UI_City.Instance().transform.Find("world").GetComponent<UI_CityBtn>();
         world.citybtn = UI_CityBtn.CityBtn.BigMap;
@@ -71,6 +80,91 @@ public static class World
         Play.Frames(1);
         Play.Click(city.gameObject);
         Play.EnterCity();
+    }
+
+    /// <summary>
+    /// A button of the map UI (a UI_MapBtn set in the prefab), clicked; the window it opens, if any.
+    /// </summary>
+    public static void Click(MapBtn button)
+    {
+        UI_MapBtn btn = UI_Map.Instance().transform.Find(button.ToString()).GetComponent<UI_MapBtn>();
+        btn.mapbtn = button;
+        Play.Frames(1);
+        Play.Click(btn.gameObject);
+    }
+
+    /// <summary>
+    /// A press on a button of a list card: the pointer selects the button, then clicks it.
+    /// </summary>
+    public static void Press(GameObject button)
+    {
+        PointerEventData press = new PointerEventData(EventSystem.current);
+        press.pointerPress = button;
+        press.selectedObject = button;
+        foreach (IPointerClickHandler handler in button.GetComponentsInChildren<IPointerClickHandler>(true))
+        {
+            if (((Component)handler).gameObject == button)
+            {
+                handler.OnPointerClick(press);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A click of the pointer at a screen position on an object.
+    /// </summary>
+    public static void ClickAt(GameObject target, Vector2 position)
+    {
+        PointerEventData click = new PointerEventData(EventSystem.current);
+        click.pointerPress = target;
+        click.position = position;
+        foreach (IPointerClickHandler handler in target.GetComponentsInChildren<IPointerClickHandler>(true))
+        {
+            if (((Component)handler).gameObject == target)
+            {
+                handler.OnPointerClick(click);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The window that a button of the map UI opens, once shown.
+    /// </summary>
+    public static T Open<T>(MapBtn button) where T : Component
+    {
+        Click(button);
+        Play.Until(() => Play.Shown<T>() != null);
+        return Play.Shown<T>();
+    }
+
+    /// <summary>
+    /// The view moved to a position through the map UI's "go to" window.
+    /// </summary>
+    public static void GoTo(int x, int y)
+    {
+        UI_FindPosition find = Open<UI_FindPosition>(MapBtn.Goto);
+        find.transform.Find("root/bg/info/xImg/InputField").GetComponent<InputField>().text = x.ToString();
+        find.transform.Find("root/bg/info/yImg/InputField").GetComponent<InputField>().text = y.ToString();
+        Play.Click(find, "root/bg/goBtn");
+    }
+
+    /// <summary>
+    /// The card of a list window made from its item template, by the card's name.
+    /// </summary>
+    public static Transform Card(Component window, string name)
+    {
+        Transform template = ((GameObject)window.GetType().GetField("item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(window)).transform;
+        return template.parent.Find(name);
+    }
+
+    /// <summary>
+    /// The tip shown over the clicked place: its handler, once the camera has moved there.
+    /// </summary>
+    public static T Tip<T>() where T : Component
+    {
+        Play.Until(() => UI_Map.Instance().m_isShowTip && Play.Shown<T>() != null);
+        Play.Frames(1);
+        return Play.Shown<T>();
     }
 
     /// <summary>

@@ -38,4 +38,146 @@ public class WorldMapTests
             World.Leave();
         }
     }
+
+    [Fact]
+    public void GoingToAPositionMovesTheViewThereAndShowsWhatStandsThere()
+    {
+        World.ScriptContent(World.Monster("97_98", 50001));
+        try
+        {
+            World.Enter();
+            Play.Server.ClearRequests();
+            World.GoTo(97, 98);
+
+            MonsterLoadHandler tip = World.Tip<MonsterLoadHandler>();
+            Assert.Equal(new[] { 0, 50, 100, 50000, 50050, 50100, 100000, 100050, 100100 }, Play.Server.Last<CGetMapPos>().Position);
+            Assert.Equal("Bandits", tip.m_name.text);
+            Assert.Equal("X:97 Y:98", tip.m_pos.text);
+            Assert.Null(Play.Shown<UI_FindPosition>());
+        }
+        finally
+        {
+            World.ScriptContent();
+            World.Leave();
+        }
+    }
+
+    [Fact]
+    public void SavingAPlaceListsItAndDeletingItRemovesIt()
+    {
+        World.ScriptContent(World.Monster("97_98", 50001));
+        Play.Server.Script("CSavePos", (id, body) =>
+        {
+            CSavePos save = CSavePos.Parser.ParseFrom(body);
+            SDiff diff = new SDiff { Reqid = id, Role = new DiffRole() };
+            diff.Role.BigMapSave.Add(save.X + "_" + save.Y, save.Des);
+            return new IMessage[] { diff };
+        });
+        Play.Server.Script("CDeleteSavePos", (id, body) =>
+        {
+            CDeleteSavePos delete = CDeleteSavePos.Parser.ParseFrom(body);
+            SDiff diff = new SDiff { Reqid = id, Role = new DiffRole() };
+            diff.Role.BigMapSaveRm.Add(delete.X + "_" + delete.Y, "");
+            return new IMessage[] { diff };
+        });
+        try
+        {
+            World.Enter();
+            World.GoTo(97, 98);
+            MonsterLoadHandler tip = World.Tip<MonsterLoadHandler>();
+            Play.Click(tip.addBtn);
+            Play.Until(() => Play.Shown<UI_SavePosition>() != null);
+            UI_SavePosition save = Play.Shown<UI_SavePosition>();
+            Assert.Equal("Bandits", save.transform.Find("root/bg/info/savedec/InputField").GetComponent<InputField>().text);
+            Play.Click(save, "root/bg/saveBtn");
+            Play.Until(() => UI_MapModel.Singleton.bigMapSave.ContainsKey("97_98"));
+            CSavePos sent = Play.Server.Last<CSavePos>();
+            Assert.Equal(("Bandits", 97, 98), (sent.Des, sent.X, sent.Y));
+            Assert.Null(Play.Shown<UI_SavePosition>());
+
+            UI_MapPosTip list = World.Open<UI_MapPosTip>(MapBtn.Pos);
+            Play.Until(() => list.transform.Find("root/bg/num").GetComponent<TMPro.TextMeshProUGUI>().text == "1/10");
+            Transform card = World.Card(list, "0");
+            Assert.Equal("X:97", card.Find("x_pos").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("Y:98", card.Find("y_pos").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("Bandits", card.Find("decimg/InputField").GetComponent<InputField>().text);
+            World.Press(card.Find("delbtn").gameObject);
+            Play.Until(() => UI_MapModel.Singleton.bigMapSave.Count == 0);
+            Assert.Equal((97, 98), (Play.Server.Last<CDeleteSavePos>().X, Play.Server.Last<CDeleteSavePos>().Y));
+        }
+        finally
+        {
+            World.ScriptContent();
+            Play.Server.Script("CSavePos", null);
+            Play.Server.Script("CDeleteSavePos", null);
+            World.Leave();
+        }
+    }
+
+    [Fact]
+    public void ClickingAPlaceOnTheSmallMapMovesTheViewThere()
+    {
+        World.Enter();
+        try
+        {
+            UI_WorldMapInfo small = World.Open<UI_WorldMapInfo>(MapBtn.SmallMap);
+            RectTransform wmap = small.transform.Find("root/ScrollView/Viewport/wmap").GetComponent<RectTransform>();
+            Play.Until(() => wmap.anchoredPosition != Vector2.zero);
+            Play.Frames(30);
+            Play.Server.ClearRequests();
+            // Map position (500, 500) is at (1620, 1620) of the small map's picture, (505, 505) 15
+            // pixels to its right.
+            World.ClickAt(wmap.gameObject, new Vector2(1635, 1620) + wmap.anchoredPosition);
+
+            Play.Until(() => Play.Server.Last<CJoinBroadcast>() != null);
+            Assert.Equal(new[] { 450450, 450500, 450550, 500450, 500500, 500550, 550450, 550500, 550550 }, Play.Server.Last<CGetMapPos>().Position);
+            Assert.Null(Play.Shown<UI_WorldMapInfo>());
+            Assert.Equal("X:505 Y:505", World.Tip<VacantLandHandler>().m_pos.text);
+        }
+        finally
+        {
+            World.Leave();
+        }
+    }
+
+    [Fact]
+    public void MovingTheCityToFreeLandSendsItThereAndTheCityMoves()
+    {
+        Play.Server.Script("CMoveCity", (id, body) =>
+        {
+            CMoveCity move = CMoveCity.Parser.ParseFrom(body);
+            SDiff diff = new SDiff { Reqid = id, Role = new DiffRole { MapPosX = move.X, MapPosY = move.Y } };
+            return new IMessage[] { diff };
+        });
+        try
+        {
+            World.Enter();
+            World.GoTo(120, 105);
+            Play.Click(World.Tip<VacantLandHandler>().iconbg1Btn);
+            GameObject place = MapManager.Singleton.m_MigratedCityTip;
+            Assert.Equal(new Vector3(120, 0.1f, 105), place.transform.position);
+            Assert.True(place.transform.Find("w_dikuai_lv").gameObject.activeSelf);
+            Assert.False(place.transform.Find("w_dikuai_hong").gameObject.activeSelf);
+            Play.Frames(1);
+            WindowManager.UIFlag = false;
+            Play.Click(place.transform.Find("menu/iconbg1/iconc").gameObject);
+            // No move item: the move costs diamonds, which the player confirms.
+            Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+            Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+
+            Play.Until(() => UI_MapModel.Singleton.mapPos == "120_105");
+            Assert.Equal((120, 105), (Play.Server.Last<CMoveCity>().X, Play.Server.Last<CMoveCity>().Y));
+            Assert.Equal(new Vector2(120, 105), MapManager.Singleton.m_mapDataStructure.m_cityPos);
+            Assert.Equal(CellType.City, MapManager.Singleton.GetMapData(121, 106).m_cellType);
+            Assert.Equal(CellType.Grassland, MapManager.Singleton.GetMapData(100, 100).m_cellType);
+            Play.Until(() => World.Models().Contains("city_ares_1@(121.0, 0.1, 106.0)"));
+        }
+        finally
+        {
+            Play.Server.Script("CMoveCity", null);
+            World.Leave();
+            QuitModel.LogOut();
+            Play.EnterCity();
+        }
+    }
 }
