@@ -48,6 +48,22 @@ public static class City
     }
 
     /// <summary>
+    /// The loaded child of this name, or null (Transform.Find on a placeholder makes a missing
+    /// child, so it cannot tell whether a part has been loaded yet).
+    /// </summary>
+    public static T Loaded<T>(Component parent, string path, string name) where T : Component
+    {
+        foreach (Transform child in parent.transform.Find(path))
+        {
+            if (child.name == name)
+            {
+                return child.GetComponent<T>();
+            }
+        }
+        return null;
+    }
+
+    /// <summary>
     /// The building chosen: the touch stand-in has no pointer, so the selection takes the path the
     /// game's own "go to building" buttons take (the camera looks at it and selects it).
     /// </summary>

@@ -41,4 +41,74 @@ public class CityBuildTests
         Assert.Equal(4900 + 2000, CodeHelper.GetResNumByID(102));
         City.Leave("CCreateBuild");
     }
+
+    [Fact]
+    public void UpgradingTheTempleFromItsLevelTabSendsCUpgradeBuildAndItsDiffStartsTheUpgrade()
+    {
+        City.Enter();
+        Build temple = StartUpgradingTheTemple();
+
+        CUpgradeBuild sent = Play.Server.Last<CUpgradeBuild>();
+        Assert.Equal(2, sent.Buildid);
+        Assert.Equal(-1, sent.Diamond);
+        Assert.Null(Play.Shown<UI_Temple>());
+        Assert.Equal(PlacementObjectBasicsState.Upgradeing, temple.instance.basicsState);
+        Assert.Equal("1/1", UI_City.Instance().transform.Find("edit/queue/Image/Text").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal(4900 + 2000, CodeHelper.GetResNumByID(103));
+        City.Leave("CUpgradeBuild");
+    }
+
+    [Fact]
+    public void SpeedingUpTheUpgradeWithDiamondsSendsCSpeedUpAndItsDiffEndsIt()
+    {
+        City.Enter();
+        Build temple = StartUpgradingTheTemple();
+        City.Select(temple);
+        Play.Click(UI_City.Instance(), "confirm/confirm/grid/speedup");
+        Play.Until(() => Play.Shown<UI_SpeedUpBuild>() != null);
+        UI_SpeedUpBuild speedUp = Play.Shown<UI_SpeedUpBuild>();
+        Play.Frames(2);
+
+        City.Reply("CSpeedUp", id => City.Diff(id, role =>
+        {
+            role.Build.Add(2, new DiffBuild { Lv = 2, Queueid = 0 });
+            role.Queue.Add(1, new DiffCityQueue { State = (int)BuildState.NULL, Buildid = 0, Starttime = 0, Finishtime = 0 });
+            role.Resource.Add(107, 100 - Play.Server.Last<CSpeedUp>().Diamond);
+        }));
+        Play.Click(speedUp, "0/oneBtn");
+        Play.Until(() => temple.level == 2 && Play.Shown<UI_Wait>() == null);
+
+        CSpeedUp sent = Play.Server.Last<CSpeedUp>();
+        Assert.Equal(2, sent.Buildid);
+        // (600 s left - 180 free) * factor 50 / 1000, less the seconds gone by.
+        Assert.InRange(sent.Diamond, 19, 21);
+        Assert.Null(Play.Shown<UI_SpeedUpBuild>());
+        Assert.Equal(PlacementObjectBasicsState.Normal, temple.instance.basicsState);
+        Assert.Equal("Idle", City.QueueSlot(1).transform.Find("anim/Text").GetComponent<UnityEngine.UI.Text>().text);
+        City.Leave("CSpeedUp");
+    }
+
+    /// <summary>
+    /// The temple's upgrade started from its window's level tab, with the server's diff: queue 1
+    /// upgrades building 2 for 600 s.
+    /// </summary>
+    static Build StartUpgradingTheTemple()
+    {
+        Build temple = BuildManager.Singleton.GetOneBuild(2);
+        UI_Temple window = City.OpenBuilding<UI_Temple>(temple);
+        Play.Click(window, "root/content/tabList/tab1");
+        Play.Until(() => City.Loaded<UI_BuildUpLv>(window, "root/content/upPanel/lvup", "UI_BuildUpLv(Clone)") != null);
+        UI_BuildUpLv upgrade = City.Loaded<UI_BuildUpLv>(window, "root/content/upPanel/lvup", "UI_BuildUpLv(Clone)");
+
+        City.Reply("CUpgradeBuild", id => City.Diff(id, role =>
+        {
+            role.Build.Add(2, new DiffBuild { Queueid = 1 });
+            role.Queue.Add(1, new DiffCityQueue { State = 3, Buildid = 2, Starttime = City.Now, Finishtime = City.Now + 600 });
+            role.Resource.Add(103, 4900);
+        }));
+        Play.Click(upgrade, "bg/right/speed");
+        Play.Until(() => BuildManager.Singleton.CityBuildQueue[1].state == 3 && Play.Shown<UI_Wait>() == null);
+        City.Free();
+        return temple;
+    }
 }
