@@ -17,6 +17,8 @@ namespace Gameplay
         private PlacementGrid placementGrid;
         private IntVector2 gridPosition;
         private IntVector2 placementSize;
+        // Taken from the city menu pool while the button shows; the prefab sets none.
+        [System.NonSerialized]
         public CityMenu cityMenu;
         private List<CityMenuType> types = new List<CityMenuType>();
 

@@ -10,13 +10,7 @@ public class CityBuildTests
     public void BuildingAFarmlandFromTheBuildListSendsCCreateBuildAndItsDiffStartsTheQueue()
     {
         City.Enter();
-        Play.CityButton(UI_CityBtn.CityBtn.Build);
-        Play.Until(() => Play.Shown<UI_CityBuild>() != null);
-        UI_CityBuild list = Play.Shown<UI_CityBuild>();
-        Play.Click(list, "root/content/buildList/MainScrollView/Viewport/Content/item1");
-        Play.Click(list, "0");
-        Play.Until(() => BuildManager.Singleton.curPlacementObject != null && BuildManager.Singleton.curPlacementObject.basicsState == PlacementObjectBasicsState.NotBuild);
-        PlacementObject placed = BuildManager.Singleton.curPlacementObject;
+        PlacementObject placed = PlaceFromTheBuildList();
         Assert.Equal(1020, placed.modelid);
 
         City.Reply("CCreateBuild", id => City.Diff(id, role =>
@@ -40,6 +34,22 @@ public class CityBuildTests
         Assert.Equal("1/1", UI_City.Instance().transform.Find("edit/queue/Image/Text").GetComponent<UnityEngine.UI.Text>().text);
         Assert.Equal(4900 + 2000, CodeHelper.GetResNumByID(102));
         City.Leave("CCreateBuild");
+    }
+
+    [Fact]
+    public void CancellingANewBuildingRemovesItsModelAndSendsNothing()
+    {
+        City.Enter();
+        PlacementObject placed = PlaceFromTheBuildList();
+        City.Free();
+        Play.Server.ClearRequests();
+        Play.Click(UI_City.Instance(), "confirm/confirm/grid/cancel");
+        Play.Frames(2);
+
+        Assert.False(placed);
+        Assert.Null(BuildManager.Singleton.PlacementController.currentlyDraggedPickableNotPlace);
+        Assert.Null(Play.Server.Last<CCreateBuild>());
+        Assert.Equal(3, BuildManager.Singleton.BuildInfoCaches.Count);
     }
 
     [Fact]
@@ -86,6 +96,49 @@ public class CityBuildTests
         Assert.Equal(PlacementObjectBasicsState.Normal, temple.instance.basicsState);
         Assert.Equal("Idle", City.QueueSlot(1).transform.Find("anim/Text").GetComponent<UnityEngine.UI.Text>().text);
         City.Leave("CSpeedUp");
+    }
+
+    [Fact]
+    public void OpeningTheLockedAreaWithItsTreeButtonSendsCOpenAreaAndItsDiffFreesTheCells()
+    {
+        City.Enter();
+        PlacementGrid grid = BuildManager.Singleton.PlacementGrid;
+        Assert.Equal(PlacementFitState.Overlaps, grid.Fits(40, 20, 4, 4));
+        PlacementTree tree = Object.FindObjectOfType<PlacementTree>();
+        Play.Until(() => tree.cityMenu != null);
+        Assert.True(tree.cityMenu.transform.Find("pos/content/openarea").gameObject.activeSelf);
+        Assert.Equal("500", tree.cityMenu.transform.Find("pos/content/openarea/text").GetComponent<UnityEngine.UI.Text>().text);
+
+        City.Reply("COpenArea", id => City.Diff(id, role =>
+        {
+            role.Area.Add(2, 2);
+            role.Resource.Add(103, 4500);
+        }));
+        // The menu's open-area button has its listener set in the prefab: it calls OpenArea.
+        tree.cityMenu.OpenArea();
+        Play.Until(() => BuildManager.Singleton.OpenAreas.ContainsKey(2) && Play.Shown<UI_Wait>() == null);
+        Play.Frames(2);
+
+        Assert.Equal(2, Play.Server.Last<COpenArea>().Groupid);
+        Assert.Equal(PlacementFitState.Fits, grid.Fits(40, 20, 4, 4));
+        Assert.False(tree);
+        City.Leave("COpenArea");
+    }
+
+    /// <summary>
+    /// The farmland chosen in the build list's production tab, its model put on the grid to be
+    /// confirmed.
+    /// </summary>
+    static PlacementObject PlaceFromTheBuildList()
+    {
+        Play.CityButton(UI_CityBtn.CityBtn.Build);
+        Play.Until(() => Play.Shown<UI_CityBuild>() != null);
+        UI_CityBuild list = Play.Shown<UI_CityBuild>();
+        Play.Click(list, "root/content/buildList/MainScrollView/Viewport/Content/item1");
+        Play.Click(list, "0");
+        Play.Until(() => BuildManager.Singleton.curPlacementObject != null && BuildManager.Singleton.curPlacementObject.basicsState == PlacementObjectBasicsState.NotBuild);
+        Assert.Null(Play.Shown<UI_CityBuild>());
+        return BuildManager.Singleton.curPlacementObject;
     }
 
     /// <summary>
