@@ -94,7 +94,8 @@ namespace GameServer
     /// <summary>
     /// The listening server: accepts clients on 127.0.0.1 and gives each a session. It keeps the
     /// requests it got, in order, so that a test can read what the client built; a test may also
-    /// set the replies one request gets (Script), which the server otherwise derives from Protocol.
+    /// set the replies one request gets (Script), which the server otherwise derives from Protocol,
+    /// push a message (Push) and close the clients' connections (DropClients).
     /// </summary>
     public class Server
     {
@@ -162,6 +163,36 @@ namespace GameServer
                     client.Close();
                 }
                 clients.Clear();
+            }
+        }
+
+        /// <summary>
+        /// Sends a message unasked to every client, as the server pushes its P messages and the
+        /// diffs of what happened elsewhere.
+        /// </summary>
+        public void Push(IMessage message)
+        {
+            Reply reply = Protocol.Make(message.Descriptor.Name, message);
+            lock (clients)
+            {
+                foreach (TcpClient client in clients)
+                {
+                    try
+                    {
+                        Session.Write(client, reply);
+                    }
+                    catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is InvalidOperationException)
+                    {
+                    }
+                }
+            }
+        }
+
+        internal void Forget(TcpClient client)
+        {
+            lock (clients)
+            {
+                clients.Remove(client);
             }
         }
 
@@ -528,6 +559,22 @@ namespace GameServer
         readonly TcpClient client;
         readonly Server server;
 
+        /// <summary>
+        /// Writes one frame to the client; replies and pushes take turns, a frame at a time.
+        /// </summary>
+        internal static void Write(TcpClient client, Reply reply)
+        {
+            byte[] output = new byte[8 + reply.Body.Length];
+            BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(0), 4 + reply.Body.Length);
+            BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(4), reply.Id);
+            Array.Copy(reply.Body, 0, output, 8, reply.Body.Length);
+            lock (client)
+            {
+                client.GetStream().Write(output, 0, output.Length);
+            }
+            Console.WriteLine("-> " + reply.Name + " " + reply.Id);
+        }
+
         public Session(TcpClient client, Server server)
         {
             this.client = client;
@@ -566,12 +613,7 @@ namespace GameServer
                     Console.WriteLine("<- " + name + " " + id + " " + Protocol.Json(name, body));
                     foreach (Reply reply in server.Answer(name, id, body))
                     {
-                        byte[] output = new byte[8 + reply.Body.Length];
-                        BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(0), 4 + reply.Body.Length);
-                        BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(4), reply.Id);
-                        Array.Copy(reply.Body, 0, output, 8, reply.Body.Length);
-                        stream.Write(output, 0, output.Length);
-                        Console.WriteLine("-> " + reply.Name + " " + reply.Id);
+                        Write(client, reply);
                     }
                 }
             }
@@ -590,6 +632,7 @@ namespace GameServer
             }
             finally
             {
+                server.Forget(client);
                 client.Close();
                 Console.WriteLine("client gone " + peer);
             }

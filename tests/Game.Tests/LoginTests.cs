@@ -60,6 +60,7 @@ public class LoginTests
         Assert.Null(Play.Shown<UI_StartPage>());
         Play.Until(() => XSingleton<LoginManager>.Singleton.roleId != 0);
         Assert.Equal(10001, XSingleton<LoginManager>.Singleton.roleId);
+        Assert.Equal(1, XSingleton<LoginManager>.Singleton.godtype);
         Assert.True(XSingleton<LoginManager>.Singleton.serverTime > 0);
 
         // The heartbeat, every ten seconds of play: the server's clock replaces the client's.

@@ -89,4 +89,68 @@ public class NetworkTests
             }
         }
     }
+
+    /// <summary>
+    /// The castle's window open on its first tab, where the forced collection of taxes is.
+    /// </summary>
+    static UI_MainCity OpenCastle()
+    {
+        City.Enter();
+        return City.OpenBuilding<UI_MainCity>(Gameplay.BuildManager.Singleton.GetOneBuild(1));
+    }
+
+    /// <summary>
+    /// The castle's window closed with its back button, which shows the city again.
+    /// </summary>
+    static void CloseCastle(UI_MainCity castle)
+    {
+        Play.Click(castle, "root/content/back");
+        City.CloseWindows();
+    }
+
+    [Fact]
+    public void ARequestWaitsBehindTheSpinnerUntilItsDiffComes()
+    {
+        UI_MainCity castle = OpenCastle();
+        try
+        {
+            Play.Server.ClearRequests();
+            Play.Click(castle, "root/content/ParentUI_Infomation/fbtn");
+            Assert.NotNull(Play.Shown<UI_Wait>());
+            Play.Until(() => Play.Shown<UI_Wait>() == null);
+            Assert.NotNull(Play.Server.Last<CForceTaxation>());
+            Assert.Equal((int)CType.CForceTaxation, XSingleton<LoginManager>.Singleton.reqId);
+        }
+        finally
+        {
+            CloseCastle(castle);
+        }
+    }
+
+    [Fact]
+    public void TheSpinnerStaysThroughOtherRepliesAndAnErrorClosesIt()
+    {
+        UI_MainCity castle = OpenCastle();
+        Play.Server.Script("CForceTaxation", (id, body) => new IMessage[0]);
+        try
+        {
+            Play.Click(castle, "root/content/ParentUI_Infomation/fbtn");
+            Play.Until(() => Play.Server.Last<CForceTaxation>() != null);
+            Play.Server.Push(new SDiff { Reqid = (int)CType.CUpgradeBuild, Role = new DiffRole() });
+            Play.Server.Push(new SHeart { ServerTime = XSingleton<LoginManager>.Singleton.serverTime });
+            Play.Frames(10);
+            Assert.NotNull(Play.Shown<UI_Wait>());
+
+            // An error code the error model leaves the spinner to: the wait itself ends on it.
+            Play.Server.Push(new SError { Reqid = (int)CType.CForceTaxation, ErrorCode = 1001 });
+            Play.Until(() => Play.Shown<UI_Wait>() == null);
+            Assert.Equal("1001:Request failed.", TipText());
+        }
+        finally
+        {
+            Play.Server.Script("CForceTaxation", null);
+            XSingleton<WindowManager>.Singleton.DestroyDialog("common/UI_CommonTip");
+            CloseCastle(castle);
+        }
+    }
 }
