@@ -72,7 +72,9 @@ public class NetworkTests
             LoginTests.Restart();
             Play.Until(() => Play.Server.Last<CLogin>() != null);
             Assert.NotNull(Play.Shown<UI_Wait>());
-            Play.Until(() => TipText() == "The connection was lost.", 700);
+            // Ten seconds of game time with nothing from the network: the frames need not wait
+            // for it.
+            Assert.True(PlayerLoop.RunUntil(() => TipText() == "The connection was lost.", 60 * 12));
             Assert.Null(Play.Shown<UI_Wait>());
 
             Play.Server.Script("CLogin", null);
