@@ -15,6 +15,7 @@ public static class World
     const string MapWindow = "Assets/ori_make/panels/map/UI_Map.prefab";
     const string MapMenus = "Assets/ori_make/prefabs/map/mapbuild/MapMenu.prefab";
     const string NewCityPlace = "Assets/ori_make/prefabs/map/BuildCityLand.prefab";
+    const string TeamReady = "Assets/ori_make/panels/map/UI_TeamReady.prefab";
 
     /// <summary>
     /// In the world map, the scene change over. The map window's prefab holds the four team slots
@@ -23,7 +24,8 @@ public static class World
     /// given them before the map is entered. The labels' prefab MapMenu is the canvas that holds
     /// the label template "pos" (a MapMenu); its own root is none, unlike the placeholder named
     /// after the script. The preview of a moved city (BuildCityLand) carries its confirm and cancel
-    /// buttons' handler on a child. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
+    /// buttons' handler on a child. The march window (UI_TeamReady) holds its four team tabs, five
+    /// hero and five attribute slots and six lines of figures. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
     /// clicked.
     /// </summary>
     public static void Enter()
@@ -35,7 +37,7 @@ public static class World
         {
             for (int i = 1; i <= 4; i++)
             {
-                map.m_teamState.Add(map.transform.Find("teams/team" + i).gameObject);
+                map.m_teamState.Add(map.transform.Find("teams/" + i).gameObject);
             }
             for (int i = 0; i < 9; i++)
             {
@@ -44,12 +46,103 @@ public static class World
         }
         Object.DestroyImmediate(Prefab(MapMenus).GetComponent<MapMenu>());
         Prefab(NewCityPlace).transform.Find("menu").GetComponent<BuildCityLandHandler>();
+        UI_TeamReady ready = Prefab(TeamReady).GetComponent<UI_TeamReady>();
+        Fill(ready.m_tabs, i => ready.transform.Find("root/tabs/tab" + i).gameObject);
+        Fill(ready.m_hero, i => ready.transform.Find("root/heros/hero" + i).gameObject);
+        Fill(ready.m_att, i => ready.transform.Find("root/atts/" + (i + 1)).gameObject);
+        Fill(ready.m_info, i => ready.transform.Find("root/info/info" + i).GetComponent<TMPro.TextMeshProUGUI>());
         // Inside a placeholder GetComponent adds the missing button; its Start adds the click.
         UI_CityBtn world = UI_City.Instance().transform.Find("world").GetComponent<UI_CityBtn>();
         world.citybtn = UI_CityBtn.CityBtn.BigMap;
         Play.Frames(1);
         Play.Click(world.gameObject);
         Play.Until(() => scenes.GetCurrentScene() is MapScene && scenes.GetCurrentScene().IsPostEnter() && !scenes.IsLocked());
+    }
+
+    static void Fill<T>(T[] slots, System.Func<int, T> make) where T : class
+    {
+        for (int i = 0; i < slots.Length; i++)
+        {
+            slots[i] = slots[i] ?? make(i);
+        }
+    }
+
+    /// <summary>
+    /// Team 1 holds hero 101 (who leads up to 50 soldiers), as the server tells it once the
+    /// player has set the team up in the city; or, with false, holds no one again.
+    /// </summary>
+    public static void TeamOne(bool hero)
+    {
+        SDiff diff = new SDiff { Role = new DiffRole() };
+        DiffCityArmy team = new DiffCityArmy { Army = 1, Lock = 1 };
+        DiffHero lead = new DiffHero { Heroid = 101 };
+        if (hero)
+        {
+            team.Team.Add(1, new DiffTeam { Type = 7, Unitid = 101, SoliderCount = 50 });
+            lead.Attr.Add(HeroAttType.soliderLimit, 50);
+        }
+        else
+        {
+            team.TeamRm.Add(1, new DiffTeam());
+            lead.AttrRm.Add(HeroAttType.soliderLimit, 0);
+        }
+        diff.Role.ArmyMap.Add(1, team);
+        diff.Role.HeroMap.Add(101, lead);
+        Play.Server.Push(diff);
+        Play.Until(() => Gameplay.TeamManager.Singleton.GetCityArmyData(1).heros.Count == (hero ? 1 : 0));
+    }
+
+    /// <summary>
+    /// Team 1 (hero 101 with 50 soldiers) on its way from the city to (x, y), as the server tells
+    /// it: the march's kind, its army state (1 out, 3 called back), its start, where it is now
+    /// and when it arrives.
+    /// </summary>
+    public static DiffWorldArmy March(int kind, int armyState, float fromX, float fromY, float toX, float toY, int seconds)
+    {
+        int now = LoginManager.Singleton.serverTime;
+        DiffWorldArmy army = new DiffWorldArmy
+        {
+            Id = 1, State = kind, ArmyState = armyState, Mass = 0,
+            Starttime = now, Needtime = seconds, Finishtime = now + seconds,
+            StartX = fromX, StartY = fromY, X = fromX, Y = fromY, FinalX = toX, FinalY = toY,
+        };
+        army.Worldteam.Add(1, new DiffTeam { Type = 7, Unitid = 101, SoliderCount = 50 });
+        return army;
+    }
+
+    /// <summary>
+    /// The world armies the server sends in a diff of the world map's teams.
+    /// </summary>
+    public static SDiffWorldArmy Armies(params DiffWorldArmy[] armies)
+    {
+        SDiffWorldArmy world = new SDiffWorldArmy();
+        foreach (DiffWorldArmy army in armies)
+        {
+            world.Infos.Add(army.Id.Value, army);
+        }
+        return world;
+    }
+
+    /// <summary>
+    /// The tip of team 1 out on the map, from its slot in the map UI's team list.
+    /// </summary>
+    public static TeamLoadHandler TeamTip()
+    {
+        Play.Until(() => UI_Map.Instance().m_teamState[0].activeSelf && MapLineManager.Instance().FindTeam("1") != null);
+        Play.Until(() => !WindowManager.UIFlag);
+        Press(UI_Map.Instance().m_teamState[0]);
+        return Tip<TeamLoadHandler>();
+    }
+
+    /// <summary>
+    /// Team 1 home and empty again, and the game as it was at the login.
+    /// </summary>
+    public static void Reset()
+    {
+        ScriptContent();
+        Leave();
+        QuitModel.LogOut();
+        Play.EnterCity();
     }
 
     /// <summary>
@@ -151,18 +244,20 @@ public static class World
     /// <summary>
     /// The card of a list window made from its item template, by the card's name.
     /// </summary>
-    public static Transform Card(Component window, string name)
+    public static Transform Card(Component window, string name, string template = "item")
     {
-        Transform template = ((GameObject)window.GetType().GetField("item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(window)).transform;
-        return template.parent.Find(name);
+        object field = window.GetType().GetField(template, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(window);
+        Transform item = field is Component c ? c.transform : ((GameObject)field).transform;
+        return item.parent.Find(name);
     }
 
     /// <summary>
-    /// The tip shown over the clicked place: its handler, once the camera has moved there.
+    /// The tip shown over the clicked place: its handler, once the camera has moved there and the
+    /// map takes clicks again (half a second after the last window closed).
     /// </summary>
     public static T Tip<T>() where T : Component
     {
-        Play.Until(() => UI_Map.Instance().m_isShowTip && Play.Shown<T>() != null);
+        Play.Until(() => UI_Map.Instance().m_isShowTip && Play.Shown<T>() != null && !WindowManager.UIFlag);
         Play.Frames(1);
         return Play.Shown<T>();
     }

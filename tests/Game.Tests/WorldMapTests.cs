@@ -180,4 +180,102 @@ public class WorldMapTests
             Play.EnterCity();
         }
     }
+
+    [Fact]
+    public void AttackingAMonsterMarchesATeamThereAndTheMapDrawsTheMarch()
+    {
+        World.ScriptContent(World.Monster("97_98", 50001));
+        Play.Server.Script("CMarch", (id, body) =>
+        {
+            CMarch march = CMarch.Parser.ParseFrom(body);
+            return new IMessage[] { World.Armies(World.March(march.Kind, 1, 100, 100, march.FinalX, march.FinalY, 60)), new SDiff { Reqid = id, Role = new DiffRole() } };
+        });
+        try
+        {
+            World.Enter();
+            World.TeamOne(true);
+            World.GoTo(97, 98);
+            Play.Click(World.Tip<MonsterLoadHandler>().iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_TeamReady>() != null);
+            Play.Frames(1);
+            Play.Click(Play.Shown<UI_TeamReady>().m_expeditionBtn);
+
+            Play.Until(() => MapLineManager.Instance().FindTeam("1") != null);
+            CMarch sent = Play.Server.Last<CMarch>();
+            Assert.Equal((1, (int)TeamState.ArmyHpMonster, -1, 97f, 98f), (sent.ArmyId, sent.Kind, sent.Propid, sent.FinalX, sent.FinalY));
+            Assert.Equal(50, sent.Soldier[1]);
+            Assert.Null(Play.Shown<UI_TeamReady>());
+            LineTeamData line = MapLineManager.Instance().FindTeam("1");
+            Assert.Equal((new Vector3(100, 0.1f, 100), new Vector3(97, 0.1f, 98), 60f), (line.startPos, line.endPos, line.needTime));
+            Play.Until(() => line.curPos != line.startPos);
+            Assert.True(UI_Map.Instance().m_teamState[0].activeSelf);
+            Assert.Equal("1/1", UI_Map.Instance().transform.Find("teams/teamnum").GetComponent<TMPro.TextMeshProUGUI>().text);
+        }
+        finally
+        {
+            Play.Server.Script("CMarch", null);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void CallingBackAMarchingTeamTurnsItHome()
+    {
+        Play.Server.Script("CCallBack", (id, body) =>
+        {
+            return new IMessage[] { World.Armies(World.March((int)TeamState.ArmyHpMonster, (int)AArmyState.ARetreat, 99, 99, 100, 100, 2)), new SDiff { Reqid = id, Role = new DiffRole() } };
+        });
+        try
+        {
+            World.Enter();
+            World.TeamOne(true);
+            Play.Server.Push(World.Armies(World.March((int)TeamState.ArmyHpMonster, 1, 100, 100, 97, 98, 60)));
+            TeamLoadHandler tip = World.TeamTip();
+            Assert.Equal("X:97 Y:98", tip.m_pos.text);
+            Play.Click(tip.iconbg3Btn);
+            // No free call back left: it costs diamonds, which the player confirms.
+            Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+            Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+
+            Play.Until(() => MapLineManager.Instance().FindTeam("1")?.endPos == new Vector3(100, 0.1f, 100));
+            Assert.Equal(1, Play.Server.Last<CCallBack>().Queueid);
+            Assert.Equal((int)AArmyState.ARetreat, Gameplay.TeamManager.Singleton.GetWorldArmyData(1).armyState);
+        }
+        finally
+        {
+            Play.Server.Script("CCallBack", null);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void SpeedingUpAMarchBuysAnItemAndTheMarchArrivesSooner()
+    {
+        Play.Server.Script("CWorldSpeedUp", (id, body) =>
+        {
+            DiffWorldArmy faster = World.March((int)TeamState.ArmyHpMonster, 1, 100, 100, 97, 98, 60);
+            faster.Finishtime = faster.Starttime + 30;
+            return new IMessage[] { World.Armies(faster), new SDiff { Reqid = id, Role = new DiffRole() } };
+        });
+        try
+        {
+            World.Enter();
+            World.TeamOne(true);
+            Play.Server.Push(World.Armies(World.March((int)TeamState.ArmyHpMonster, 1, 100, 100, 97, 98, 60)));
+            Play.Click(World.TeamTip().iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_SpeedUpTeam>() != null && World.Card(Play.Shown<UI_SpeedUpTeam>(), "card(Clone)", "card") != null);
+            Transform card = World.Card(Play.Shown<UI_SpeedUpTeam>(), "card(Clone)", "card");
+            Assert.Equal("50", card.Find("buyBtn_0/money").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Play.Click(card.Find("buyBtn_0").gameObject);
+
+            Play.Until(() => MapLineManager.Instance().FindTeam("1")?.needTime <= 30);
+            CWorldSpeedUp sent = Play.Server.Last<CWorldSpeedUp>();
+            Assert.Equal((1, 33354), (sent.Queueid, sent.Propid));
+        }
+        finally
+        {
+            Play.Server.Script("CWorldSpeedUp", null);
+            World.Reset();
+        }
+    }
 }
