@@ -16,6 +16,7 @@ public static class World
     const string MapMenus = "Assets/ori_make/prefabs/map/mapbuild/MapMenu.prefab";
     const string NewCityPlace = "Assets/ori_make/prefabs/map/BuildCityLand.prefab";
     const string TeamReady = "Assets/ori_make/panels/map/UI_TeamReady.prefab";
+    const string SpyReport = "Assets/ori_make/panels/watchtower/UI_WatchtowerInveInfo.prefab";
 
     /// <summary>
     /// In the world map, the scene change over. The map window's prefab holds the four team slots
@@ -25,7 +26,9 @@ public static class World
     /// the label template "pos" (a MapMenu); its own root is none, unlike the placeholder named
     /// after the script. The preview of a moved city (BuildCityLand) carries its confirm and cancel
     /// buttons' handler on a child. The march window (UI_TeamReady) holds its four team tabs, five
-    /// hero and five attribute slots and six lines of figures. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
+    /// hero and five attribute slots and six lines of figures; the spy report
+    /// (UI_WatchtowerInveInfo) its six resource lines (each a name and a number), six team cards,
+    /// four defence buildings and four defending teams. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
     /// clicked.
     /// </summary>
     public static void Enter()
@@ -51,6 +54,12 @@ public static class World
         Fill(ready.m_hero, i => ready.transform.Find("root/heros/hero" + i).gameObject);
         Fill(ready.m_att, i => ready.transform.Find("root/atts/" + (i + 1)).gameObject);
         Fill(ready.m_info, i => ready.transform.Find("root/info/info" + i).GetComponent<TMPro.TextMeshProUGUI>());
+        UI_WatchtowerInveInfo report = Prefab(SpyReport).GetComponent<UI_WatchtowerInveInfo>();
+        Fill(report.m_res, i => report.transform.Find("root/bg/res/res" + i + "/num").GetComponent<TMPro.TextMeshProUGUI>());
+        Fill(report.m_resIcon, i => report.transform.Find("root/bg/res/res" + i + "/icon").GetComponent<Image>());
+        Fill(report.m_teamObj, i => report.transform.Find("root/bg/team/team" + i).gameObject);
+        Fill(report.m_defBuild, i => report.transform.Find("root/bg/build/build" + i).gameObject);
+        Fill(report.m_defTeam, i => report.transform.Find("root/bg/defteam/defteam" + i).gameObject);
         // Inside a placeholder GetComponent adds the missing button; its Start adds the click.
         UI_CityBtn world = UI_City.Instance().transform.Find("world").GetComponent<UI_CityBtn>();
         world.citybtn = UI_CityBtn.CityBtn.BigMap;

@@ -278,4 +278,85 @@ public class WorldMapTests
             World.Reset();
         }
     }
+
+    [Fact]
+    public void SpyingOnACityShowsTheReportTheServerSends()
+    {
+        World.ScriptContent(World.City("104_101", 20002, "Neighbour"));
+        Play.Server.Script("CRoleInfo", (id, body) => new IMessage[] { new SRoleInfo { Name = "Neighbour" } });
+        Play.Server.Script("CSpyOn", (id, body) =>
+        {
+            CSpyOn spy = CSpyOn.Parser.ParseFrom(body);
+            AlertInfo seen = new AlertInfo { X = spy.X, Y = spy.Y, Roleid = 20002, Spylv = 7, Name = "Neighbour", Time = LoginManager.Singleton.serverTime, Fight = 1234 };
+            seen.Resource.Add(new DiffPropBean { Type = DropType.RESOURCE, Id = 101, Value = 3000 });
+            return new IMessage[] { new SDiff { Reqid = id, Role = new DiffRole { Spynum = 1 } }, new SSpyOn { Spy = seen } };
+        });
+        try
+        {
+            World.Enter();
+            World.GoTo(104, 101);
+            CityBrandHandler tip = World.Tip<CityBrandHandler>();
+            Play.Until(() => tip.m_name.text == "Neighbour");
+            Play.Click(tip.iconbg3Btn);
+            // Three free spies left: the player confirms.
+            Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+            Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+
+            Play.Until(() => Play.Shown<UI_WatchtowerInveInfo>() != null && Play.Shown<UI_WatchtowerInveInfo>().m_name.text != "");
+            Assert.Equal((104f, 101f), (Play.Server.Last<CSpyOn>().X, Play.Server.Last<CSpyOn>().Y));
+            UI_WatchtowerInveInfo report = Play.Shown<UI_WatchtowerInveInfo>();
+            Assert.Equal("Neighbour", report.m_name.text);
+            Assert.Equal("1234", report.m_fightMy.text);
+            Assert.Equal("<U>X104,Y101</U>", report.m_pos.text);
+            Assert.Equal(CodeHelper.SetTextNumberPub(3000), report.m_res[0].text);
+            Assert.True(report.m_res[0].transform.parent.gameObject.activeSelf);
+            Assert.False(report.m_res[1].transform.parent.gameObject.activeSelf);
+            Assert.Equal(1, UI_MapModel.Singleton.spynum);
+        }
+        finally
+        {
+            Play.Server.Script("CRoleInfo", null);
+            Play.Server.Script("CSpyOn", null);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void GatheringAResourceMarchesATeamThereAndTheFieldShowsOurTent()
+    {
+        World.ScriptContent(World.Resource("102_96", 60001));
+        Play.Server.Script("CMarch", (id, body) =>
+        {
+            CMarch march = CMarch.Parser.ParseFrom(body);
+            return new IMessage[] { World.Armies(World.March(march.Kind, 1, 100, 100, march.FinalX, march.FinalY, 60)), new SDiff { Reqid = id, Role = new DiffRole() } };
+        });
+        try
+        {
+            World.Enter();
+            World.TeamOne(true);
+            World.GoTo(102, 96);
+            ResLoadHandler tip = World.Tip<ResLoadHandler>();
+            Assert.Equal(("Farmland", "X:102 Y:96", "Left: 5000"), (tip.m_name.text, tip.m_pos.text, tip.m_resNum.text));
+            Assert.True(tip.iconbg2Btn.activeSelf);
+            Play.Click(tip.iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_TeamReady>() != null);
+            Play.Frames(1);
+            Play.Click(Play.Shown<UI_TeamReady>().m_expeditionBtn);
+
+            Play.Until(() => MapLineManager.Instance().FindTeam("1") != null);
+            CMarch sent = Play.Server.Last<CMarch>();
+            Assert.Equal(((int)TeamState.ArmyMoveTowardsPayCity, 102f, 96f), (sent.Kind, sent.FinalX, sent.FinalY));
+            // The team reaches the field: the server tells every map in view who gathers there.
+            DiffWorldResource ours = World.Resource("102_96", 60001);
+            ours.Roleid = 10001;
+            Play.Server.Push(new PWorldBroadcast { ResourceInfo = ours });
+            Play.Until(() => World.Models().Contains("zhangpeng_01@(102.0, 0.1, 96.0)"));
+            Assert.Equal(10001L, MapManager.Singleton.GetMapData(102, 96).m_roleId);
+        }
+        finally
+        {
+            Play.Server.Script("CMarch", null);
+            World.Reset();
+        }
+    }
 }
