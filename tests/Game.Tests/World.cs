@@ -17,6 +17,8 @@ public static class World
     const string NewCityPlace = "Assets/ori_make/prefabs/map/BuildCityLand.prefab";
     const string TeamReady = "Assets/ori_make/panels/map/UI_TeamReady.prefab";
     const string SpyReport = "Assets/ori_make/panels/watchtower/UI_WatchtowerInveInfo.prefab";
+    const string CityStateShop = "Assets/ori_make/panels/map/UI_CityStateShop.prefab";
+    const string Bubble = "Assets/ori_make/panels/bubble/UI_Bubble.prefab";
 
     /// <summary>
     /// In the world map, the scene change over. The map window's prefab holds the four team slots
@@ -28,7 +30,9 @@ public static class World
     /// buttons' handler on a child. The march window (UI_TeamReady) holds its four team tabs, five
     /// hero and five attribute slots and six lines of figures; the spy report
     /// (UI_WatchtowerInveInfo) its six resource lines (each a name and a number), six team cards,
-    /// four defence buildings and four defending teams. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
+    /// four defence buildings and four defending teams; the city state's shop list
+    /// (UI_CityStateShop) its row of three goods cards; the tip bubbles' dialog (UI_Bubble) carries
+    /// UI_BubbleCtrl. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
     /// clicked.
     /// </summary>
     public static void Enter()
@@ -60,6 +64,15 @@ public static class World
         Fill(report.m_teamObj, i => report.transform.Find("root/bg/team/team" + i).gameObject);
         Fill(report.m_defBuild, i => report.transform.Find("root/bg/build/build" + i).gameObject);
         Fill(report.m_defTeam, i => report.transform.Find("root/bg/defteam/defteam" + i).gameObject);
+        Prefab(Bubble).GetComponent<UI_BubbleCtrl>();
+        ListCityShopItem goods = Prefab(CityStateShop).GetComponent<UI_CityStateShop>().mLoopListView.transform.Find("UI_RightItemParent").GetComponent<ListCityShopItem>();
+        if (goods.mItemList.Count == 0)
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                goods.mItemList.Add(goods.transform.Find("card" + i).GetComponent<CityShopItemCard>());
+            }
+        }
         // Inside a placeholder GetComponent adds the missing button; its Start adds the click.
         UI_CityBtn world = UI_City.Instance().transform.Find("world").GetComponent<UI_CityBtn>();
         world.citybtn = UI_CityBtn.CityBtn.BigMap;
@@ -99,6 +112,17 @@ public static class World
         diff.Role.HeroMap.Add(101, lead);
         Play.Server.Push(diff);
         Play.Until(() => Gameplay.TeamManager.Singleton.GetCityArmyData(1).heros.Count == (hero ? 1 : 0));
+    }
+
+    /// <summary>
+    /// The player holds this many of a prop, as the server tells it.
+    /// </summary>
+    public static void Holds(int prop, int count)
+    {
+        SDiff diff = new SDiff { Role = new DiffRole() };
+        diff.Role.Prop.Add(prop, count);
+        Play.Server.Push(diff);
+        Play.Until(() => BagManager.Singleton.prop.TryGetValue(prop, out int held) && held == count);
     }
 
     /// <summary>

@@ -359,4 +359,79 @@ public class WorldMapTests
             World.Reset();
         }
     }
+
+    [Fact]
+    public void PayingTributeToACityStateMarchesTheChosenGoodsThere()
+    {
+        Play.Server.Script("CPolisPopular", (id, body) => new IMessage[] { new SPolisPopular { Item = { 1 } } });
+        Play.Server.Script("CMarch", (id, body) =>
+        {
+            CMarch march = CMarch.Parser.ParseFrom(body);
+            return new IMessage[] { World.Armies(World.March(march.Kind, 1, 100, 100, march.FinalX, march.FinalY, 60)), new SDiff { Reqid = id, Role = new DiffRole() } };
+        });
+        try
+        {
+            World.Enter();
+            World.TeamOne(true);
+            World.Holds(30201, 4);
+            World.GoTo(91, 106);
+            CityStateLoadHandler tip = World.Tip<CityStateLoadHandler>();
+            Assert.Equal(("Free City", "X:91 Y:106"), (tip.m_name.text, tip.m_pos.text));
+            Play.Click(tip.iconbg1Btn);
+            Play.Until(() => Play.Shown<UI_CityStatePaytribute>() != null);
+            Transform bg = Play.Shown<UI_CityStatePaytribute>().transform.Find("root/bg");
+            Play.Until(() => bg.Find("0/title/goodesname").GetComponent<TMPro.TextMeshProUGUI>().text == "Wine x2");
+            Assert.Equal(1, Play.Server.Last<CPolisPopular>().Id);
+            Assert.EndsWith("4", bg.Find("0/havenum").GetComponent<Text>().text);
+            World.Press(bg.Find("0").gameObject);
+            Play.Until(() => bg.Find("PaytributeIcons/PaytributeIconBg1").gameObject.activeSelf);
+            Assert.EndsWith("2", bg.Find("0/havenum").GetComponent<Text>().text);
+            Play.Click(bg.Find("gobtn").gameObject);
+            Play.Until(() => Play.Shown<UI_TeamReady>() != null);
+            Play.Frames(1);
+            Play.Click(Play.Shown<UI_TeamReady>().m_expeditionBtn);
+
+            Play.Until(() => MapLineManager.Instance().FindTeam("1") != null);
+            CMarch sent = Play.Server.Last<CMarch>();
+            Assert.Equal(((int)TeamState.ArmyPayTribute, 90f, 105f), (sent.Kind, sent.FinalX, sent.FinalY));
+            Assert.Equal(new[] { 1 }, sent.ShopItem);
+        }
+        finally
+        {
+            Play.Server.Script("CPolisPopular", null);
+            Play.Server.Script("CMarch", null);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void TheCityStatesShopListsItsGoodsAndBuysOne()
+    {
+        Play.Server.Script("CShopBuy", (id, body) =>
+        {
+            SDiff diff = new SDiff { Reqid = id, Role = new DiffRole() };
+            diff.Role.Prop.Add(30201, 1);
+            return new IMessage[] { diff };
+        });
+        try
+        {
+            World.Enter();
+            World.GoTo(91, 106);
+            Play.Click(World.Tip<CityStateLoadHandler>().iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_CityStateShop>() != null && Play.Shown<CityShopItemCard>() != null);
+            UI_CityStateShop shop = Play.Shown<UI_CityStateShop>();
+            Assert.Equal("Free City", shop.transform.Find("root/bg/name").GetComponent<Text>().text);
+            CityShopItemCard card = Play.Shown<CityShopItemCard>();
+            Assert.Equal(("Wine x1", "100"), (card.TitleName.text, card.MoneyNum.text));
+            Play.Click(card.BuyBtn);
+
+            Play.Until(() => BagManager.Singleton.prop.ContainsKey(30201));
+            Assert.Equal(9101, Play.Server.Last<CShopBuy>().Commodityid);
+        }
+        finally
+        {
+            Play.Server.Script("CShopBuy", null);
+            World.Reset();
+        }
+    }
 }
