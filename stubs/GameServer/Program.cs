@@ -6,7 +6,7 @@
 // snapshot of the seed role in seed.json, CHeart) and gives every other request the reply the
 // client waits for: the S message the client registers for it, or an SDiff whose reqid is the
 // request's id and whose role is empty (nothing changed). CPay is answered unpaid: no purchase
-// ever succeeds.
+// ever succeeds. A test may also push a message of the server's own (Server.Push).
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
@@ -101,6 +101,7 @@ namespace GameServer
         readonly TcpListener listener;
         readonly List<(string Name, byte[] Body)> requests = new List<(string Name, byte[] Body)>();
         readonly Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>> scripts = new Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>>();
+        readonly List<Session> sessions = new List<Session>();
 
         public Protocol Protocol { get; }
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -140,7 +141,12 @@ namespace GameServer
                 {
                     return;
                 }
-                new Thread(new Session(client, this).Run) { IsBackground = true }.Start();
+                Session session = new Session(client, this);
+                lock (sessions)
+                {
+                    sessions.Add(session);
+                }
+                new Thread(session.Run) { IsBackground = true }.Start();
             }
         }
 
@@ -179,6 +185,33 @@ namespace GameServer
                 }
             }
             return null;
+        }
+
+        internal void Gone(Session session)
+        {
+            lock (sessions)
+            {
+                sessions.Remove(session);
+            }
+        }
+
+        /// <summary>
+        /// Sends a message of the server's own, tied to no request (an SDiff without reqid, a
+        /// push), to every connected client, as the server does when the role changes outside a
+        /// request.
+        /// </summary>
+        public void Push(IMessage message)
+        {
+            Reply reply = Protocol.Make(message.Descriptor.Name, message);
+            List<Session> live;
+            lock (sessions)
+            {
+                live = new List<Session>(sessions);
+            }
+            foreach (Session session in live)
+            {
+                session.Send(reply);
+            }
         }
 
         public void ClearRequests()
@@ -513,6 +546,22 @@ namespace GameServer
             this.server = server;
         }
 
+        /// <summary>
+        /// Writes one message to the client; replies and pushes take turns.
+        /// </summary>
+        public void Send(Reply reply)
+        {
+            byte[] output = new byte[8 + reply.Body.Length];
+            BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(0), 4 + reply.Body.Length);
+            BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(4), reply.Id);
+            Array.Copy(reply.Body, 0, output, 8, reply.Body.Length);
+            lock (this)
+            {
+                client.GetStream().Write(output, 0, output.Length);
+            }
+            Console.WriteLine("-> " + reply.Name + " " + reply.Id);
+        }
+
         public void Run()
         {
             string peer = client.Client.RemoteEndPoint.ToString();
@@ -545,12 +594,7 @@ namespace GameServer
                     Console.WriteLine("<- " + name + " " + id + " " + Protocol.Json(name, body));
                     foreach (Reply reply in server.Answer(name, id, body))
                     {
-                        byte[] output = new byte[8 + reply.Body.Length];
-                        BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(0), 4 + reply.Body.Length);
-                        BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(4), reply.Id);
-                        Array.Copy(reply.Body, 0, output, 8, reply.Body.Length);
-                        stream.Write(output, 0, output.Length);
-                        Console.WriteLine("-> " + reply.Name + " " + reply.Id);
+                        Send(reply);
                     }
                 }
             }
@@ -566,6 +610,7 @@ namespace GameServer
             }
             finally
             {
+                server.Gone(this);
                 client.Close();
                 Console.WriteLine("client gone " + peer);
             }

@@ -20,11 +20,18 @@ namespace UnityEngine
         // Used by the engine stand-in for exceptions thrown by scripts' messages and coroutines.
         internal static void LogException(Exception exception)
         {
-            // The stack trace follows the message on the same line, its frames parted by " | ".
+            // The stack trace follows the message on the same line, its frames parted by " | ";
+            // an inner exception follows after " ---> ", as the engine's console shows it.
             string trace = exception.StackTrace ?? string.Empty;
             string frames = string.Join(" | ", trace.Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries));
             string text = $"{exception.GetType().FullName}: {exception.Message}".Replace('\n', ' ');
-            Output(LogType.Exception, frames.Length > 0 ? text + " | " + frames : text, text, trace);
+            string line = frames.Length > 0 ? text + " | " + frames : text;
+            for (Exception inner = exception.InnerException; inner != null; inner = inner.InnerException)
+            {
+                string innerFrames = string.Join(" | ", (inner.StackTrace ?? string.Empty).Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries));
+                line += $" ---> {inner.GetType().FullName}: {inner.Message}".Replace('\n', ' ') + (innerFrames.Length > 0 ? " | " + innerFrames : string.Empty);
+            }
+            Output(LogType.Exception, line, text, trace);
         }
 
         static void Write(LogType type, object message, Object context)

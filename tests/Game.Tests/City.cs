@@ -67,11 +67,13 @@ public static class City
     }
 
     /// <summary>
-    /// Every window and dialog opened over the city closed again.
+    /// Every window and dialog opened over the city closed again, and the city shown again as a
+    /// window's back button shows it.
     /// </summary>
     public static void CloseWindows()
     {
         XSingleton<WindowManager>.Singleton.DestroyAllWindow();
+        CodeHelper.OpenOrCloseCity(true);
         WindowManager.UIFlag = false;
         Play.Frames(2);
     }
