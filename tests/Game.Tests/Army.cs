@@ -1,4 +1,7 @@
+using System;
+using Org.Star.Io.Protobuf;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Xunit;
 
 /// <summary>
@@ -58,5 +61,58 @@ public static class Army
         ClickCityButton(UI_CityBtn.CityBtn.Hero);
         Play.Until(() => Play.Shown<UI_HeroInfo>() != null, 100);
         return Play.Shown<UI_HeroInfo>();
+    }
+
+    /// <summary>
+    /// The server changes the role on its own (a diff tied to no request), and the game has
+    /// applied it once the condition holds.
+    /// </summary>
+    public static void Push(Action<DiffRole> change, Func<bool> applied)
+    {
+        SDiff diff = new SDiff();
+        diff.Role = new DiffRole();
+        change(diff.Role);
+        Play.Server.Push(diff);
+        Play.Until(applied, 100);
+    }
+
+    /// <summary>
+    /// The reply the server gives a request: an SDiff tied to it (reqid) with the role's changes.
+    /// </summary>
+    public static void Reply(string request, Action<DiffRole> change)
+    {
+        Play.Server.Script(request, (id, body) =>
+        {
+            SDiff diff = new SDiff();
+            diff.Reqid = id;
+            diff.Role = new DiffRole();
+            change(diff.Role);
+            return new Google.Protobuf.IMessage[] { diff };
+        });
+    }
+
+    /// <summary>
+    /// The pointer held down on the object for some frames, then let go.
+    /// </summary>
+    public static void Press(Component root, string path, int frames)
+    {
+        GameObject target = root.transform.Find(path).gameObject;
+        PointerEventData press = new PointerEventData(EventSystem.current);
+        press.pointerPress = target;
+        foreach (IPointerDownHandler handler in target.GetComponentsInChildren<IPointerDownHandler>(true))
+        {
+            if (((Component)handler).gameObject == target)
+            {
+                handler.OnPointerDown(press);
+            }
+        }
+        Play.Frames(frames);
+        foreach (IPointerUpHandler handler in target.GetComponentsInChildren<IPointerUpHandler>(true))
+        {
+            if (((Component)handler).gameObject == target)
+            {
+                handler.OnPointerUp(press);
+            }
+        }
     }
 }

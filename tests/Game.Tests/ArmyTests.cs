@@ -18,7 +18,7 @@ public class ArmyTests
         UI_HeroInfo heroes = Army.OpenHeroes();
 
         Assert.Equal("Bran", Text(heroes, "root/baseinfo/hname"));
-        Assert.Equal("Lv.1/1", Text(heroes, "root/lvup/lv"));
+        Assert.Equal("Lv.1/3", Text(heroes, "root/lvup/lv"));
         Assert.Equal("0/100", Text(heroes, "root/lvup/levbar/exp"));
         Assert.Equal(101, XSingleton<HeroManager>.Singleton.m_curHeroID);
 
@@ -26,5 +26,39 @@ public class ArmyTests
         Play.Until(() => Text(heroes, "root/baseinfo/hname") == "Wren", 100);
         Assert.Equal(102, XSingleton<HeroManager>.Singleton.m_curHeroID);
         City.CloseWindows();
+    }
+
+    [Fact]
+    public void ExperienceItemsUsedInTheLevelUpDialogRaiseTheHeroWhenItCloses()
+    {
+        City.Enter();
+        Army.Push(role => role.Prop.Add(30001, 3), () => CodeHelper.GetPropNumByID(30001) == 3);
+        Army.Reply("CHeroUp", role =>
+        {
+            role.HeroMap.Add(101, new DiffHero { Heroid = 101, Herolv = 2, Exp = 0 });
+            role.Prop.Add(30001, 1);
+        });
+        UI_HeroInfo heroes = Army.OpenHeroes();
+
+        Play.Click(heroes, "root/lvup/upbtn");
+        Play.Until(() => Play.Shown<UI_HeroUp>() != null);
+        UI_HeroUp up = Play.Shown<UI_HeroUp>();
+        Army.Press(up.m_item1, "iconbg", 2);
+        Assert.Equal("Lv.2/Lv.3", up.m_oldLev.text);
+        Play.Click(up, "root/bg/close");
+        Play.Until(() => Play.Server.Last<CHeroUp>() != null);
+
+        CHeroUp sent = Play.Server.Last<CHeroUp>();
+        Assert.Equal((30001, 2, 101), (sent.Propid, sent.Count, sent.Heroid));
+        Play.Until(() => Text(heroes, "root/lvup/lv") == "Lv.2/3");
+        Assert.Equal(1, CodeHelper.GetPropNumByID(30001));
+
+        Play.Server.Script("CHeroUp", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.PropRm.Add(30001, 0);
+            role.HeroMap.Add(101, new DiffHero { Herolv = 1, Exp = 0 });
+        }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).curLev == 1);
     }
 }
