@@ -61,4 +61,45 @@ public class ArmyTests
             role.HeroMap.Add(101, new DiffHero { Herolv = 1, Exp = 0 });
         }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).curLev == 1);
     }
+
+    [Fact]
+    public void TrainingAHeroWithItsItemsRaisesItsTierAndTellsSo()
+    {
+        City.Enter();
+        Army.Push(role => role.Prop.Add(40001, 2), () => CodeHelper.GetPropNumByID(40001) == 2);
+        Army.Reply("CHeroEat", role =>
+        {
+            DiffHero hero = new DiffHero { Heroid = 101, Eatlv = 1 };
+            hero.Attr.Add(HeroAttType.moreDef, 10);
+            role.HeroMap.Add(101, hero);
+            role.PropRm.Add(40001, 0);
+        });
+        UI_HeroInfo heroes = Army.OpenHeroes();
+        Assert.Equal("(Recruit)", Text(heroes, "root/baseinfo/train"));
+
+        Play.Click(heroes, "root/property/equipbtn");
+        Play.Until(() => Play.Shown<UI_HeroEat>() != null);
+        UI_HeroEat eat = Play.Shown<UI_HeroEat>();
+        Assert.Equal("Recruit", Text(eat, "root/bg/leftlv"));
+        Assert.Equal("Veteran", Text(eat, "root/bg/rightlv"));
+        Assert.Equal("2/2", Text(eat, "root/bg/down/40001/Text"));
+        Play.Click(eat, "root/bg/training");
+
+        Play.Until(() => Play.Shown<UI_TrainUpTip>() != null);
+        Assert.Equal(101, Play.Server.Last<CHeroEat>().Heroid);
+        UI_TrainUpTip tip = Play.Shown<UI_TrainUpTip>();
+        Assert.Equal("Veteran", Text(tip, "root/info/img1/vv"));
+        Assert.Equal("Attack +10", Text(tip, "root/info/img2/v"));
+        Assert.Equal("(Veteran)", Text(heroes, "root/baseinfo/train"));
+
+        Play.Server.Script("CHeroEat", null);
+        XSingleton<WindowManager>.Singleton.ForceDestroyAllTopDialog();
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            DiffHero hero = new DiffHero { Eatlv = 0 };
+            hero.Attr.Add(HeroAttType.moreDef, 0);
+            role.HeroMap.Add(101, hero);
+        }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).eatlv == 0);
+    }
 }
