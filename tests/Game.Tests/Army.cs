@@ -115,4 +115,17 @@ public static class Army
             }
         }
     }
+
+    /// <summary>
+    /// A talent's button on the talent tree clicked: the buttons and the talent each opens are set
+    /// in the prefab in the editor, so the button is put on the talent's place and its Start joins
+    /// the click.
+    /// </summary>
+    public static void ClickTalent(Component tree, string path, TalentBtn talent)
+    {
+        GameObject button = tree.transform.Find(path).gameObject;
+        button.AddComponent<UI_TalentBtn>().talentbtn = talent;
+        Play.Frames(1);
+        Play.Click(button);
+    }
 }

@@ -102,4 +102,101 @@ public class ArmyTests
             role.HeroMap.Add(101, hero);
         }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).eatlv == 0);
     }
+
+    [Fact]
+    public void AHerosTalentIsUnlockedWhenShownAndRaisedWithItsFavor()
+    {
+        City.Enter();
+        Army.Push(role => role.HeroMap.Add(101, new DiffHero { Favor = 5 }), () => XSingleton<HeroManager>.Singleton.GetHeroData(101).favor == 5);
+        Army.Reply("CTalent", role =>
+        {
+            DiffHero hero = new DiffHero();
+            hero.Talent.Add(1001, 0);
+            role.HeroMap.Add(101, hero);
+        });
+        Army.Reply("CTalentUp", role =>
+        {
+            DiffHero hero = new DiffHero { Favor = 4 };
+            hero.Talent.Add(1001, 1);
+            role.HeroMap.Add(101, hero);
+        });
+        UI_HeroInfo heroes = Army.OpenHeroes();
+
+        Play.Click(heroes, "root/property/smartbtn");
+        Play.Until(() => Play.Shown<TalentCard>() != null);
+        TalentCard card = Play.Shown<TalentCard>();
+        Play.Until(() => Text(card, "talentbg1/Text") == "0/3");
+        Assert.Equal(1001, Play.Server.Last<CTalent>().Talentid);
+        Assert.True(card.transform.Find("talentbg2/lock").gameObject.activeSelf);
+
+        Army.ClickTalent(card, "talentbg1", TalentBtn.t0);
+        Play.Until(() => Play.Shown<UI_HeroTalent>() != null);
+        UI_HeroTalent talent = Play.Shown<UI_HeroTalent>();
+        Assert.Equal("Firm Hand", talent.m_name.text);
+        Assert.Equal("Lv.1", talent.m_newlev.text);
+        Assert.Equal("Attack +5", talent.m_newatt.text);
+        Play.Click(talent.m_strengthenbtn.gameObject);
+
+        Play.Until(() => talent.m_oldlev.text == "Lv.1");
+        CTalentUp up = Play.Server.Last<CTalentUp>();
+        Assert.Equal((101, 1001), (up.Heroid, up.Talentid));
+        Assert.Equal("Attack +10", talent.m_newatt.text);
+        Assert.Equal("1/3", Text(card, "talentbg1/Text"));
+        Assert.Equal("4", Play.Shown<Talent>().m_coinnum.text);
+
+        Play.Server.Script("CTalent", null);
+        Play.Server.Script("CTalentUp", null);
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            DiffHero hero = new DiffHero { Favor = 0 };
+            hero.TalentRm.Add(1001, 0);
+            role.HeroMap.Add(101, hero);
+        }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).favor == 0);
+    }
+
+    [Fact]
+    public void ResettingAHerosTalentsAfterTheConfirmationGivesThemBack()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            DiffHero hero = new DiffHero { Favor = 4 };
+            hero.Talent.Add(1001, 1);
+            role.HeroMap.Add(101, hero);
+        }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).favor == 4);
+        Army.Reply("CResetHeroTalent", role =>
+        {
+            DiffHero hero = new DiffHero { Favor = 5 };
+            hero.Talent.Add(1001, 0);
+            role.HeroMap.Add(101, hero);
+        });
+        UI_HeroInfo heroes = Army.OpenHeroes();
+        Play.Click(heroes, "root/property/smartbtn");
+        Play.Until(() => Play.Shown<TalentCard>() != null && Text(Play.Shown<TalentCard>(), "talentbg1/Text") == "1/3");
+        Talent talents = Play.Shown<Talent>();
+        Assert.True(talents.m_resetbtn.gameObject.activeSelf);
+
+        Play.Click(talents.m_resetbtn.gameObject);
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        Assert.Contains("50 diamonds", Play.Shown<UI_Common2Tip>().transform.Find("root/bg/infoImg/infoTxt").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Null(Play.Server.Last<CResetHeroTalent>());
+        Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+
+        Play.Until(() => Text(Play.Shown<TalentCard>(), "talentbg1/Text") == "0/3");
+        Assert.Equal(101, Play.Server.Last<CResetHeroTalent>().Heroid);
+        Assert.Equal("5", talents.m_coinnum.text);
+        Assert.False(talents.m_resetbtn.gameObject.activeSelf);
+
+        Play.Server.Script("CResetHeroTalent", null);
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            DiffHero hero = new DiffHero { Favor = 0 };
+            hero.TalentRm.Add(1001, 0);
+            role.HeroMap.Add(101, hero);
+        }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).favor == 0);
+    }
 }
