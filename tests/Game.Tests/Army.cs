@@ -50,14 +50,19 @@ public static class Army
     }
 
     /// <summary>
-    /// The hero window opened with the city UI's hero button; its prefab as the editor sets it:
-    /// the heroes' carousel and the material the shown hero is drawn with.
+    /// The hero window opened with the city UI's hero button; its prefabs as the editor sets them:
+    /// the heroes' carousel, the material the shown hero is drawn with, and the talent tree
+    /// carrying its card.
     /// </summary>
     public static UI_HeroInfo OpenHeroes()
     {
         GameObject prefab = Prefab("hero/UI_HeroInfo");
         Carousel(prefab.transform, "root/herocard/Scroll/Viewport/ItemParent");
         prefab.GetComponent<UI_HeroInfo>().heroShowMat = new Material(Shader.Find("HeroShow"));
+        if (Prefab("hero/talent1").GetComponent<TalentCard>() == null)
+        {
+            Prefab("hero/talent1").AddComponent<TalentCard>();
+        }
         ClickCityButton(UI_CityBtn.CityBtn.Hero);
         Play.Until(() => Play.Shown<UI_HeroInfo>() != null, 100);
         return Play.Shown<UI_HeroInfo>();

@@ -199,4 +199,48 @@ public class ArmyTests
             role.HeroMap.Add(101, hero);
         }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).favor == 0);
     }
+
+    [Fact]
+    public void TributePaidToAHeroRaisesItsFavor()
+    {
+        City.Enter();
+        Army.Push(role => role.Prop.Add(50001, 3), () => CodeHelper.GetPropNumByID(50001) == 3);
+        Army.Reply("CFavorUp", role =>
+        {
+            role.Prop.Add(50001, 1);
+            role.HeroMap.Add(101, new DiffHero { Favor = 20 });
+        });
+        UI_HeroInfo heroes = Army.OpenHeroes();
+        Play.Click(heroes, "root/property/smartbtn");
+        Play.Until(() => Play.Shown<TalentCard>() != null);
+        Play.Click(Play.Shown<Talent>().m_paytributebtn.gameObject);
+        Play.Until(() => Play.Shown<UI_HeroPayTribute>() != null);
+        UI_HeroPayTribute tribute = Play.Shown<UI_HeroPayTribute>();
+        Assert.Equal("Wine", Text(tribute.m_item1.transform, "itemname"));
+        Assert.Equal("3", Text(tribute.m_item1.transform, "iconbg/itemnum"));
+
+        Play.Click(tribute.m_sellNumAddBtn.gameObject);
+        Play.Click(tribute.m_sellNumAddBtn.gameObject);
+        Assert.Equal("0+20", tribute.m_goldnum.text);
+        Play.Click(tribute.m_useBtn.gameObject);
+
+        // The favor is the new one; the amount is held to the one item left, as the slider's
+        // range narrows, and its favor is previewed.
+        Play.Until(() => tribute.m_goldnum.text == "20+10");
+        CFavorUp sent = Play.Server.Last<CFavorUp>();
+        Assert.Equal((101, 50001, 2), (sent.Heroid, sent.Propid, sent.Count));
+        Assert.Equal("1", Text(tribute.m_item1.transform, "iconbg/itemnum"));
+        Assert.Equal("1", tribute.m_useNumTxt.text);
+
+        Play.Server.Script("CFavorUp", null);
+        Play.Click(tribute, "root/bg/close");
+        Play.Until(() => Play.Shown<UI_HeroTalentMain>() != null);
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.PropRm.Add(50001, 0);
+            role.HeroMap.Add(101, new DiffHero { Favor = 0 });
+        }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).favor == 0);
+    }
 }
