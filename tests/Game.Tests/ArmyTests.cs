@@ -243,4 +243,37 @@ public class ArmyTests
             role.HeroMap.Add(101, new DiffHero { Favor = 0 });
         }, () => XSingleton<HeroManager>.Singleton.GetHeroData(101).favor == 0);
     }
+
+    [Fact]
+    public void AHerosTokensCollectedSummonItIntoTheHeroWindow()
+    {
+        City.Enter();
+        // The game forgets no hero once the player has it; the summon runs once in a test run.
+        Assert.Equal(0, XSingleton<HeroManager>.Singleton.GetHeroData(103).haveHero);
+        Army.Push(role => role.Prop.Add(60103, 10), () => CodeHelper.GetPropNumByID(60103) == 10);
+        Play.Server.Script("CSynthesisProp", (id, body) =>
+        {
+            SDiff diff = new SDiff { Reqid = id, Role = new DiffRole() };
+            diff.Role.PropRm.Add(60103, 0);
+            diff.Role.HeroMap.Add(103, new DiffHero { Heroid = 103, Herolv = 1, Exp = 0, Eatlv = 0 });
+            return new Google.Protobuf.IMessage[] { diff, new SSynthesisProp() };
+        });
+        UI_HeroInfo heroes = Army.OpenHeroes();
+
+        // A hero that can be summoned comes first, its tokens in full on its bar.
+        Assert.Equal("Ash", Text(heroes, "root/baseinfo/hname"));
+        Assert.Equal("10/10", Text(heroes, "root/lvup/levbar/exp"));
+        Assert.True(heroes.transform.Find("root/lvup/summonbtn").gameObject.activeSelf);
+        Play.Click(heroes, "root/lvup/summonbtn");
+
+        Play.Until(() => Text(heroes, "root/lvup/lv") == "Lv.1/3");
+        Assert.Equal(60103, Play.Server.Last<CSynthesisProp>().Propid);
+        Assert.Equal("Ash", Text(heroes, "root/baseinfo/hname"));
+        Assert.False(heroes.transform.Find("root/lvup/summonbtn").gameObject.activeSelf);
+        Assert.Equal(1, XSingleton<HeroManager>.Singleton.GetHeroData(103).haveHero);
+        Assert.Null(Play.Shown<UI_GetHero>());
+
+        Play.Server.Script("CSynthesisProp", null);
+        City.CloseWindows();
+    }
 }
