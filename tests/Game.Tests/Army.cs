@@ -133,4 +133,22 @@ public static class Army
         Play.Frames(1);
         Play.Click(button);
     }
+
+    /// <summary>
+    /// The barracks window opened from the barracks in the city; its prefab as the editor sets
+    /// it: the six soldier attribute icons that tell their attribute.
+    /// </summary>
+    public static UI_Barrack OpenBarracks()
+    {
+        UI_Barrack prefab = Prefab("barrack/UI_Barrack").GetComponent<UI_Barrack>();
+        if (prefab.ClickIconAttrTips.Length == 0)
+        {
+            prefab.ClickIconAttrTips = new UnityEngine.UI.Image[6];
+            for (int i = 0; i < 6; i++)
+            {
+                prefab.ClickIconAttrTips[i] = prefab.transform.Find("root/bg/ParentUI_GetSoldier/attrs/tip" + i).gameObject.AddComponent<UnityEngine.UI.Image>();
+            }
+        }
+        return City.OpenBuilding<UI_Barrack>(Gameplay.BuildManager.Singleton.GetOneBuild(4));
+    }
 }
