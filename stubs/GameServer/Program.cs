@@ -102,6 +102,7 @@ namespace GameServer
         readonly List<(string Name, byte[] Body)> requests = new List<(string Name, byte[] Body)>();
         readonly Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>> scripts = new Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>>();
         readonly List<Session> sessions = new List<Session>();
+        readonly List<TcpClient> clients = new List<TcpClient>();
 
         public Protocol Protocol { get; }
         public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -141,12 +142,32 @@ namespace GameServer
                 {
                     return;
                 }
+                lock (clients)
+                {
+                    clients.Add(client);
+                }
                 Session session = new Session(client, this);
                 lock (sessions)
                 {
                     sessions.Add(session);
                 }
                 new Thread(session.Run) { IsBackground = true }.Start();
+            }
+        }
+
+        /// <summary>
+        /// Closes the connection of every client, as a server going down does; it goes on
+        /// listening for new ones.
+        /// </summary>
+        public void DropClients()
+        {
+            lock (clients)
+            {
+                foreach (TcpClient client in clients)
+                {
+                    client.Close();
+                }
+                clients.Clear();
             }
         }
 
@@ -602,6 +623,9 @@ namespace GameServer
             {
             }
             catch (IOException)
+            {
+            }
+            catch (ObjectDisposedException)
             {
             }
             catch (Exception e)

@@ -10,19 +10,6 @@ using Xunit;
 public static class Army
 {
     /// <summary>
-    /// The city UI's button of this kind clicked. The buttons and the kind each opens are set in
-    /// the prefab in the editor; the placeholder prefab has none, so the button is put on a child
-    /// of the shown city UI as the prefab holds it, and its Start joins the click.
-    /// </summary>
-    public static void ClickCityButton(UI_CityBtn.CityBtn kind)
-    {
-        Transform button = UI_City.Instance().transform.Find("btns/" + kind);
-        button.GetComponent<UI_CityBtn>().citybtn = kind;
-        Play.Frames(1);
-        Play.Click(button.gameObject);
-    }
-
-    /// <summary>
     /// The loaded prefab of a window (path under the windows' folder, as WindowManager opens it).
     /// </summary>
     public static GameObject Prefab(string window)
@@ -63,7 +50,7 @@ public static class Army
         {
             Prefab("hero/talent1").AddComponent<TalentCard>();
         }
-        ClickCityButton(UI_CityBtn.CityBtn.Hero);
+        Play.CityButton(UI_CityBtn.CityBtn.Hero);
         Play.Until(() => Play.Shown<UI_HeroInfo>() != null, 100);
         return Play.Shown<UI_HeroInfo>();
     }

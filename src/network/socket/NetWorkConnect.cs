@@ -137,32 +137,37 @@ namespace network.socket
             if (_ReceivePackList == null) _ReceivePackList = new LinkedList<ProtoBean>();
             if (_ReceiveObjectLock == null) _ReceiveObjectLock = new object();
 
+            // Each thread works for this socket only, so threads of a closed link that have not yet
+            // woken stop instead of going on with the next one.
             //创建一个发送线程 
             Thread SendMessageThread = new Thread(SendMessageThreadFun);
-            SendMessageThread.Start();
+            SendMessageThread.Start(_Socket);
 
             //创建一个接受线程 
             Thread ReceiveMessageThread = new Thread(ReceiveMessageThreadFun);
-            ReceiveMessageThread.Start();
+            ReceiveMessageThread.Start(_Socket);
             }
 
-        private void SendMessageThreadFun()
+        private void SendMessageThreadFun(object socket)
             {
             // Leaves after a failed or partial send, or once CloseSever nulls the socket or clears
             // _IsConnected.
-            while (_IsConnected && _Socket != null && !_IsNeedClose)
+            while (_IsConnected && _Socket == (Socket)socket && !_IsNeedClose)
                 {
                 Protocal pack = null;
-                if (_SendObjectLock == null) _SendObjectLock = new Object();
-                if (_SendPackList == null) _SendPackList = new LinkedList<Protocal>();
+                // CloseSever may clear the queue at any moment, so a pass works on the queue it
+                // finds, and a cleared one ends the thread.
+                Object sendLock = _SendObjectLock;
+                LinkedList<Protocal> sendList = _SendPackList;
+                if (sendLock == null || sendList == null) break;
                 // The send happens inside the lock, so SendMessage callers wait while a packet is
                 // written.
-                lock (_SendObjectLock)
+                lock (sendLock)
                     {
-                    if (_SendPackList.Count > 0)
+                    if (sendList.Count > 0)
                         {
-                        pack = _SendPackList.First.Value;
-                        _SendPackList.RemoveFirst();
+                        pack = sendList.First.Value;
+                        sendList.RemoveFirst();
                         try
                             {
                             byte[] reData = pack.getProto();
@@ -209,11 +214,11 @@ namespace network.socket
             }
 
         //接受消息
-        private void ReceiveMessageThreadFun()
+        private void ReceiveMessageThreadFun(object socket)
             {
-            while (_IsConnected)
+            while (_IsConnected && _Socket == (Socket)socket)
                 {
-                if (!_Socket.Connected)
+                if (!((Socket)socket).Connected || IsClosedByServer())
                     {
                     Util.Log("_Socket:断开连接");
                     //连接服务器失败
@@ -282,6 +287,23 @@ namespace network.socket
             }
 
         /// <summary>
+        /// Connected stays true after the server closes the link: the socket then polls readable
+        /// with nothing to read. A close of our own (CloseSever clears _IsConnected first) is not
+        /// the server's.
+        /// </summary>
+        private bool IsClosedByServer()
+            {
+            try
+                {
+                return _Socket.Poll(0, SelectMode.SelectRead) && _Socket.Available == 0 && _IsConnected;
+                }
+            catch (Exception)
+                {
+                return false;
+                }
+            }
+
+        /// <summary>
         /// 获取所有接受的协议 
         /// </summary>
         /// <returns></returns>
@@ -315,6 +337,22 @@ namespace network.socket
             {
             // A second call after the socket is gone does nothing.
             if (_Socket == null) return;
+            // What is still queued (the logout QuitModel sends just before closing) is written
+            // before the queue goes; on a broken link there is nothing to write to.
+            try
+                {
+                lock (_SendObjectLock)
+                    {
+                    while (_SendPackList.Count > 0)
+                        {
+                        _Socket.Send(_SendPackList.First.Value.getProto());
+                        _SendPackList.RemoveFirst();
+                        }
+                    }
+                }
+            catch (Exception)
+                {
+                }
             try
                 {
                 _SendObjectLock = null;
