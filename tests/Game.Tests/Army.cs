@@ -122,8 +122,9 @@ public static class Army
     }
 
     /// <summary>
-    /// The barracks window opened from the barracks in the city; its prefab as the editor sets
-    /// it: the six soldier attribute icons that tell their attribute.
+    /// The barracks window opened from the barracks in the city; its prefabs as the editor sets
+    /// them: the six soldier attribute icons that tell their attribute, and the three talents of
+    /// a row of soldier talents, each with its icon, name, chosen mark and effect.
     /// </summary>
     public static UI_Barrack OpenBarracks()
     {
@@ -134,6 +135,25 @@ public static class Army
             for (int i = 0; i < 6; i++)
             {
                 prefab.ClickIconAttrTips[i] = prefab.transform.Find("root/bg/ParentUI_GetSoldier/attrs/tip" + i).gameObject.AddComponent<UnityEngine.UI.Image>();
+            }
+        }
+        UI_StuntItem talents = Prefab("barrack/UI_StuntItem").GetComponent<UI_StuntItem>();
+        if (talents.Iconlist.Length == 0)
+        {
+            talents.Iconlist = new UnityEngine.UI.Image[3];
+            talents.StuntNamelist = new TMPro.TextMeshProUGUI[3];
+            talents.IsUseObjlist = new GameObject[3];
+            talents.IsUseEffectlistParent = new GameObject[3];
+            talents.ClickSelectList = new UnityEngine.UI.Image[3];
+            talents.ClickImageList = talents.Iconlist;
+            for (int i = 0; i < 3; i++)
+            {
+                Transform talent = talents.transform.Find("talent" + i);
+                talents.Iconlist[i] = talent.Find("icon").gameObject.AddComponent<UnityEngine.UI.Image>();
+                talents.StuntNamelist[i] = talent.Find("name").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+                talents.IsUseObjlist[i] = talent.Find("chosen").gameObject;
+                talents.IsUseEffectlistParent[i] = talent.Find("effect").gameObject;
+                talents.ClickSelectList[i] = talent.gameObject.AddComponent<UnityEngine.UI.Image>();
             }
         }
         return City.OpenBuilding<UI_Barrack>(Gameplay.BuildManager.Singleton.GetOneBuild(4));

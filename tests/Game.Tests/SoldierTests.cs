@@ -49,4 +49,91 @@ public class SoldierTests
             role.Resource.Add(102, 5000);
         }, () => XSingleton<BarrackManager>.Singleton.SoldierMapSave[1].Free == 100);
     }
+
+    /// <summary>
+    /// The rows of soldier talents the barracks window shows.
+    /// </summary>
+    static UI_StuntItem[] TalentRows(UI_Barrack barrack)
+    {
+        return barrack.transform.Find("root/bg/ParentUI_Stunt/StuntScroll/Viewport/UI_StuntItemGrid").GetComponentsInChildren<UI_StuntItem>();
+    }
+
+    [Fact]
+    public void ASoldierTalentChosenAndSavedInTheBarracksIsShownAsChosen()
+    {
+        City.Enter();
+        Army.Reply("CSaveTalent", role =>
+        {
+            DiffBarrack barracks = new DiffBarrack();
+            barracks.Talent.Add(1, 1102);
+            role.BarrackMessage.Add(1005, barracks);
+        });
+        UI_Barrack barrack = Army.OpenBarracks();
+        Play.Click(barrack, "root/bg/Common/Left_TabBtnList/TabBtn3");
+        Play.Until(() => TalentRows(barrack).Length == 1);
+        UI_StuntItem row = TalentRows(barrack)[0];
+        Assert.Equal("Long Spears", row.StuntNamelist[1].text);
+        Assert.True(row.Please.gameObject.activeSelf);
+
+        Play.Click(row.ClickSelectList[1].gameObject);
+        Assert.True(row.IsUseObjlist[1].activeSelf);
+        Play.Click(barrack, "root/bg/ParentUI_Stunt/UI_SaveBtn");
+
+        Play.Until(() => Play.Server.Last<CSaveTalent>() != null);
+        CSaveTalent sent = Play.Server.Last<CSaveTalent>();
+        Assert.Equal(1005, sent.Buildid);
+        Assert.Equal(new[] { 1102 }, sent.Talent);
+        Play.Until(() => TalentRows(barrack).Length == 1 && TalentRows(barrack)[0] != row);
+        row = TalentRows(barrack)[0];
+        Assert.False(row.Please.gameObject.activeSelf);
+        Assert.True(row.IsUseObjlist[1].activeSelf);
+        Assert.False(row.IsUseObjlist[0].activeSelf);
+
+        Play.Server.Script("CSaveTalent", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            DiffBarrack barracks = new DiffBarrack();
+            barracks.TalentRm.Add(1, 0);
+            role.BarrackMessage.Add(1005, barracks);
+        }, () => XSingleton<BarrackManager>.Singleton.BarrackMap[1005].Talent.Count == 0);
+    }
+
+    [Fact]
+    public void ResettingTheSoldierTalentsAfterTheConfirmationLeavesThemToChooseAgain()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            DiffBarrack barracks = new DiffBarrack();
+            barracks.Talent.Add(1, 1102);
+            role.BarrackMessage.Add(1005, barracks);
+        }, () => XSingleton<BarrackManager>.Singleton.BarrackMap[1005].Talent.Count == 1);
+        Army.Reply("CResetTalent", role =>
+        {
+            DiffBarrack barracks = new DiffBarrack();
+            barracks.TalentRm.Add(1, 0);
+            role.BarrackMessage.Add(1005, barracks);
+        });
+        UI_Barrack barrack = Army.OpenBarracks();
+        Play.Click(barrack, "root/bg/Common/Left_TabBtnList/TabBtn3");
+        Play.Until(() => TalentRows(barrack).Length == 1);
+        UI_StuntItem row = TalentRows(barrack)[0];
+        Assert.False(row.Please.gameObject.activeSelf);
+        Assert.Equal("100", Text(barrack, "root/bg/ParentUI_Stunt/ResetStuntImg/ResetStuntGold"));
+
+        Play.Click(barrack, "root/bg/ParentUI_Stunt/UI_ResetBtn");
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        Assert.Null(Play.Server.Last<CResetTalent>());
+        Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+
+        Play.Until(() => TalentRows(barrack).Length == 1 && TalentRows(barrack)[0] != row);
+        Assert.Equal(1005, Play.Server.Last<CResetTalent>().Buildid);
+        row = TalentRows(barrack)[0];
+        Assert.True(row.Please.gameObject.activeSelf);
+        Assert.False(row.IsUseObjlist[1].activeSelf);
+
+        Play.Server.Script("CResetTalent", null);
+        City.CloseWindows();
+    }
 }
