@@ -158,4 +158,21 @@ public static class Army
         }
         return City.OpenBuilding<UI_Barrack>(Gameplay.BuildManager.Singleton.GetOneBuild(4));
     }
+
+    /// <summary>
+    /// A tip closed by a click on it, once it takes the click (tips take it a moment after they
+    /// open).
+    /// </summary>
+    public static void CloseTip<T>(string path) where T : Component
+    {
+        Play.Until(() =>
+        {
+            T tip = Play.Shown<T>();
+            if (tip != null)
+            {
+                Play.Click(tip, path);
+            }
+            return Play.Shown<T>() == null;
+        }, 300);
+    }
 }

@@ -136,4 +136,37 @@ public class SoldierTests
         Play.Server.Script("CResetTalent", null);
         City.CloseWindows();
     }
+
+    [Fact]
+    public void ADrawInTheBarracksSelectionGivesHeroTokensAndUsesTheDraw()
+    {
+        City.Enter();
+        Play.Server.Script("CSelection", (id, body) =>
+        {
+            SDiff diff = new SDiff { Reqid = id, Role = new DiffRole() };
+            diff.Role.BarrackMessage.Add(1005, new DiffBarrack { SelectionCount = 1 });
+            diff.Role.Prop.Add(60103, 2);
+            return new Google.Protobuf.IMessage[] { diff, new SSelection { Chipid = 60103, Count = 2 } };
+        });
+        UI_Barrack barrack = Army.OpenBarracks();
+        Play.Click(barrack, "root/bg/Common/Left_TabBtnList/TabBtn4");
+        Transform select = barrack.transform.Find("root/bg/ParentUI_Select");
+        Play.Until(() => select.Find("ParentUI_HeroListGrid").GetComponentsInChildren<UI_SelectHeroItem>().Length == 2);
+        Assert.Equal("Draws left: 1", select.Find("HaveSelectNum").GetComponent<UnityEngine.UI.Text>().text);
+
+        Play.Click(select.Find("UI_GetHero").gameObject);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null, 300);
+        Assert.Equal(1005, Play.Server.Last<CSelection>().Tid);
+        Assert.Equal("Draws left: 0", select.Find("HaveSelectNum").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal(2, CodeHelper.GetPropNumByID(60103));
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        Play.Server.Script("CSelection", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.BarrackMessage.Add(1005, new DiffBarrack { SelectionCount = 0 });
+            role.PropRm.Add(60103, 0);
+        }, () => CodeHelper.GetPropNumByID(60103) == 0);
+    }
 }
