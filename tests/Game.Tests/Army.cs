@@ -46,10 +46,7 @@ public static class Army
         GameObject prefab = Prefab("hero/UI_HeroInfo");
         Carousel(prefab.transform, "root/herocard/Scroll/Viewport/ItemParent");
         prefab.GetComponent<UI_HeroInfo>().heroShowMat = new Material(Shader.Find("HeroShow"));
-        if (Prefab("hero/talent1").GetComponent<TalentCard>() == null)
-        {
-            Prefab("hero/talent1").AddComponent<TalentCard>();
-        }
+        Prefab("hero/talent1").GetComponent<TalentCard>();
         Play.CityButton(UI_CityBtn.CityBtn.Hero);
         Play.Until(() => Play.Shown<UI_HeroInfo>() != null, 100);
         return Play.Shown<UI_HeroInfo>();
@@ -174,5 +171,27 @@ public static class Army
             }
             return Play.Shown<T>() == null;
         }, 300);
+    }
+
+    /// <summary>
+    /// The academy's window opened from the academy in the city; its prefab as the editor sets
+    /// it: the tech tree's list, whose column item holds a tech on each of its three rows.
+    /// </summary>
+    public static UI_Tech OpenAcademy()
+    {
+        GameObject prefab = Prefab("tech/UI_Tech");
+        Transform content = prefab.transform.Find("techTreeLoopListView/content");
+        SuperScrollView.ListItem6 column = content.Find("item").GetComponent<SuperScrollView.ListItem6>();
+        System.Reflection.FieldInfo rowsField = typeof(SuperScrollView.ListItem6).GetField("techInfos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        System.Collections.Generic.List<UI_TechInfo> rows = (System.Collections.Generic.List<UI_TechInfo>)rowsField.GetValue(column);
+        if (rows.Count == 0)
+        {
+            prefab.transform.Find("techTreeLoopListView").GetComponent<UnityEngine.UI.ScrollRect>().content = (RectTransform)content;
+            for (int i = 1; i <= 3; i++)
+            {
+                rows.Add(content.Find("item/" + i).gameObject.AddComponent<UI_TechInfo>());
+            }
+        }
+        return City.OpenBuilding<UI_Tech>(Gameplay.BuildManager.Singleton.GetOneBuild(5));
     }
 }

@@ -1,0 +1,58 @@
+using Gameplay;
+using Org.Star.Io.Protobuf;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+[Collection("Game")]
+public class TechTests
+{
+    static string Text(Component root, string path)
+    {
+        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
+    }
+
+    [Fact]
+    public void ATechStudiedFromItsPageInTheAcademyStartsTheResearchQueue()
+    {
+        City.Enter();
+        Army.Reply("CUpTech", role =>
+        {
+            // The tech queue researching (state 3) the tech the request names.
+            role.Queue.Add(4, new DiffCityQueue { State = 3, Buildid = 101, Starttime = City.Now, Finishtime = City.Now + 54 });
+            role.Resource.Add(101, 4900);
+        });
+        UI_Tech academy = Army.OpenAcademy();
+        UI_TechPage first = academy.transform.Find("classTechItem2").GetComponent<UI_TechPage>();
+        Assert.Equal("0/3", Text(first, "num"));
+
+        // The page's button calls OpenTechTree, as set in the prefab.
+        first.OpenTechTree();
+        Play.Until(() => academy.GetComponentsInChildren<UI_TechInfo>().Length > 0);
+        UI_TechInfo drill = academy.GetComponentsInChildren<UI_TechInfo>()[0];
+        Assert.Equal("Drill", drill.transform.Find("title").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal("0/3", Text(drill, "level"));
+
+        // The tech's button calls OpenLevelUpWin, as set in the prefab.
+        drill.OpenLevelUpWin();
+        Play.Until(() => Play.Shown<UI_TechLevelUp>() != null);
+        UI_TechLevelUp levelUp = Play.Shown<UI_TechLevelUp>();
+        Assert.Equal("Drill (0/3)", Text(levelUp, "root/bg/up/name"));
+        Assert.Equal("5%", Text(levelUp, "root/bg/up/addeff"));
+        Play.Click(levelUp, "root/bg/notmax/down/greenBtn");
+
+        Play.Until(() => XSingleton<TechManager>.Singleton.techLevelUpId == 101);
+        CUpTech sent = Play.Server.Last<CUpTech>();
+        Assert.Equal((101, 1), (sent.Techid, sent.Ps));
+        Assert.Null(Play.Shown<UI_Tech>());
+        Assert.True(XSingleton<TechManager>.Singleton.techLevelUpTime > 0);
+
+        Play.Server.Script("CUpTech", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.Queue.Add(4, new DiffCityQueue { State = WorkQueueStateEnum.StateEmpty, Buildid = 0, Starttime = 0, Finishtime = 0 });
+            role.Resource.Add(101, 5000);
+        }, () => XSingleton<BuildManager>.Singleton.GetCityQueueToCacheByKey(4).state == WorkQueueStateEnum.StateEmpty);
+    }
+}
