@@ -55,4 +55,40 @@ public class TechTests
             role.Resource.Add(101, 5000);
         }, () => XSingleton<BuildManager>.Singleton.GetCityQueueToCacheByKey(4).state == WorkQueueStateEnum.StateEmpty);
     }
+
+    [Fact]
+    public void DiamondsFinishTheResearchOfTheAcademyAtOnce()
+    {
+        City.Enter();
+        Army.Push(role => role.Queue.Add(4, new DiffCityQueue { State = 3, Buildid = 101, Starttime = City.Now, Finishtime = City.Now + 54 }),
+            () => XSingleton<TechManager>.Singleton.techLevelUpId == 101);
+        Army.Reply("CSpeedUpForTech", role =>
+        {
+            role.Tech.Add(101, 1);
+            role.Queue.Add(4, new DiffCityQueue { State = WorkQueueStateEnum.StateEmpty, Buildid = 0, Starttime = 0, Finishtime = 0 });
+            role.Resource.Add(107, 99);
+        });
+        UI_Tech academy = Army.OpenAcademy();
+        Assert.Equal("Drill", Text(academy, "root/content/techlist/have/name"));
+
+        Play.Click(academy, "root/content/techlist/have/speed");
+        Play.Until(() => Play.Shown<UI_SpeedUpBuild>() != null);
+        UI_SpeedUpBuild speedUp = Play.Shown<UI_SpeedUpBuild>();
+        Assert.Equal("Lv.1Drill", Text(speedUp, "root/bg/progress/name"));
+        Play.Until(() => Text(speedUp, "0/oneBtn/money") == "1");
+        Play.Click(speedUp, "0/oneBtn");
+
+        Play.Until(() => XSingleton<TechManager>.Singleton.GetLevelByTechid(101) == 1);
+        Assert.Equal(1, Play.Server.Last<CSpeedUpForTech>().Diamond);
+        Assert.Equal(0, XSingleton<TechManager>.Singleton.techLevelUpId);
+        Assert.Null(Play.Shown<UI_SpeedUpBuild>());
+
+        Play.Server.Script("CSpeedUpForTech", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.TechRm.Add(101, 0);
+            role.Resource.Add(107, 100);
+        }, () => XSingleton<TechManager>.Singleton.GetLevelByTechid(101) == 0);
+    }
 }
