@@ -12,16 +12,11 @@ public class TechTests
         return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
     }
 
-    [Fact]
-    public void ATechStudiedFromItsPageInTheAcademyStartsTheResearchQueue()
+    /// <summary>
+    /// The academy opened, the first page of techs shown, and the level-up of its tech Drill.
+    /// </summary>
+    static UI_TechLevelUp OpenDrill()
     {
-        City.Enter();
-        Army.Reply("CUpTech", role =>
-        {
-            // The tech queue researching (state 3) the tech the request names.
-            role.Queue.Add(4, new DiffCityQueue { State = 3, Buildid = 101, Starttime = City.Now, Finishtime = City.Now + 54 });
-            role.Resource.Add(101, 4900);
-        });
         UI_Tech academy = Army.OpenAcademy();
         UI_TechPage first = academy.transform.Find("classTechItem2").GetComponent<UI_TechPage>();
         Assert.Equal("0/3", Text(first, "num"));
@@ -36,7 +31,40 @@ public class TechTests
         // The tech's button calls OpenLevelUpWin, as set in the prefab.
         drill.OpenLevelUpWin();
         Play.Until(() => Play.Shown<UI_TechLevelUp>() != null);
-        UI_TechLevelUp levelUp = Play.Shown<UI_TechLevelUp>();
+        return Play.Shown<UI_TechLevelUp>();
+    }
+
+    [Fact]
+    public void ATechsDetailsListWhatEachOfItsLevelsGives()
+    {
+        City.Enter();
+        UI_TechLevelUp levelUp = OpenDrill();
+        Play.Click(levelUp, "root/bg/up/info");
+        Play.Until(() => Play.Shown<UI_TechDetail>() != null);
+        Transform content = Play.Shown<UI_TechDetail>().transform.Find("root/info/Scroll View/Viewport/content");
+        Play.Until(() => content.childCount == 3);
+        for (int level = 1; level <= 3; level++)
+        {
+            Transform card = content.GetChild(level - 1);
+            Assert.Equal(level.ToString(), card.Find("level").GetComponent<UnityEngine.UI.Text>().text);
+            Assert.Equal("Attack", card.Find("content").GetComponent<UnityEngine.UI.Text>().text);
+            Assert.Equal(level * 5 + "%", Text(card, "greenText"));
+        }
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
+    }
+
+    [Fact]
+    public void ATechStudiedFromItsPageInTheAcademyStartsTheResearchQueue()
+    {
+        City.Enter();
+        Army.Reply("CUpTech", role =>
+        {
+            // The tech queue researching (state 3) the tech the request names.
+            role.Queue.Add(4, new DiffCityQueue { State = 3, Buildid = 101, Starttime = City.Now, Finishtime = City.Now + 54 });
+            role.Resource.Add(101, 4900);
+        });
+        UI_TechLevelUp levelUp = OpenDrill();
         Assert.Equal("Drill (0/3)", Text(levelUp, "root/bg/up/name"));
         Assert.Equal("5%", Text(levelUp, "root/bg/up/addeff"));
         Play.Click(levelUp, "root/bg/notmax/down/greenBtn");
