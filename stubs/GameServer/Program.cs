@@ -6,7 +6,7 @@
 // snapshot of the seed role in seed.json, CHeart) and gives every other request the reply the
 // client waits for: the S message the client registers for it, or an SDiff whose reqid is the
 // request's id and whose role is empty (nothing changed). CPay is answered unpaid: no purchase
-// ever succeeds. A test may also push a message of the server's own (Server.Push).
+// ever succeeds.
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
@@ -94,14 +94,14 @@ namespace GameServer
     /// <summary>
     /// The listening server: accepts clients on 127.0.0.1 and gives each a session. It keeps the
     /// requests it got, in order, so that a test can read what the client built; a test may also
-    /// set the replies one request gets (Script), which the server otherwise derives from Protocol.
+    /// set the replies one request gets (Script), which the server otherwise derives from Protocol,
+    /// push a message (Push) and close the clients' connections (DropClients).
     /// </summary>
     public class Server
     {
         readonly TcpListener listener;
         readonly List<(string Name, byte[] Body)> requests = new List<(string Name, byte[] Body)>();
         readonly Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>> scripts = new Dictionary<string, Func<int, byte[], IEnumerable<IMessage>>>();
-        readonly List<Session> sessions = new List<Session>();
         readonly List<TcpClient> clients = new List<TcpClient>();
 
         public Protocol Protocol { get; }
@@ -146,12 +146,7 @@ namespace GameServer
                 {
                     clients.Add(client);
                 }
-                Session session = new Session(client, this);
-                lock (sessions)
-                {
-                    sessions.Add(session);
-                }
-                new Thread(session.Run) { IsBackground = true }.Start();
+                new Thread(new Session(client, this).Run) { IsBackground = true }.Start();
             }
         }
 
@@ -168,6 +163,36 @@ namespace GameServer
                     client.Close();
                 }
                 clients.Clear();
+            }
+        }
+
+        /// <summary>
+        /// Sends a message unasked to every client, as the server pushes its P messages and the
+        /// diffs of what happened elsewhere.
+        /// </summary>
+        public void Push(IMessage message)
+        {
+            Reply reply = Protocol.Make(message.Descriptor.Name, message);
+            lock (clients)
+            {
+                foreach (TcpClient client in clients)
+                {
+                    try
+                    {
+                        Session.Write(client, reply);
+                    }
+                    catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is InvalidOperationException)
+                    {
+                    }
+                }
+            }
+        }
+
+        internal void Forget(TcpClient client)
+        {
+            lock (clients)
+            {
+                clients.Remove(client);
             }
         }
 
@@ -206,33 +231,6 @@ namespace GameServer
                 }
             }
             return null;
-        }
-
-        internal void Gone(Session session)
-        {
-            lock (sessions)
-            {
-                sessions.Remove(session);
-            }
-        }
-
-        /// <summary>
-        /// Sends a message of the server's own, tied to no request (an SDiff without reqid, a
-        /// push), to every connected client, as the server does when the role changes outside a
-        /// request.
-        /// </summary>
-        public void Push(IMessage message)
-        {
-            Reply reply = Protocol.Make(message.Descriptor.Name, message);
-            List<Session> live;
-            lock (sessions)
-            {
-                live = new List<Session>(sessions);
-            }
-            foreach (Session session in live)
-            {
-                session.Send(reply);
-            }
         }
 
         public void ClearRequests()
@@ -561,26 +559,26 @@ namespace GameServer
         readonly TcpClient client;
         readonly Server server;
 
-        public Session(TcpClient client, Server server)
-        {
-            this.client = client;
-            this.server = server;
-        }
-
         /// <summary>
-        /// Writes one message to the client; replies and pushes take turns.
+        /// Writes one frame to the client; replies and pushes take turns, a frame at a time.
         /// </summary>
-        public void Send(Reply reply)
+        internal static void Write(TcpClient client, Reply reply)
         {
             byte[] output = new byte[8 + reply.Body.Length];
             BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(0), 4 + reply.Body.Length);
             BinaryPrimitives.WriteInt32LittleEndian(output.AsSpan(4), reply.Id);
             Array.Copy(reply.Body, 0, output, 8, reply.Body.Length);
-            lock (this)
+            lock (client)
             {
                 client.GetStream().Write(output, 0, output.Length);
             }
             Console.WriteLine("-> " + reply.Name + " " + reply.Id);
+        }
+
+        public Session(TcpClient client, Server server)
+        {
+            this.client = client;
+            this.server = server;
         }
 
         public void Run()
@@ -615,7 +613,7 @@ namespace GameServer
                     Console.WriteLine("<- " + name + " " + id + " " + Protocol.Json(name, body));
                     foreach (Reply reply in server.Answer(name, id, body))
                     {
-                        Send(reply);
+                        Write(client, reply);
                     }
                 }
             }
@@ -634,7 +632,7 @@ namespace GameServer
             }
             finally
             {
-                server.Gone(this);
+                server.Forget(client);
                 client.Close();
                 Console.WriteLine("client gone " + peer);
             }
