@@ -40,6 +40,7 @@ public class CityBuildTests
     public void CancellingANewBuildingRemovesItsModelAndSendsNothing()
     {
         City.Enter();
+        int built = BuildManager.Singleton.BuildInfoCaches.Count;
         PlacementObject placed = PlaceFromTheBuildList();
         City.Free();
         Play.Server.ClearRequests();
@@ -49,7 +50,7 @@ public class CityBuildTests
         Assert.False(placed);
         Assert.Null(BuildManager.Singleton.PlacementController.currentlyDraggedPickableNotPlace);
         Assert.Null(Play.Server.Last<CCreateBuild>());
-        Assert.Equal(3, BuildManager.Singleton.BuildInfoCaches.Count);
+        Assert.Equal(built, BuildManager.Singleton.BuildInfoCaches.Count);
     }
 
     [Fact]
