@@ -115,6 +115,34 @@ public static class World
     }
 
     /// <summary>
+    /// The watchtower's window and its march details as their prefabs hold them (set in the
+    /// editor): the window's three tabs (named by their index) over their three pages and its
+    /// list's row with one card; the details' list row with one card of six team slots.
+    /// </summary>
+    public static void Watchtower()
+    {
+        UI_Watchtower tower = Prefab("Assets/ori_make/panels/watchtower/UI_Watchtower.prefab").GetComponent<UI_Watchtower>();
+        Fill(tower.m_tabs, i => tower.transform.Find("root/tabs/" + i).gameObject);
+        Fill(tower.m_content, i => tower.transform.Find("root/content" + i).gameObject);
+        ListInfo row = tower.mLoopListView.transform.Find("UI_RightItemParent").GetComponent<ListInfo>();
+        if (row.mItemList.Count == 0)
+        {
+            row.mItemList.Add(row.transform.Find("card").GetComponent<InfoCard>());
+        }
+        UI_WatchtowerWarnInfo warn = Prefab("Assets/ori_make/panels/watchtower/UI_WatchtowerWarnInfo.prefab").GetComponent<UI_WatchtowerWarnInfo>();
+        ListWarnInfo warnRow = warn.mLoopListView.transform.Find("UI_RightItemParent").GetComponent<ListWarnInfo>();
+        if (warnRow.mItemList.Count == 0)
+        {
+            WarnInfoCard card = warnRow.transform.Find("card").GetComponent<WarnInfoCard>();
+            for (int i = 0; i < 6; i++)
+            {
+                card.m_teamcard.Add(card.transform.Find("team" + i).GetComponent<TeamCard>());
+            }
+            warnRow.mItemList.Add(card);
+        }
+    }
+
+    /// <summary>
     /// The player holds this many of a prop, as the server tells it.
     /// </summary>
     public static void Holds(int prop, int count)

@@ -4,6 +4,7 @@ using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using UnityEngine;
 using UnityEngine.UI;
+using Gameplay;
 using WorldMap;
 using Xunit;
 
@@ -431,6 +432,52 @@ public class WorldMapTests
         finally
         {
             Play.Server.Script("CShopBuy", null);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void AnAttackOnTheWayShowsOnTheMapAndInTheWatchtower()
+    {
+        int now = LoginManager.Singleton.serverTime;
+        AlertInfo raid = new AlertInfo { X = 110, Y = 110, Roleid = 20002, Armyid = 1, Spylv = 7, Name = "Raider", Fight = 999, Mass = 0 };
+        raid.Team.Add(new AlertTeam { Type = 7, Unitid = 101, SoliderNum = 300, Lv = 3, Soldier = 101, Seat = 1 });
+        try
+        {
+            World.Watchtower();
+            World.Enter();
+            raid.Time = LoginManager.Singleton.serverTime;
+            raid.Reachtime = raid.Time + 120;
+            Play.Server.Push(new PAlert { Alert = raid });
+            Play.Until(() => UI_Map.Instance().transform.Find("rightup/watchtower").gameObject.activeSelf);
+            Assert.Equal("1", UI_Map.Instance().transform.Find("rightup/watchtower/num").GetComponent<TMPro.TextMeshProUGUI>().text);
+            LineTeamData march = MapLineManager.Instance().FindTeam("200021");
+            Assert.Equal((new Vector3(111, 0.1f, 111), new Vector3(101, 0.1f, 101)), (march.startPos, march.endPos));
+
+            World.Leave();
+            SDiff tower = new SDiff { Role = new DiffRole() };
+            tower.Role.Build.Add(4, new DiffBuild { Buildid = 4, X = 30, Y = 20, Modelid = 1038, Lv = 1 });
+            Play.Server.Push(tower);
+            Play.Until(() => BuildManager.Singleton.GetCityMaxLevelBuildByMap(1038) != null);
+            UI_CityBtn button = UI_City.Instance().transform.Find("watchtower").GetComponent<UI_CityBtn>();
+            button.citybtn = UI_CityBtn.CityBtn.WatchTower;
+            Play.Frames(1);
+            Play.Click(button.gameObject);
+            Play.Until(() => Play.Shown<UI_Watchtower>() != null && Play.Shown<InfoCard>() != null);
+            InfoCard card = Play.Shown<InfoCard>();
+            Assert.Equal(("Raider", "Power：999"), (card.m_NameText.text, card.m_PowerText.text));
+            Assert.Equal("Marches on us：1", Play.Shown<UI_Watchtower>().m_vigilanceNum.text);
+            Play.Click(card.m_Detailsbtn.gameObject);
+            Play.Until(() => Play.Shown<UI_WatchtowerWarnInfo>() != null && Play.Shown<UI_WatchtowerWarnInfo>().m_name.text == "Raider");
+            UI_WatchtowerWarnInfo details = Play.Shown<UI_WatchtowerWarnInfo>();
+            Assert.Equal("Power：999", details.m_fight.text);
+            Assert.EndsWith("：300", details.m_troops.text);
+        }
+        finally
+        {
+            Play.Server.Push(new PDeleteAlert { Roleid = -1 });
+            Play.Until(() => UI_MapModel.Singleton.m_vigilanceInfo.Count == 0);
+            XSingleton<WindowManager>.Singleton.DestroyAllWindow();
             World.Reset();
         }
     }
