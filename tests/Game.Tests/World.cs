@@ -143,6 +143,25 @@ public static class World
     }
 
     /// <summary>
+    /// The mass attack's window (UI_UnionGather) as its prefab holds it: its team card with six
+    /// slots of background, icon and soldier badge (set in the editor).
+    /// </summary>
+    public static void MassWindow()
+    {
+        UI_UnionGather gather = Prefab("Assets/ori_make/panels/union/UI_UnionGather.prefab").GetComponent<UI_UnionGather>();
+        UnionGatherCard card = gather.m_card.GetComponent<UnionGatherCard>();
+        if (card.m_Bg.Count == 0)
+        {
+            for (int i = 0; i < 6; i++)
+            {
+                card.m_Bg.Add(card.transform.Find("slot" + i).GetComponent<Image>());
+                card.m_Icon.Add(card.transform.Find("slot" + i + "/icon").GetComponent<Image>());
+                card.m_Hit.Add(card.transform.Find("slot" + i + "/soldier").GetComponent<Image>());
+            }
+        }
+    }
+
+    /// <summary>
     /// The player holds this many of a prop, as the server tells it.
     /// </summary>
     public static void Holds(int prop, int count)
@@ -196,12 +215,23 @@ public static class World
     }
 
     /// <summary>
-    /// Team 1 home and empty again, and the game as it was at the login.
+    /// The game as it was at the login, as the server tells it: team 1 back in the city and
+    /// empty, hero 101's lead limit, the props the test gave and the spies used gone; the server's
+    /// content its own again, and logged in afresh.
     /// </summary>
-    public static void Reset()
+    public static void Reset(params int[] props)
     {
         ScriptContent();
         Leave();
+        Play.Server.Push(Armies(new DiffWorldArmy { Id = 1, State = Gameplay.TeamManager.TeamState.TeamRecle }));
+        TeamOne(false);
+        SDiff diff = new SDiff { Role = new DiffRole { Spynum = 0 } };
+        foreach (int prop in props)
+        {
+            diff.Role.PropRm.Add(prop, 0);
+        }
+        Play.Server.Push(diff);
+        Play.Until(() => Gameplay.TeamManager.Singleton.GetTeamState(1) == 1 && UI_MapModel.Singleton.spynum == 0);
         QuitModel.LogOut();
         Play.EnterCity();
     }

@@ -401,7 +401,7 @@ public class WorldMapTests
         {
             Play.Server.Script("CPolisPopular", null);
             Play.Server.Script("CMarch", null);
-            World.Reset();
+            World.Reset(30201);
         }
     }
 
@@ -432,7 +432,7 @@ public class WorldMapTests
         finally
         {
             Play.Server.Script("CShopBuy", null);
-            World.Reset();
+            World.Reset(30201);
         }
     }
 
@@ -478,6 +478,73 @@ public class WorldMapTests
             Play.Server.Push(new PDeleteAlert { Roleid = -1 });
             Play.Until(() => UI_MapModel.Singleton.m_vigilanceInfo.Count == 0);
             XSingleton<WindowManager>.Singleton.DestroyAllWindow();
+            // The client keeps every building it was told of (it reads no removed buildings), so
+            // the watchtower this test gave the city is taken out of its caches here.
+            BuildManager.Singleton.RemoveBuildCache(4);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void AMassAttackOnACityGathersTheUnionAndItsCaptainLaunchesIt()
+    {
+        World.ScriptContent(World.City("104_101", 20002, "Neighbour"));
+        Play.Server.Script("CRoleInfo", (id, body) => new IMessage[] { new SRoleInfo { Name = "Neighbour" } });
+        Play.Server.Script("CMarch", (id, body) =>
+        {
+            CMarch march = CMarch.Parser.ParseFrom(body);
+            DiffWorldArmy gathering = World.March(march.Kind, 4, 100, 100, march.FinalX, march.FinalY, 300);
+            gathering.Mass = march.Mass;
+            gathering.CaptionId = 10001;
+            gathering.CaptionTeamId = march.ArmyId;
+            return new IMessage[] { World.Armies(gathering), new SDiff { Reqid = id, Role = new DiffRole() } };
+        });
+        Play.Server.Script("CGetMassInfo", (id, body) =>
+        {
+            DiffMassArmy mass = new DiffMassArmy { Unionid = 7, CaptionId = 10001, CaptionTeamId = 1, CaptionNick = "Player10001", TargetNick = "Neighbour", TargetX = 104, TargetY = 101, Auto = 0, Monster = 0 };
+            mass.Member.Add(new DiffRoleArmy { Roleid = 10001, Armyid = 1 });
+            mass.Member.Add(new DiffRoleArmy { Roleid = 20003, Armyid = 2 });
+            MassInfor info = new MassInfor { Infos = mass };
+            info.Team.Add(new MassTeam { Nick = "Player10001", Fight = 500, Team = { new DiffTeam { Type = 7, Unitid = 101, SoliderCount = 50 } } });
+            info.Team.Add(new MassTeam { Nick = "Ally", Fight = 300, Team = { new DiffTeam { Type = 7, Unitid = 102, SoliderCount = 30 } } });
+            return new IMessage[] { new SGetMassInfo { Info = info } };
+        });
+        try
+        {
+            World.MassWindow();
+            World.Enter();
+            World.TeamOne(true);
+            World.GoTo(104, 101);
+            CityBrandHandler tip = World.Tip<CityBrandHandler>();
+            Play.Click(tip.iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_TeamReady>() != null);
+            Play.Frames(1);
+            Play.Click(Play.Shown<UI_TeamReady>().m_expeditionBtn);
+            Play.Until(() => Gameplay.TeamManager.Singleton.GetWorldArmyData(1)?.mass == 1);
+            CMarch sent = Play.Server.Last<CMarch>();
+            Assert.Equal(((int)TeamState.ArmyAttackCity, 1, 104f, 101f), (sent.Kind, sent.Mass, sent.FinalX, sent.FinalY));
+
+            Play.Until(() => UI_Map.Instance().m_teamState[0].activeSelf && !WindowManager.UIFlag);
+            World.Press(UI_Map.Instance().m_teamState[0]);
+            Play.Until(() => Play.Shown<UI_UnionGather>() != null && Play.Shown<UI_UnionGather>().m_cards.Count == 2);
+            Assert.Equal((10001L, 1), (Play.Server.Last<CGetMassInfo>().Roleid, Play.Server.Last<CGetMassInfo>().Armyid));
+            UI_UnionGather gather = Play.Shown<UI_UnionGather>();
+            Assert.Equal("x:104 y:101", gather.m_MassPositionText.text);
+            Assert.EndsWith("2/5", gather.m_peopleCountText.text);
+            Assert.EndsWith("800", gather.m_powerText.text);
+            Assert.Equal("Ally", gather.m_cards[1].GetComponent<UnionGatherCard>().m_nameTxt.text);
+            Play.Click(gather.m_goBtn);
+
+            Play.Until(() => Play.Server.Last<CMassMatch>() != null);
+            Assert.Equal(1, Play.Server.Last<CMassMatch>().ArmyId);
+            Assert.Null(Play.Shown<UI_UnionGather>());
+        }
+        finally
+        {
+            foreach (string request in new[] { "CRoleInfo", "CMarch", "CGetMassInfo" })
+            {
+                Play.Server.Script(request, null);
+            }
             World.Reset();
         }
     }
