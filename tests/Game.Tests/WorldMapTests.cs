@@ -481,6 +481,8 @@ public class WorldMapTests
             // The client keeps every building it was told of (it reads no removed buildings), so
             // the watchtower this test gave the city is taken out of its caches here.
             BuildManager.Singleton.RemoveBuildCache(4);
+            // The red warning's top tip shows out its time.
+            Play.Until(() => XSingleton<WindowManager>.Singleton.GetWindowCacheByName("common/UI_TopTips") == null);
             World.Reset();
         }
     }
