@@ -312,6 +312,20 @@ public static class World
     }
 
     /// <summary>
+    /// The notices shown at the moment (the floating tips of CodeHelper.SimpleTips).
+    /// </summary>
+    public static List<string> Notices()
+    {
+        BubbleWindow any = Play.Shown<BubbleWindow>();
+        if (any == null)
+        {
+            return new List<string>();
+        }
+        return any.transform.parent.GetComponentsInChildren<BubbleWindow>().Where(b => b.gameObject.activeInHierarchy)
+            .Select(b => b.transform.Find("Text").GetComponent<TMPro.TextMeshProUGUI>().text).ToList();
+    }
+
+    /// <summary>
     /// The window that a button of the map UI opens, once shown.
     /// </summary>
     public static T Open<T>(MapBtn button) where T : Component

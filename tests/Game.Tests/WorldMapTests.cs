@@ -550,4 +550,136 @@ public class WorldMapTests
             World.Reset();
         }
     }
+
+    [Fact]
+    public void TheCityMovesNeitherOntoWaterNorWhileATeamIsOut()
+    {
+        try
+        {
+            World.Enter();
+            // The lake of the map's grid (110 to 114) is no land to build on.
+            World.GoTo(110, 112);
+            Play.Click(World.Tip<VacantLandHandler>().iconbg1Btn);
+            GameObject place = MapManager.Singleton.m_MigratedCityTip;
+            Assert.True(place.transform.Find("w_dikuai_hong").gameObject.activeSelf);
+            Assert.False(place.transform.Find("w_dikuai_lv").gameObject.activeSelf);
+            Play.Frames(1);
+            WindowManager.UIFlag = false;
+            Play.Click(place.transform.Find("menu/iconbg1/iconc").gameObject);
+            Play.Frames(30);
+            Assert.Null(Play.Shown<UI_Common2Tip>());
+            Play.Click(place.transform.Find("menu/iconbg2/iconc").gameObject);
+
+            // Free land, but team 1 is out on the map.
+            World.TeamOne(true);
+            Play.Server.Push(World.Armies(World.March((int)TeamState.ArmyHpMonster, 1, 100, 100, 97, 98, 60)));
+            Play.Until(() => Gameplay.TeamManager.Singleton.GetTeamState(1) > 1 && !WindowManager.UIFlag);
+            World.GoTo(120, 105);
+            Play.Click(World.Tip<VacantLandHandler>().iconbg1Btn);
+            Assert.True(place.transform.Find("w_dikuai_lv").gameObject.activeSelf);
+            Play.Frames(1);
+            WindowManager.UIFlag = false;
+            Play.Click(place.transform.Find("menu/iconbg1/iconc").gameObject);
+            Play.Until(() => World.Notices().Contains("Call your teams home before you move the city."));
+            Assert.Null(Play.Shown<UI_Common2Tip>());
+            Assert.Null(Play.Server.Last<CMoveCity>());
+        }
+        finally
+        {
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void APlaceIsSavedOnceAndNoMoreThanTheLimitAreSaved()
+    {
+        World.ScriptContent(World.Monster("97_98", 50001));
+        try
+        {
+            World.Enter();
+            SDiff saved = new SDiff { Role = new DiffRole() };
+            saved.Role.BigMapSave.Add("97_98", "Bandits");
+            Play.Server.Push(saved);
+            Play.Until(() => UI_MapModel.Singleton.bigMapSave.ContainsKey("97_98"));
+            World.GoTo(97, 98);
+            Play.Click(World.Tip<MonsterLoadHandler>().addBtn);
+            Play.Until(() => World.Notices().Contains("This place is saved already."));
+            Assert.Null(Play.Shown<UI_SavePosition>());
+
+            // Ten places saved: the limit of the value table.
+            SDiff full = new SDiff { Role = new DiffRole() };
+            for (int i = 0; i < 9; i++)
+            {
+                full.Role.BigMapSave.Add("1" + i + "_1", "Place " + i);
+            }
+            Play.Server.Push(full);
+            Play.Until(() => UI_MapModel.Singleton.bigMapSave.Count == 10);
+            World.GoTo(120, 105);
+            Play.Click(World.Tip<VacantLandHandler>().addBtn);
+            Play.Until(() => World.Notices().Contains("No room for more saved places."));
+            Assert.Null(Play.Shown<UI_SavePosition>());
+        }
+        finally
+        {
+            SDiff none = new SDiff { Role = new DiffRole() };
+            foreach (string key in UI_MapModel.Singleton.bigMapSave.Keys)
+            {
+                none.Role.BigMapSaveRm.Add(key, "");
+            }
+            Play.Server.Push(none);
+            Play.Until(() => UI_MapModel.Singleton.bigMapSave.Count == 0);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void AMonsterAboveTheLevelThePlayerMayAttackIsNotMarchedOn()
+    {
+        World.ScriptContent(World.Monster("95_99", 50002));
+        try
+        {
+            World.Enter();
+            World.TeamOne(true);
+            // A level 2 monster is above the level the player may attack (1).
+            World.GoTo(95, 99);
+            Play.Click(World.Tip<MonsterLoadHandler>().iconbg2Btn);
+            Play.Until(() => World.Notices().Contains("Monsters up to level 1 may be attacked."));
+            Play.Frames(30);
+            Assert.Null(Play.Shown<UI_TeamReady>());
+            Assert.Null(Play.Server.Last<CMarch>());
+        }
+        finally
+        {
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void MovingTheViewAsksForTheBlocksAroundItOnlyOnceItCrossesIntoAnotherBlock()
+    {
+        try
+        {
+            World.Enter();
+            Transform camera = MapManager.Singleton.GetMapCamera().transform;
+            // The end of a drag is what the map controller hands on to the map; the touch
+            // stand-in has no pointer, so the camera is set where the drag left it.
+            camera.position += new Vector3(3, 0, 3);
+            MapManager.Singleton.UpdataMap();
+            Play.Frames(10);
+            Play.Server.ClearRequests();
+            camera.position += new Vector3(5, 0, 5);
+            MapManager.Singleton.UpdataMap();
+            Play.Frames(30);
+            Assert.Null(Play.Server.Last<CGetMapPos>());
+
+            camera.position += new Vector3(60, 0, 0);
+            MapManager.Singleton.UpdataMap();
+            Play.Until(() => Play.Server.Last<CGetMapPos>() != null);
+            Assert.Equal(new[] { 50100, 50150, 50200, 100100, 100150, 100200, 150100, 150150, 150200 }, Play.Server.Last<CGetMapPos>().Position);
+        }
+        finally
+        {
+            World.Leave();
+        }
+    }
 }
