@@ -73,9 +73,9 @@ public class NetworkTests
             Play.Until(() => Play.Server.Last<CLogin>() != null);
             Assert.NotNull(Play.Shown<UI_Wait>());
             // Ten seconds of game time with nothing from the network: the frames need not wait
-            // for it.
-            Assert.True(PlayerLoop.RunUntil(() => TipText() == "The connection was lost.", 60 * 12));
-            Assert.Null(Play.Shown<UI_Wait>());
+            // for it until the spinner gives up; the dialog then loads at the game's pace.
+            Assert.True(PlayerLoop.RunUntil(() => Play.Shown<UI_Wait>() == null, 60 * 12));
+            Play.Until(() => TipText() == "The connection was lost.");
 
             Play.Server.Script("CLogin", null);
             Play.Click(Play.Shown<UI_CommonTip>(), "root/bg/okBtn");

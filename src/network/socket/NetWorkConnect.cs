@@ -204,12 +204,17 @@ namespace network.socket
                 }
             if (_SendObjectLock == null) _SendObjectLock = new Object();
             if (_SendPackList == null) _SendPackList = new LinkedList<Protocal>();
+            // Callers on the connect thread race CloseSever on the main thread: the message goes
+            // to the queue found here, which a close meanwhile has dropped.
+            Object sendLock = _SendObjectLock;
+            LinkedList<Protocal> sendList = _SendPackList;
+            if (sendLock == null || sendList == null) return;
             Protocal pack = new Protocal();
             // Encoded on the caller's thread, so the send thread only writes finished frames.
             pack.setProto(NetWorkUtility.encode(protoClass));
-            lock (_SendObjectLock)
+            lock (sendLock)
                 {
-                _SendPackList.AddLast(pack);
+                sendList.AddLast(pack);
                 }
             }
 
