@@ -162,6 +162,41 @@ public static class World
     }
 
     /// <summary>
+    /// The mass order window (UI_UnionGatherInfo) as its prefab holds it: its team card with six
+    /// slots of colour, icon and soldier badge (set in the editor).
+    /// </summary>
+    public static void MassOrderWindow()
+    {
+        UI_UnionGatherInfo order = Prefab("Assets/ori_make/panels/union/UI_UnionGatherInfo.prefab").GetComponent<UI_UnionGatherInfo>();
+        UI_UnionGatherInfoCard card = order.m_Card.GetComponent<UI_UnionGatherInfoCard>();
+        if (card.m_icon.Count == 0)
+        {
+            for (int i = 0; i < 6; i++)
+            {
+                card.m_iconColor.Add(card.transform.Find("slot" + i).GetComponent<Image>());
+                card.m_icon.Add(card.transform.Find("slot" + i + "/icon").GetComponent<Image>());
+                card.m_iconJob.Add(card.transform.Find("slot" + i + "/soldier").GetComponent<Image>());
+            }
+        }
+    }
+
+    /// <summary>
+    /// A mass attack on the city at 104_101 as the server describes it: its captain's team first,
+    /// then an ally's (role 20003, team 2), each with its hero.
+    /// </summary>
+    public static MassInfor Mass(long captain, int captainTeam, string captainNick)
+    {
+        DiffMassArmy mass = new DiffMassArmy { Unionid = 7, CaptionId = captain, CaptionTeamId = captainTeam, CaptionNick = captainNick, TargetNick = "Neighbour", TargetX = 104, TargetY = 101, Auto = 0, Monster = 0 };
+        MassInfor info = new MassInfor { Infos = mass };
+        mass.Member.Add(new DiffRoleArmy { Roleid = captain, Armyid = captainTeam });
+        info.Team.Add(new MassTeam { Nick = captainNick, Fight = 500, Team = { new DiffTeam { Type = 7, Unitid = 101, SoliderCount = 50 } } });
+        long other = captain == 10001 ? 20003 : 10001;
+        mass.Member.Add(new DiffRoleArmy { Roleid = other, Armyid = other == 10001 ? 1 : 2 });
+        info.Team.Add(new MassTeam { Nick = other == 10001 ? "Player10001" : "Ally", Fight = 300, Team = { new DiffTeam { Type = 7, Unitid = 102, SoliderCount = 30 } } });
+        return info;
+    }
+
+    /// <summary>
     /// The player holds this many of a prop, as the server tells it.
     /// </summary>
     public static void Holds(int prop, int count)

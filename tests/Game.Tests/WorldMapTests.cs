@@ -501,16 +501,7 @@ public class WorldMapTests
             gathering.CaptionTeamId = march.ArmyId;
             return new IMessage[] { World.Armies(gathering), new SDiff { Reqid = id, Role = new DiffRole() } };
         });
-        Play.Server.Script("CGetMassInfo", (id, body) =>
-        {
-            DiffMassArmy mass = new DiffMassArmy { Unionid = 7, CaptionId = 10001, CaptionTeamId = 1, CaptionNick = "Player10001", TargetNick = "Neighbour", TargetX = 104, TargetY = 101, Auto = 0, Monster = 0 };
-            mass.Member.Add(new DiffRoleArmy { Roleid = 10001, Armyid = 1 });
-            mass.Member.Add(new DiffRoleArmy { Roleid = 20003, Armyid = 2 });
-            MassInfor info = new MassInfor { Infos = mass };
-            info.Team.Add(new MassTeam { Nick = "Player10001", Fight = 500, Team = { new DiffTeam { Type = 7, Unitid = 101, SoliderCount = 50 } } });
-            info.Team.Add(new MassTeam { Nick = "Ally", Fight = 300, Team = { new DiffTeam { Type = 7, Unitid = 102, SoliderCount = 30 } } });
-            return new IMessage[] { new SGetMassInfo { Info = info } };
-        });
+        Play.Server.Script("CGetMassInfo", (id, body) => new IMessage[] { new SGetMassInfo { Info = World.Mass(10001, 1, "Player10001") } });
         try
         {
             World.MassWindow();
@@ -680,6 +671,93 @@ public class WorldMapTests
         finally
         {
             World.Leave();
+        }
+    }
+
+    [Fact]
+    public void AMemberOfAMassAttackLeavesIt()
+    {
+        Play.Server.Script("CGetMassInfo", (id, body) => new IMessage[] { new SGetMassInfo { Info = World.Mass(20003, 2, "Ally") } });
+        try
+        {
+            World.MassWindow();
+            World.Enter();
+            World.TeamOne(true);
+            DiffWorldArmy joined = World.March((int)TeamState.ArmyAttackCity, 4, 100, 100, 104, 101, 300);
+            joined.Mass = 1;
+            joined.CaptionId = 20003;
+            joined.CaptionTeamId = 2;
+            Play.Server.Push(World.Armies(joined));
+            Play.Until(() => UI_Map.Instance().m_teamState[0].activeSelf && !WindowManager.UIFlag);
+            World.Press(UI_Map.Instance().m_teamState[0]);
+            Play.Until(() => Play.Shown<UI_UnionGather>() != null && Play.Shown<UI_UnionGather>().m_cards.Count == 2);
+            Assert.Equal((20003L, 2), (Play.Server.Last<CGetMassInfo>().Roleid, Play.Server.Last<CGetMassInfo>().Armyid));
+            Assert.False(Play.Shown<UI_UnionGather>().m_toggle.interactable);
+            Play.Click(Play.Shown<UI_UnionGather>().m_goBtn);
+            Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+            Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+
+            Play.Until(() => Play.Server.Last<CExitMass>() != null);
+            Assert.Equal((2, 20003L), (Play.Server.Last<CExitMass>().Teamid, Play.Server.Last<CExitMass>().Roleid));
+            Assert.Null(Play.Shown<UI_UnionGather>());
+        }
+        finally
+        {
+            Play.Server.Script("CGetMassInfo", null);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void AMassCaptainKicksAMemberAndReordersTheTeamsOnTheWay()
+    {
+        Play.Server.Script("CGetMassInfo", (id, body) => new IMessage[] { new SGetMassInfo { Info = World.Mass(10001, 1, "Player10001") } });
+        try
+        {
+            World.MassWindow();
+            World.MassOrderWindow();
+            World.Enter();
+            World.TeamOne(true);
+            DiffWorldArmy gathering = World.March((int)TeamState.ArmyAttackCity, 4, 100, 100, 104, 101, 300);
+            gathering.Mass = 1;
+            gathering.CaptionId = 10001;
+            gathering.CaptionTeamId = 1;
+            Play.Server.Push(World.Armies(gathering));
+            Play.Until(() => UI_Map.Instance().m_teamState[0].activeSelf && !WindowManager.UIFlag);
+            World.Press(UI_Map.Instance().m_teamState[0]);
+            Play.Until(() => Play.Shown<UI_UnionGather>() != null && Play.Shown<UI_UnionGather>().m_cards.Count == 2);
+            UnionGatherCard ally = Play.Shown<UI_UnionGather>().m_cards[1].GetComponent<UnionGatherCard>();
+            Assert.True(ally.m_OutBtn.activeSelf);
+            Play.Frames(1);
+            Play.Click(ally.m_OutBtn);
+            Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+            Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+            Play.Until(() => Play.Server.Last<CKickMass>() != null);
+            Assert.Equal((1, 20003L), (Play.Server.Last<CKickMass>().ArmyId, Play.Server.Last<CKickMass>().Roleid));
+
+            // The mass sets out: the captain puts the ally's team first.
+            gathering.ArmyState = 1;
+            Play.Server.Push(World.Armies(gathering));
+            TeamLoadHandler tip = World.TeamTip();
+            Play.Click(tip.iconbg1Btn);
+            System.Func<UI_UnionGatherInfoCard[]> cards = () => Play.Shown<UI_UnionGatherInfo>().m_Card.transform.parent.GetComponentsInChildren<UI_UnionGatherInfoCard>()
+                .Where(c => c.name.EndsWith("(Clone)")).ToArray();
+            Play.Until(() => Play.Shown<UI_UnionGatherInfo>() != null && cards().Length == 2);
+            UI_UnionGatherInfoCard card = cards()[1];
+            Assert.Equal("Ally", card.m_titlePlayerName.text);
+            Assert.False(card.m_downBtn.activeSelf);
+            Play.Frames(1);
+            Play.Click(card.m_upBtn);
+            Play.Frames(2);
+            Play.Click(Play.Shown<UI_UnionGatherInfo>().m_closeBtn);
+            Play.Until(() => Play.Server.Last<CMassSort>() != null);
+            Assert.Equal(1, Play.Server.Last<CMassSort>().Armyid);
+            Assert.Equal(new[] { 20003L, 10001L }, Play.Server.Last<CMassSort>().Member);
+        }
+        finally
+        {
+            Play.Server.Script("CGetMassInfo", null);
+            World.Reset();
         }
     }
 }
