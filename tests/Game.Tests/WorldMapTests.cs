@@ -709,7 +709,7 @@ public class WorldMapTests
     }
 
     [Fact]
-    public void AMassCaptainKicksAMemberAndReordersTheTeamsOnTheWay()
+    public void AMassCaptainSetsItOutByItselfKicksAMemberAndReordersTheTeamsOnTheWay()
     {
         Play.Server.Script("CGetMassInfo", (id, body) => new IMessage[] { new SGetMassInfo { Info = World.Mass(10001, 1, "Player10001") } });
         try
@@ -726,6 +726,10 @@ public class WorldMapTests
             Play.Until(() => UI_Map.Instance().m_teamState[0].activeSelf && !WindowManager.UIFlag);
             World.Press(UI_Map.Instance().m_teamState[0]);
             Play.Until(() => Play.Shown<UI_UnionGather>() != null && Play.Shown<UI_UnionGather>().m_cards.Count == 2);
+            // The captain lets the mass set out by itself once it is full.
+            Play.Click(Play.Shown<UI_UnionGather>().m_toggle.gameObject);
+            Play.Until(() => Play.Server.Last<CUpdateAutoState>() != null);
+            Assert.Equal((1, 1), (Play.Server.Last<CUpdateAutoState>().Armyid, Play.Server.Last<CUpdateAutoState>().Auto));
             UnionGatherCard ally = Play.Shown<UI_UnionGather>().m_cards[1].GetComponent<UnionGatherCard>();
             Assert.True(ally.m_OutBtn.activeSelf);
             Play.Frames(1);
