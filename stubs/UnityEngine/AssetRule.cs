@@ -279,7 +279,8 @@ namespace UnityEngine
         }
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
-        // children named after them, and its SpriteAtlas fields with blank atlases (not again for a script of a class already filled above it).
+        // children named after them, and its SpriteAtlas fields with blank atlases (not again for
+        // a script of a class already filled above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
