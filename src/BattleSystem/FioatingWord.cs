@@ -130,7 +130,7 @@ namespace BattleSystem
                 if (type == FioatingWordType.crit)
                 {
                     // Crit and dodge each use one fixed sprite from the atlas. Any other type
-                    // keeps slot 0's previous sprite, which is still left hidden.
+                    // keeps slot 0's previous sprite.
                     this.nums[0].sprite = atlas.GetSprite("22");
                 }
                 else if (type == FioatingWordType.dodge)
@@ -138,6 +138,7 @@ namespace BattleSystem
                     this.nums[0].sprite = atlas.GetSprite("23");
                 }
                 this.nums[0].SetNativeSize();
+                this.nums[0].gameObject.SetActive(true);
                 this.PlayDoAnim(0f);
             }
         }

@@ -277,6 +277,7 @@ namespace GameServer
         static readonly Dictionary<string, string> OtherReply = new Dictionary<string, string>
         {
             { "CCollect", "SReadCollectMail" },
+            { "CArenaBattle", "SGetBattleReport" },
         };
 
         /// <summary>

@@ -15,7 +15,11 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider); such a field that is an array or List gets an empty one.
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one,
+//     and one of an art type (Sprite, SpriteAtlas, Material ...) the blank art named after it.
+//     A field of a game script type named as a prefab (its name holds "prefab") refers, as in
+//     the editor, to a prefab: a blank placeholder prefab named after the field, outside the
+//     scene (its script runs only in the copies the game makes of it).
 //   - Any other Object type asked for (Sprite, Texture, AudioClip, Material ...) is a blank
 //     object named after the asset: made by the factory registered for its type (or a base
 //     type) with RegisterBlank, else by the type's parameterless constructor (any access).
@@ -278,7 +282,9 @@ namespace UnityEngine
         }
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
-        // children named after them (not again for a script of a class already filled above it).
+        // children named after them, or with a placeholder prefab when the field of a game script
+        // type is named as one, and its engine art fields with blank art (not again for a script
+        // of a class already filled above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
@@ -291,7 +297,10 @@ namespace UnityEngine
             {
                 if (f.GetValue(c) != null) continue;
                 Type ft = f.FieldType;
-                if (ft == typeof(GameObject))
+                if (typeof(MonoBehaviour).IsAssignableFrom(ft) && ft.Assembly != typeof(Component).Assembly && !ft.IsAbstract
+                    && f.Name.IndexOf("prefab", StringComparison.OrdinalIgnoreCase) >= 0)
+                    f.SetValue(c, Placeholder(f.Name).GetComponent(ft));
+                else if (ft == typeof(GameObject))
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject);
                 else if (typeof(Component).IsAssignableFrom(ft))
                 {
@@ -299,6 +308,8 @@ namespace UnityEngine
                     if (ft.IsAbstract) continue;
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject.GetComponent(ft));
                 }
+                else if (typeof(Object).IsAssignableFrom(ft) && ft.Assembly == typeof(Object).Assembly && ft != typeof(Object) && ft != typeof(TextAsset))
+                    f.SetValue(c, Blank(ft, f.Name, null));
                 else if (ft.IsArray && IsPart(ft.GetElementType()))
                     f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
                 else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsPart(ft.GetGenericArguments()[0]))

@@ -1,0 +1,143 @@
+using System.Collections.Generic;
+using System.Linq;
+using BattleSystem;
+using Org.Star.Io.Protobuf;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// What the player meets in a battle: the report the server sends, and what the battle scene
+/// shows while it plays it back.
+/// </summary>
+public static class Battle
+{
+    /// <summary>
+    /// In the city as a player who has just logged in: the windows, the city UI and the battle
+    /// state earlier tests left are gone with the logout.
+    /// </summary>
+    public static void Fresh()
+    {
+        Play.EnterCity();
+        QuitModel.LogOut();
+        Play.EnterCity();
+    }
+
+    /// <summary>
+    /// A unit's action in a round of the report.
+    /// </summary>
+    public static DiffBattleBean Action(int unit, int round, HState state)
+    {
+        return new DiffBattleBean { Unitid = unit, Round = round, State = (int)state };
+    }
+
+    /// <summary>
+    /// A short report as the server sends it: the player's heroes 101 (unit -1) and 102 (unit -2)
+    /// against one enemy unit 1 of the given type and id, three soldiers each. Round 1: hero 101
+    /// casts skill 201 at the enemy for 30; round 2: the enemy gets buff 1 and hero 102 hits it
+    /// critically; round 3: the enemy is down to one soldier and hero 101's mp reaches 500;
+    /// round 4: the enemy is killed. Five rounds, won by the left side (win 1).
+    /// </summary>
+    public static DiffReport Report(int enemyType, int enemyId, int win = 1)
+    {
+        DiffReport report = new DiffReport { Win = win, TotalRound = 5, Lefthp = 200, Righthp = 100, Terrain = 1 };
+        report.Init.Add(-1, new DiffFightingUnit { Type = 7, Id = 101, Sid = 101, Mp = 0 });
+        report.Init.Add(-2, new DiffFightingUnit { Type = 7, Id = 102, Sid = 101, Mp = 0 });
+        report.Init.Add(1, new DiffFightingUnit { Type = enemyType, Id = enemyId, Sid = 101, Mp = 0 });
+        foreach (int unit in new[] { -1, -2, 1 })
+        {
+            DiffBattleBean start = Action(unit, 0, HState.ChangeTarget);
+            start.Soldier = 3;
+            start.Target = unit < 0 ? 1 : -1;
+            report.Battle.Add(start);
+        }
+        DiffBattleBean skill = Action(-1, 1, HState.Skill);
+        skill.Skill = new DiffSkill { Skillid = 201, Lefthp = 200, Righthp = 70 };
+        skill.Skill.Target.Add(1);
+        skill.Skill.Hurt.Add(-30);
+        report.Battle.Add(skill);
+        DiffBattleBean buff = Action(1, 2, HState.Buff);
+        buff.Buff.Add(new DiffBuff { Buffid = 1, Round = 3, Startround = 2 });
+        report.Battle.Add(buff);
+        DiffBattleBean crit = Action(-2, 2, HState.Lossblood);
+        crit.Special = 1;
+        crit.Target = 1;
+        report.Battle.Add(crit);
+        DiffBattleBean soldiers = Action(1, 3, HState.KillSolider);
+        soldiers.Soldier = 1;
+        report.Battle.Add(soldiers);
+        DiffBattleBean mp = Action(-1, 3, HState.MP);
+        mp.Mp = 500;
+        report.Battle.Add(mp);
+        report.Battle.Add(Action(1, 4, HState.Kill));
+        report.Hp.Add(new DiffHpBean { Round = 1, Side = 1, Num = 70 });
+        report.Hp.Add(new DiffHpBean { Round = 3, Side = 1, Num = 30 });
+        report.Hp.Add(new DiffHpBean { Round = 4, Side = 1, Num = 0 });
+        report.Hp.Add(new DiffHpBean { Round = 4, Side = -1, Num = 200 });
+        return report;
+    }
+
+    public static BattleManager Manager => XSingleton<BattleManager>.Singleton;
+
+    public static HeroController Unit(int no)
+    {
+        return Manager.battleHeros[no].instance;
+    }
+
+    /// <summary>
+    /// The floating words shown now, each as the sprites of its shown digits and signs in order
+    /// (a hit of 30 is "- -3 -0", a critical hit "22").
+    /// </summary>
+    public static List<string> FloatingWords()
+    {
+        Transform pool = Engine.Stage2D.transform.Find("FioatingWordPool");
+        List<string> shown = new List<string>();
+        if (pool == null)
+        {
+            return shown;
+        }
+        foreach (FioatingWord word in pool.GetComponentsInChildren<FioatingWord>())
+        {
+            List<string> parts = new List<string>();
+            for (int i = 0; i < 10; i++)
+            {
+                Image num = word.transform.Find("anim/num" + i).GetComponent<Image>();
+                if (num.gameObject.activeSelf && num.sprite != null)
+                {
+                    parts.Add(num.sprite.name);
+                }
+            }
+            shown.Add(string.Join(" ", parts));
+        }
+        return shown;
+    }
+
+    /// <summary>
+    /// The buff icons shown on a unit's head in the battle window.
+    /// </summary>
+    public static List<string> BuffIcons(int no)
+    {
+        UI_BattleHeroHead head = Manager.battleHeros[no].headInstance;
+        return head.GetComponentsInChildren<Image>().Where(i => i.name.StartsWith("buffPrefab(Clone)") && i.gameObject.activeSelf)
+            .Select(i => i.sprite.name).ToList();
+    }
+
+    /// <summary>
+    /// The end screen: the victory (ui_inte03) or defeat (ui_inte04) effect over the battle.
+    /// </summary>
+    public static string EndScreen()
+    {
+        foreach (Transform child in Engine.Camera2D.transform)
+        {
+            if (child.name.StartsWith("ui_inte03") || child.name.StartsWith("ui_inte04"))
+            {
+                return child.name.Substring(0, "ui_inte0x".Length);
+            }
+        }
+        return null;
+    }
+
+    public static bool InBattle()
+    {
+        return XSingleton<SceneManager>.Singleton.GetCurrentScene() is BattleScene && Play.Shown<UI_Battle>() != null;
+    }
+}

@@ -1,0 +1,70 @@
+using System.Linq;
+using BattleSystem;
+using Gameplay;
+using Google.Protobuf;
+using Org.Star.Io.Protobuf;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+[Collection("Game")]
+public class BattleTests
+{
+    static SArenaInfo Rivals()
+    {
+        SArenaInfo info = new SArenaInfo { Rank = 3, Terrain = 1 };
+        info.BeatRole.Add(new ArenaRole { Id = 20001, Name = "Rival", Union = "Wolves", Fight = 500, Score = 1200, Icon = "head2" });
+        return info;
+    }
+
+    [Fact]
+    public void ChallengingAnArenaRivalPlaysTheBattleReportToTheEndScreenAndBackToTheArena()
+    {
+        Battle.Fresh();
+        Play.Server.Script("CArenaInfo", (id, body) => new IMessage[] { Rivals() });
+        Play.Server.Script("CArenaBattle", (id, body) => new IMessage[] { new SGetBattleReport { Report = Battle.Report(7, 102) } });
+        try
+        {
+            UI_Pvp arena = City.OpenBuilding<UI_Pvp>(BuildManager.Singleton.GetOneBuild(4));
+            // The rivals of the arena's reply are listed on cards named by their place.
+            Transform card = arena.transform.Find("root/bg/infoPanel/0");
+            Play.Until(() => card.Find("contentBg/up/titleBg/Text").GetComponent<Text>().text == "Rival");
+
+            Play.Click(card, "contentBg/down/Button");
+            Play.Until(Battle.InBattle);
+            Assert.Equal(20001, Play.Server.Last<CArenaBattle>().Id);
+            UI_Battle window = Play.Shown<UI_Battle>();
+            Assert.Equal("Player10001", window.transform.Find("up/lefthead/name").GetComponent<Text>().text);
+            Assert.Equal("Rival", window.transform.Find("up/righthead/name").GetComponent<Text>().text);
+            Assert.Equal(new Vector3(32, 0, 27), Battle.Unit(-1).transform.position);
+            Assert.Equal(new Vector3(64, 0, 7), Battle.Unit(1).transform.position);
+            Assert.Equal(3, Battle.Unit(1).soldiers.Count);
+
+            // Round 1: the skill's hit floats over the rival and its bar drops to 70.
+            Play.Until(() => Battle.FloatingWords().Contains("- -3 -0"));
+            Slider rightHp = window.transform.Find("up/rightbg/hp").GetComponent<Slider>();
+            Assert.Equal(70, rightHp.value);
+            // Round 2: the rival's buff shows on its head, the critical hit floats.
+            Play.Until(() => Battle.BuffIcons(1).Contains("buff1"));
+            Play.Until(() => Battle.FloatingWords().Contains("22"));
+            // Round 3: two of the rival's three soldiers fall; hero 101's mp is full.
+            Play.Until(() => Battle.Unit(1).soldiers.Count(s => s != null) == 1);
+            Assert.Equal(500, Battle.Manager.battleHeros[-1].headInstance.transform.Find("mp").GetComponent<Slider>().value);
+            // Round 4: the rival dies; then the victory screen.
+            Play.Until(() => Battle.Unit(1).isDie);
+            Play.Until(() => Battle.EndScreen() != null);
+            Assert.Equal("ui_inte03", Battle.EndScreen());
+            Assert.Equal(0, rightHp.value);
+            Assert.False(Battle.Unit(-1).isDie);
+
+            Play.Click(window, "up/blackBtn");
+            Play.Until(() => XSingleton<SceneManager>.Singleton.GetCurrentScene() is CityScene && Play.Shown<UI_Pvp>() != null);
+            Play.Click(Play.Shown<UI_Pvp>(), "root/blackBtn");
+        }
+        finally
+        {
+            Play.Server.Script("CArenaInfo", null);
+            Play.Server.Script("CArenaBattle", null);
+        }
+    }
+}
