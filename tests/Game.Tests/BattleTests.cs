@@ -25,7 +25,7 @@ public class BattleTests
         Play.Server.Script("CArenaBattle", (id, body) => new IMessage[] { new SGetBattleReport { Report = Battle.Report(7, 102) } });
         try
         {
-            UI_Pvp arena = City.OpenBuilding<UI_Pvp>(BuildManager.Singleton.GetOneBuild(4));
+            UI_Pvp arena = City.OpenBuilding<UI_Pvp>(BuildManager.Singleton.GetOneBuild(10));
             // The rivals of the arena's reply are listed on cards named by their place.
             Transform card = arena.transform.Find("root/bg/infoPanel/0");
             Play.Until(() => card.Find("contentBg/up/titleBg/Text").GetComponent<Text>().text == "Rival");
