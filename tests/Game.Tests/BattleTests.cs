@@ -67,4 +67,65 @@ public class BattleTests
             Play.Server.Script("CArenaBattle", null);
         }
     }
+
+    [Fact]
+    public void TheArenaListsItsRivalsRefreshesThemClaimsAReachedScoreGiftAndShowsTheLog()
+    {
+        Battle.Fresh();
+        Play.Server.Script("CArenaInfo", (id, body) => new IMessage[] { Rivals() });
+        // The refresh: the arena's time of refresh changes, then a new list comes.
+        Play.Server.Script("CRefreshArena", (id, body) => new IMessage[]
+        {
+            new SDiff { Reqid = id, Role = new DiffRole { Arena = new DiffArenaInfo { ArenaTime = LoginManager.Singleton.serverTime } } },
+            new SArenaInfo { Rank = 3, Terrain = 1, BeatRole = { new ArenaRole { Id = 20002, Name = "Newcomer", Fight = 300, Score = 1100, Icon = "head3" } } },
+        });
+        Play.Server.Script("CArenaScoreGift", (id, body) => new IMessage[]
+        {
+            new SDiff { Reqid = id, Role = new DiffRole { Arena = new DiffArenaInfo { ArenaScoreGift = { CArenaScoreGift.Parser.ParseFrom(body).Id } } } },
+        });
+        try
+        {
+            UI_Pvp arena = City.OpenBuilding<UI_Pvp>(BuildManager.Singleton.GetOneBuild(10));
+            Transform info = arena.transform.Find("root/bg/infoPanel");
+            Play.Until(() => info.Find("0/contentBg/up/titleBg/Text").GetComponent<Text>().text == "Rival");
+            Assert.Equal("3", info.Find("left/info/count3/Text").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("1200", info.Find("left/info/count1/Text").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("Refresh", info.Find("right/down/time").GetComponent<Text>().text);
+
+            Play.Click(info, "right/down/changeBtn");
+            Play.Until(() => info.Find("0/contentBg/up/titleBg/Text").GetComponent<Text>().text == "Newcomer");
+            Assert.NotNull(Play.Server.Last<CRefreshArena>());
+            Assert.Equal(PVPManager.Singleton.arenaTime, LoginManager.Singleton.serverTime);
+            Assert.NotEqual("Refresh", info.Find("right/down/time").GetComponent<Text>().text);
+
+            // Score 1200 reached Bronze (1000), not Silver (2000): only Bronze can be claimed.
+            Play.Click(arena, "root/bg/tabList/tab2");
+            Transform rewards = arena.transform.Find("root/bg/rewardPanel");
+            Assert.True(rewards.gameObject.activeSelf);
+            Assert.Equal("Bronze", rewards.Find("0/bg/icon/Text").GetComponent<Text>().text);
+            Assert.Equal("Silver", rewards.Find("1/bg/icon/Text").GetComponent<Text>().text);
+            Play.Click(rewards, "0/bg/Button");
+            Play.Until(() => PVPManager.Singleton.arenaScoreGift.Contains(1) && Play.Shown<UI_Wait>() == null);
+            Assert.Equal(1, Play.Server.Last<CArenaScoreGift>().Id);
+            // The claimed gift moves behind the ones still to claim.
+            Assert.Equal("Silver", rewards.Find("0/bg/icon/Text").GetComponent<Text>().text);
+            Assert.Equal("Bronze", rewards.Find("1/bg/icon/Text").GetComponent<Text>().text);
+            Assert.Equal("Claimed", rewards.Find("1/bg/Button/Text").GetComponent<TMPro.TextMeshProUGUI>().text);
+
+            Play.Click(arena, "root/bg/tabList/tab3");
+            Transform log = arena.transform.Find("root/bg/notePanel");
+            Assert.Equal("Hunter", log.Find("0/bg/player/hisNameBg/Text").GetComponent<Text>().text);
+            Assert.Equal("Score: 15", log.Find("0/bg/right/jifen").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.False(PVPManager.Singleton.haveNewArenaLog);
+
+            Play.Click(arena, "root/blackBtn");
+            Play.Until(() => Play.Shown<UI_Pvp>() == null);
+        }
+        finally
+        {
+            Play.Server.Script("CArenaInfo", null);
+            Play.Server.Script("CRefreshArena", null);
+            Play.Server.Script("CArenaScoreGift", null);
+        }
+    }
 }
