@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using BattleSystem;
+using GameServer;
+using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using UnityEngine;
 using UnityEngine.UI;
@@ -20,6 +23,70 @@ public static class Battle
         Play.EnterCity();
         QuitModel.LogOut();
         Play.EnterCity();
+    }
+
+    /// <summary>
+    /// In the city as a player whose role is the seed's changed by the server's own diff role right
+    /// after the login snapshot (a later stage of the city monsters, a step of the guide).
+    /// </summary>
+    public static void LogInWith(DiffRole role)
+    {
+        Play.EnterCity();
+        Play.Server.Script("CLogin", (id, body) => Play.Server.Protocol.Answer("CLogin", id, body)
+            .Select(reply => Protocol.Read(reply.Name, reply.Body))
+            .Append(new SDiff { Role = role }));
+        try
+        {
+            QuitModel.LogOut();
+            Play.EnterCity();
+        }
+        finally
+        {
+            Play.Server.Script("CLogin", null);
+        }
+    }
+
+    /// <summary>
+    /// A city monster chosen as a tap on it chooses it (the touch stand-in has no pointer): the
+    /// camera looks at it and its menu opens.
+    /// </summary>
+    public static UI_CityMonster ChooseMonster(CityMonster monster)
+    {
+        CityMonsterManager.Singleton.curMonster = monster;
+        Gameplay.BuildManager.Singleton.PlacementController.CameraLookAtModel(monster.transform.position, () => CityMonsterManager.Singleton.SetUICityMonsterState(true), 0.2f);
+        Play.Until(() => Play.Shown<UI_CityMonster>() != null);
+        return Play.Shown<UI_CityMonster>();
+    }
+
+    /// <summary>
+    /// The sweep dialog's list as its prefab builds it: its row "item" (a ListItemSweep) holds two
+    /// slots for the resources a sweep drops and two for the props, set in the editor. The
+    /// placeholder row has none, so the opened dialog's list is given that row.
+    /// </summary>
+    public static void GiveSweepRowItsSlots(UI_CityMonsterSweep sweep)
+    {
+        SuperScrollView.LoopListView2 list = sweep.GetComponentInChildren<SuperScrollView.LoopListView2>();
+        GameObject row = new GameObject("item");
+        row.transform.SetParent(list.transform);
+        row.AddComponent<SuperScrollView.LoopListViewItem2>();
+        SuperScrollView.ListItemSweep item = row.AddComponent<SuperScrollView.ListItemSweep>();
+        foreach (string slots in new[] { "updrops", "downdrops" })
+        {
+            List<GameObject> made = new List<GameObject>();
+            for (int i = 0; i < 2; i++)
+            {
+                GameObject slot = new GameObject(slots + i);
+                slot.transform.SetParent(row.transform);
+                slot.AddComponent<Image>();
+                new GameObject("icon").AddComponent<Image>().transform.SetParent(slot.transform);
+                new GameObject("Text").AddComponent<TMPro.TextMeshProUGUI>().transform.SetParent(slot.transform);
+                made.Add(slot);
+            }
+            typeof(SuperScrollView.ListItemSweep).GetField(slots, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(item, made);
+        }
+        GameObject title = new GameObject("title");
+        title.transform.SetParent(row.transform);
+        typeof(SuperScrollView.ListItemSweep).GetField("title", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(item, title.AddComponent<TMPro.TextMeshProUGUI>());
     }
 
     /// <summary>

@@ -128,4 +128,98 @@ public class BattleTests
             Play.Server.Script("CArenaScoreGift", null);
         }
     }
+
+    [Fact]
+    public void BuyingABossBuffAfterItsConfirmSendsCBuyBuffAndItsDiffShowsTheBuffRunning()
+    {
+        Battle.Fresh();
+        int until = LoginManager.Singleton.serverTime + 28800;
+        Play.Server.Script("CBuyBuff", (id, body) => new IMessage[]
+        {
+            new SDiff { Reqid = id, Role = new DiffRole { LordBuff = { { 2, until } }, Resource = { { 107, 70 } } } },
+        });
+        try
+        {
+            Play.CityButton(UI_CityBtn.CityBtn.Buff);
+            Play.Until(() => Play.Shown<UI_BossBuff>() != null);
+            UI_BossBuff window = Play.Shown<UI_BossBuff>();
+            Play.Until(() => window.ParentUI_ItemGrid.transform.childCount == 2);
+            BuffItemCtrl attack = window.ParentUI_ItemGrid.transform.GetChild(1).GetComponent<BuffItemCtrl>();
+            Assert.Equal("Attack", attack.BuffName.text);
+            Assert.Equal("Attack +10% for 8 hours.", attack.InfoTxt.text);
+            Assert.Equal("30", attack.BuyNeedMoney.text);
+            Assert.Equal("Activate", attack.BtnText.text);
+
+            Play.Click(attack.BuyBtn.gameObject);
+            Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+            UI_Common2Tip confirm = Play.Shown<UI_Common2Tip>();
+            Assert.Equal("Buy Attack for 30 diamonds, lasting 8 hours?", confirm.transform.Find("root/bg/infoImg/infoTxt").GetComponent<Text>().text);
+            Play.Click(confirm, "root/bg/okBtn");
+            Play.Until(() => Play.Server.Last<CBuyBuff>() != null && Play.Shown<UI_Wait>() == null);
+            Assert.Equal(2, Play.Server.Last<CBuyBuff>().Buffid);
+
+            Assert.Equal(until, BossBuffManager.Singleton.LordBuffMap[2]);
+            Assert.Equal("Speed up", attack.BtnText.text);
+            Assert.True(attack.OverTime.gameObject.activeSelf);
+            Assert.Equal(CodeHelper.ConvertTimeToHours(until - LoginManager.Singleton.serverTime), attack.OverTime.text);
+            Assert.Equal(70, CodeHelper.GetDiamond());
+
+            Play.Click(window.backBtn.gameObject);
+            Play.Until(() => Play.Shown<UI_BossBuff>() == null);
+        }
+        finally
+        {
+            Play.Server.Script("CBuyBuff", null);
+        }
+    }
+
+    [Fact]
+    public void SweepingABeatenCityMonsterSendsCBattleStageAndListsTheDropsOfTheReply()
+    {
+        // Monster 0 of stage 1 is beaten: monster 1 is the one to beat.
+        Battle.LogInWith(new DiffRole { StageMonster = 1 });
+        Play.Server.Script("CBattleStage", (id, body) => new IMessage[]
+        {
+            new SBattleStage { Gifts = { new DropBean { Drop = { 1 } } } },
+            new SDiff { Reqid = id, Role = new DiffRole { Attrs = { { AttrType.POWER, 94 } }, Resource = { { 106, 1100 } } } },
+        });
+        try
+        {
+            CityMonsterManager monsters = CityMonsterManager.Singleton;
+            Play.Until(() => monsters.curMonster0 != null);
+            UI_CityMonster menu = Battle.ChooseMonster(monsters.curMonster0);
+            Assert.Equal("Goblin", menu.transform.Find("name").GetComponent<Text>().text);
+            Assert.True(menu.transform.Find("sweep").gameObject.activeSelf);
+            Play.Click(menu, "sweep");
+            Play.Until(() => Play.Shown<UI_CityMonsterSweep>() != null);
+            UI_CityMonsterSweep sweep = Play.Shown<UI_CityMonsterSweep>();
+            Battle.GiveSweepRowItsSlots(sweep);
+
+            Play.Click(sweep, "root/bg/sweep1");
+            Play.Until(() => monsters.GifsNum == 1 && Play.Shown<UI_Wait>() == null && CodeHelper.GetAttrsNumByType(AttrType.POWER) == 94);
+            CBattleStage sent = Play.Server.Last<CBattleStage>();
+            Assert.Equal(1, sent.Stageid);
+            Assert.Equal(0, sent.Monster);
+            Assert.Equal(1, sent.Sweep);
+            SuperScrollView.LoopListView2 list = sweep.GetComponentInChildren<SuperScrollView.LoopListView2>();
+            Assert.Equal(1, list.ItemTotalCount);
+            // The row of sweep 1 shows its drop: 100 gold (drop 1).
+            Transform row = list.GetShownItemByIndex(0).transform;
+            Assert.Equal("Sweep 1  Rewards", row.Find("title").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Equal("100", row.Find("updrops0/Text").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.True(row.Find("updrops0").gameObject.activeSelf);
+            Assert.False(row.Find("updrops1").gameObject.activeSelf);
+            Assert.Equal(new[] { 1 }, monsters.GetGifsByIndex(0).Drop);
+            Assert.IsType<CityScene>(XSingleton<SceneManager>.Singleton.GetCurrentScene());
+
+            Play.Click(sweep, "root/bg/close");
+            Play.Until(() => Play.Shown<UI_CityMonsterSweep>() == null);
+            Assert.Equal(0, monsters.GifsNum);
+        }
+        finally
+        {
+            Play.Server.Script("CBattleStage", null);
+            Battle.Fresh();
+        }
+    }
 }
