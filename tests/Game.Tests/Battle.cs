@@ -26,15 +26,23 @@ public static class Battle
     }
 
     /// <summary>
-    /// In the city as a player whose role is the seed's changed by the server's own diff role right
-    /// after the login snapshot (a later stage of the city monsters, a step of the guide).
+    /// In the city as a player whose role is the seed's with more in it: the login snapshot the
+    /// server sends is the seed's merged with role (a later stage of the city monsters, a step of
+    /// the guide, a building).
     /// </summary>
     public static void LogInWith(DiffRole role)
     {
         Play.EnterCity();
         Play.Server.Script("CLogin", (id, body) => Play.Server.Protocol.Answer("CLogin", id, body)
             .Select(reply => Protocol.Read(reply.Name, reply.Body))
-            .Append(new SDiff { Role = role }));
+            .Select(message =>
+            {
+                if (message is SDiff snapshot)
+                {
+                    snapshot.Role.MergeFrom(role);
+                }
+                return message;
+            }));
         try
         {
             QuitModel.LogOut();
@@ -44,6 +52,15 @@ public static class Battle
         {
             Play.Server.Script("CLogin", null);
         }
+    }
+
+    /// <summary>
+    /// In the city as a player who has built the arena (build 10, DataBuildbasic 1041).
+    /// </summary>
+    public static Gameplay.Build WithArena()
+    {
+        LogInWith(new DiffRole { Build = { { 10, new DiffBuild { Buildid = 10, X = 26, Y = 26, Modelid = 1041, Lv = 1 } } } });
+        return Gameplay.BuildManager.Singleton.GetOneBuild(10);
     }
 
     /// <summary>

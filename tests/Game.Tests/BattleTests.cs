@@ -20,12 +20,12 @@ public class BattleTests
     [Fact]
     public void ChallengingAnArenaRivalPlaysTheBattleReportToTheEndScreenAndBackToTheArena()
     {
-        Battle.Fresh();
+        Build building = Battle.WithArena();
         Play.Server.Script("CArenaInfo", (id, body) => new IMessage[] { Rivals() });
         Play.Server.Script("CArenaBattle", (id, body) => new IMessage[] { new SGetBattleReport { Report = Battle.Report(7, 102) } });
         try
         {
-            UI_Pvp arena = City.OpenBuilding<UI_Pvp>(BuildManager.Singleton.GetOneBuild(10));
+            UI_Pvp arena = City.OpenBuilding<UI_Pvp>(building);
             // The rivals of the arena's reply are listed on cards named by their place.
             Transform card = arena.transform.Find("root/bg/infoPanel/0");
             Play.Until(() => card.Find("contentBg/up/titleBg/Text").GetComponent<Text>().text == "Rival");
@@ -65,13 +65,14 @@ public class BattleTests
         {
             Play.Server.Script("CArenaInfo", null);
             Play.Server.Script("CArenaBattle", null);
+            Battle.Fresh();
         }
     }
 
     [Fact]
     public void TheArenaListsItsRivalsRefreshesThemClaimsAReachedScoreGiftAndShowsTheLog()
     {
-        Battle.Fresh();
+        Build building = Battle.WithArena();
         Play.Server.Script("CArenaInfo", (id, body) => new IMessage[] { Rivals() });
         // The refresh: the arena's time of refresh changes, then a new list comes.
         Play.Server.Script("CRefreshArena", (id, body) => new IMessage[]
@@ -85,7 +86,7 @@ public class BattleTests
         });
         try
         {
-            UI_Pvp arena = City.OpenBuilding<UI_Pvp>(BuildManager.Singleton.GetOneBuild(10));
+            UI_Pvp arena = City.OpenBuilding<UI_Pvp>(building);
             Transform info = arena.transform.Find("root/bg/infoPanel");
             Play.Until(() => info.Find("0/contentBg/up/titleBg/Text").GetComponent<Text>().text == "Rival");
             Assert.Equal("3", info.Find("left/info/count3/Text").GetComponent<TMPro.TextMeshProUGUI>().text);
@@ -126,6 +127,7 @@ public class BattleTests
             Play.Server.Script("CArenaInfo", null);
             Play.Server.Script("CRefreshArena", null);
             Play.Server.Script("CArenaScoreGift", null);
+            Battle.Fresh();
         }
     }
 
