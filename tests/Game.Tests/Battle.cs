@@ -20,7 +20,6 @@ public static class Battle
     /// </summary>
     public static void Fresh()
     {
-        Play.EnterCity();
         QuitModel.LogOut();
         Play.EnterCity();
     }
@@ -104,6 +103,25 @@ public static class Battle
         GameObject title = new GameObject("title");
         title.transform.SetParent(row.transform);
         typeof(SuperScrollView.ListItemSweep).GetField("title", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(item, title.AddComponent<TMPro.TextMeshProUGUI>());
+    }
+
+    /// <summary>
+    /// The battle window as its prefab is built: the guide's button over the leave button
+    /// (up/blackBtn/guideBtn) carries UI_GuideBattleEnd, set in the editor. The placeholder button
+    /// has none, so the window's prefab is given it.
+    /// </summary>
+    public static void GiveBattleWindowItsGuideButton()
+    {
+        string path = CodeHelper.pUIWindowPath + "battle/UI_Battle.prefab";
+        bool loaded = false;
+        Util.LoadOneResource(path, file => loaded = true);
+        Play.Until(() => loaded);
+        GameObject prefab = (GameObject)LoadManager.GetResource(path.ToLower());
+        GameObject button = prefab.transform.Find("up/blackBtn/guideBtn").gameObject;
+        if (button.GetComponent<UI_GuideBattleEnd>() == null)
+        {
+            button.AddComponent<UI_GuideBattleEnd>();
+        }
     }
 
     /// <summary>
@@ -218,6 +236,15 @@ public static class Battle
             }
         }
         return null;
+    }
+
+    /// <summary>
+    /// The scene of this type is the current one, entered, its change over.
+    /// </summary>
+    public static bool Entered<T>() where T : BaseScene
+    {
+        SceneManager scenes = XSingleton<SceneManager>.Singleton;
+        return scenes.GetCurrentScene() is T && scenes.GetCurrentScene().IsPostEnter() && !scenes.IsLocked();
     }
 
     public static bool InBattle()

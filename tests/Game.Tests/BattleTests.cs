@@ -224,4 +224,54 @@ public class BattleTests
             Battle.Fresh();
         }
     }
+
+    [Fact]
+    public void InTheGuideTheWorldMapButtonOpensTheGuideMapWhoseExpeditionEndsInItsBattleAndTheGuidesEndScreen()
+    {
+        // A player at the start of the guide (step 0).
+        Battle.LogInWith(new DiffRole { Guide = 0 });
+        Battle.GiveBattleWindowItsGuideButton();
+        Play.Server.Script("CBattle", (id, body) => new IMessage[] { new SBattle { Report = Battle.Report(105, 50001) } });
+        try
+        {
+            Assert.True(GuideManager.isGuide);
+            Play.CityButton(UI_CityBtn.CityBtn.BigMap);
+            Play.Until(() => XSingleton<SceneManager>.Singleton.GetCurrentScene() is GuideMapScene && Play.Shown<UI_GuideMap>() != null);
+            UI_GuideMap map = Play.Shown<UI_GuideMap>();
+            Assert.Equal("Bandit", map.transform.Find("quan/q/bg/name").GetComponent<Text>().text);
+            Assert.Equal("0/4", map.transform.Find("teams/teamnum").GetComponent<TMPro.TextMeshProUGUI>().text);
+
+            // The expedition: the team marches out to the bandits and back in five seconds.
+            Play.Click(map, "quan/q/expedition");
+            Assert.True(map.transform.Find("teamReady").gameObject.activeSelf);
+            Play.Click(map, "teamReady/root/Button (1)");
+            Assert.Equal("1/4", map.transform.Find("teams/teamnum").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Play.Until(() => map.transform.Find("quan/q/dialog").gameObject.activeSelf, 900);
+            Assert.Equal("0/4", map.transform.Find("teams/teamnum").GetComponent<TMPro.TextMeshProUGUI>().text);
+
+            Play.Click(map, "quan/q/dialog");
+            Play.Until(Battle.InBattle);
+            Assert.NotNull(Play.Server.Last<CBattle>());
+            UI_Battle window = Play.Shown<UI_Battle>();
+            Assert.Equal("Bandit", window.transform.Find("up/righthead/name").GetComponent<Text>().text);
+            Play.Until(() => Battle.Unit(1).isDie);
+            Play.Until(() => Battle.EndScreen() != null);
+            Assert.Equal("ui_inte03", Battle.EndScreen());
+            // The guide's end screen: its button over the leave button, its hand pointing.
+            Transform guide = window.transform.Find("up/blackBtn/guideBtn");
+            Assert.True(guide.gameObject.activeSelf);
+            Play.Until(() => guide.Find("anim").GetComponent<Image>().sprite != null);
+            Assert.Contains(guide.Find("anim").GetComponent<Image>().sprite.name, new[] { "dianxia", "zhengchang" });
+
+            Play.Click(window, "up/blackBtn");
+            Play.Until(() => Battle.Entered<GuideMapScene>() && Play.Shown<UI_GuideMap>() != null);
+            Play.Click(Play.Shown<UI_GuideMap>(), "btn/left/city");
+            Play.Until(() => XSingleton<SceneManager>.Singleton.GetCurrentScene() is CityScene);
+        }
+        finally
+        {
+            Play.Server.Script("CBattle", null);
+            Battle.Fresh();
+        }
+    }
 }
