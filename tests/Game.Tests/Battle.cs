@@ -106,17 +106,49 @@ public static class Battle
     }
 
     /// <summary>
+    /// The prefab at this path, loaded as the game loads it.
+    /// </summary>
+    static GameObject Prefab(string path)
+    {
+        bool loaded = false;
+        Util.LoadOneResource(path, file => loaded = true);
+        Play.Until(() => loaded);
+        return (GameObject)LoadManager.GetResource(path.ToLower());
+    }
+
+    /// <summary>
+    /// The team window as its prefabs build it, set in the editor: the template of the unit
+    /// buttons (UI_Team.teamHeroBtn) sits in the list's content, and the team menu prefab holds the
+    /// nine badges (TeamMenu) of the player's grid under "My" and nine of the enemy's under
+    /// "Enemy". The placeholders have none of it, so the prefabs are given it.
+    /// </summary>
+    public static void GiveTeamWindowItsParts()
+    {
+        GameObject window = Prefab(CodeHelper.pUIWindowPath + "team/UI_Team.prefab");
+        FieldInfo template = typeof(UI_Team).GetField("teamHeroBtn", BindingFlags.Instance | BindingFlags.NonPublic);
+        ((GameObject)template.GetValue(window.GetComponent<UI_Team>())).transform.SetParent(window.transform.Find("root/list/Scroll View/Viewport/Content"));
+        GameObject menus = Prefab(CodeHelper.pTeamPath + "TeamMenuParent.prefab");
+        foreach (string side in new[] { "My", "Enemy" })
+        {
+            for (int i = 0; i < 9; i++)
+            {
+                GameObject badge = menus.transform.Find(side + "/" + i).gameObject;
+                if (badge.GetComponent<TeamMenu>() == null)
+                {
+                    badge.AddComponent<TeamMenu>();
+                }
+            }
+        }
+    }
+
+    /// <summary>
     /// The battle window as its prefab is built: the guide's button over the leave button
     /// (up/blackBtn/guideBtn) carries UI_GuideBattleEnd, set in the editor. The placeholder button
     /// has none, so the window's prefab is given it.
     /// </summary>
     public static void GiveBattleWindowItsGuideButton()
     {
-        string path = CodeHelper.pUIWindowPath + "battle/UI_Battle.prefab";
-        bool loaded = false;
-        Util.LoadOneResource(path, file => loaded = true);
-        Play.Until(() => loaded);
-        GameObject prefab = (GameObject)LoadManager.GetResource(path.ToLower());
+        GameObject prefab = Prefab(CodeHelper.pUIWindowPath + "battle/UI_Battle.prefab");
         GameObject button = prefab.transform.Find("up/blackBtn/guideBtn").gameObject;
         if (button.GetComponent<UI_GuideBattleEnd>() == null)
         {

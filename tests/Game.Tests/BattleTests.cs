@@ -274,4 +274,52 @@ public class BattleTests
             Battle.Fresh();
         }
     }
+
+    [Fact]
+    public void AttackingTheCityMonsterFromItsTeamWindowPlaysTheStagesBattleAndShowsItsRewardInTheCity()
+    {
+        Battle.Fresh();
+        Battle.GiveTeamWindowItsParts();
+        // The stage's battle report and drop, then the diff of the stage won: monster 1 is next.
+        Play.Server.Script("CBattleStage", (id, body) => new IMessage[]
+        {
+            new SBattleStage { Report = Battle.Report(107, 50001), Gifts = { new DropBean { Drop = { 1 } } } },
+            new SDiff { Role = new DiffRole { StageMonster = 1, Attrs = { { AttrType.POWER, 94 } } } },
+        });
+        try
+        {
+            CityMonsterManager monsters = CityMonsterManager.Singleton;
+            Play.Until(() => monsters.curMonster0 != null);
+            UI_CityMonster menu = Battle.ChooseMonster(monsters.curMonster0);
+            Assert.False(menu.transform.Find("sweep").gameObject.activeSelf);
+            Play.Click(menu, "attack");
+            Play.Until(() => Play.Shown<UI_Team>() != null && Play.Shown<UI_Team>().transform.Find("root/citypve").gameObject.activeInHierarchy);
+            UI_Team team = Play.Shown<UI_Team>();
+
+            // The team of the arena and the monsters (6) holds hero 101: the team is saved, and
+            // its diff sends the attack on the stage's monster 0.
+            Play.Click(team, "root/citypve/attack");
+            Play.Until(Battle.InBattle);
+            Assert.Equal(6, Play.Server.Last<CSaveArmy>().Armyid);
+            CBattleStage sent = Play.Server.Last<CBattleStage>();
+            Assert.Equal((1, 0, 0), (sent.Stageid, sent.Monster, sent.Sweep));
+            Assert.Null(Play.Shown<UI_Team>());
+            UI_Battle window = Play.Shown<UI_Battle>();
+            Assert.Equal("Goblin", window.transform.Find("up/righthead/name").GetComponent<Text>().text);
+            Play.Until(() => Battle.EndScreen() != null);
+            Assert.Equal("ui_inte03", Battle.EndScreen());
+
+            Play.Click(window, "up/blackBtn");
+            Play.Until(() => Battle.Entered<CityScene>() && Play.Shown<UI_RewardTip>() != null);
+            Assert.Equal(1, monsters.StageMonster);
+            UI_RewardItem reward = null;
+            Play.Until(() => (reward = Play.Shown<UI_RewardItem>()) != null);
+            Assert.Equal("100", reward.transform.Find("UI_ItemNum").GetComponent<TMPro.TextMeshProUGUI>().text);
+        }
+        finally
+        {
+            Play.Server.Script("CBattleStage", null);
+            Battle.Fresh();
+        }
+    }
 }
