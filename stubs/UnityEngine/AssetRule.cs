@@ -15,8 +15,8 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider); such a field that is an array or List gets an empty one,
-//     and one of an art type (Sprite, SpriteAtlas, Material ...) the blank art named after it.
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one;
+//     a SpriteAtlas field gets a blank atlas named after the field.
 //     A field of a game script type named as a prefab (its name holds "prefab") refers, as in
 //     the editor, to a prefab: a blank placeholder prefab named after the field, outside the
 //     scene (its script runs only in the copies the game makes of it).
@@ -283,8 +283,8 @@ namespace UnityEngine
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
         // children named after them, or with a placeholder prefab when the field of a game script
-        // type is named as one, and its engine art fields with blank art (not again for a script
-        // of a class already filled above it).
+        // type is named as one, and its SpriteAtlas fields with blank atlases (not again for a
+        // script of a class already filled above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
@@ -308,7 +308,7 @@ namespace UnityEngine
                     if (ft.IsAbstract) continue;
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject.GetComponent(ft));
                 }
-                else if (typeof(Object).IsAssignableFrom(ft) && ft.Assembly == typeof(Object).Assembly && ft != typeof(Object) && ft != typeof(TextAsset))
+                else if (ft == typeof(U2D.SpriteAtlas))
                     f.SetValue(c, Blank(ft, f.Name, null));
                 else if (ft.IsArray && IsPart(ft.GetElementType()))
                     f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
