@@ -38,6 +38,18 @@ public static class Battle
             {
                 if (message is SDiff snapshot)
                 {
+                    // An entry of role's maps takes the place of the seed's of the same key.
+                    foreach (Google.Protobuf.Reflection.FieldDescriptor field in DiffRole.Descriptor.Fields.InFieldNumberOrder())
+                    {
+                        if (field.IsMap)
+                        {
+                            System.Collections.IDictionary seed = (System.Collections.IDictionary)field.Accessor.GetValue(snapshot.Role);
+                            foreach (object key in ((System.Collections.IDictionary)field.Accessor.GetValue(role)).Keys)
+                            {
+                                seed.Remove(key);
+                            }
+                        }
+                    }
                     snapshot.Role.MergeFrom(role);
                 }
                 return message;
@@ -277,6 +289,27 @@ public static class Battle
     {
         SceneManager scenes = XSingleton<SceneManager>.Singleton;
         return scenes.GetCurrentScene() is T && scenes.GetCurrentScene().IsPostEnter() && !scenes.IsLocked();
+    }
+
+    /// <summary>
+    /// The words of the tips floating over the screen now.
+    /// </summary>
+    public static List<string> Tips()
+    {
+        List<string> shown = new List<string>();
+        BubbleWindowManager tips = Object.FindObjectOfType<BubbleWindowManager>();
+        if (tips == null)
+        {
+            return shown;
+        }
+        foreach (BubbleWindow tip in tips.GetComponentsInChildren<BubbleWindow>())
+        {
+            if (tip.gameObject.activeInHierarchy)
+            {
+                shown.Add(tip.transform.Find("Text").GetComponent<TMPro.TextMeshProUGUI>().text);
+            }
+        }
+        return shown;
     }
 
     public static bool InBattle()

@@ -322,4 +322,134 @@ public class BattleTests
             Battle.Fresh();
         }
     }
+
+    /// <summary>
+    /// The arena with its rival listed, as a player whose role is the seed's with more in it.
+    /// </summary>
+    static Transform RivalCard(DiffRole role)
+    {
+        role.Build.Add(10, new DiffBuild { Buildid = 10, X = 26, Y = 26, Modelid = 1041, Lv = 1 });
+        Battle.LogInWith(role);
+        UI_Pvp arena = City.OpenBuilding<UI_Pvp>(BuildManager.Singleton.GetOneBuild(10));
+        Transform card = arena.transform.Find("root/bg/infoPanel/0");
+        Play.Until(() => card.Find("contentBg/up/titleBg/Text").GetComponent<Text>().text == "Rival");
+        return card;
+    }
+
+    [Fact]
+    public void AnArenaChallengeIsRefusedWithNoHeroInTheTeamWithNoChallengeLeftAndBeforeItsCooldownEnds()
+    {
+        Play.Server.Script("CArenaInfo", (id, body) => new IMessage[] { Rivals() });
+        try
+        {
+            // Team 6 of the arena without its hero.
+            Transform card = RivalCard(new DiffRole { ArmyMap = { { 6, new DiffCityArmy { Army = 6, Lock = 1 } } } });
+            Play.Server.ClearRequests();
+            Play.Click(card, "contentBg/down/Button");
+            Play.Until(() => Battle.Tips().Contains("Put a hero in the team first."));
+
+            // The five challenges of the day used.
+            card = RivalCard(new DiffRole { Arena = new DiffArenaInfo { ArenaPower = 5 } });
+            Assert.Equal("0/5", card.parent.Find("left/down/time").GetComponent<Text>().text);
+            Play.Server.ClearRequests();
+            Play.Click(card, "contentBg/down/Button");
+            Play.Until(() => Battle.Tips().Contains("No challenges left today."));
+
+            // A challenge an hour ago: the next waits for the cooldown of eight hours.
+            card = RivalCard(new DiffRole { Arena = new DiffArenaInfo { ArenaLastTime = LoginManager.Singleton.serverTime - 3600 } });
+            Play.Server.ClearRequests();
+            Play.Click(card, "contentBg/down/Button");
+            Play.Until(() => Battle.Tips().Contains("Wait for the next challenge."));
+            Assert.StartsWith("Next challenge: ", card.parent.Find("right/title/Text").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.Null(Play.Server.Last<CArenaBattle>());
+        }
+        finally
+        {
+            Play.Server.Script("CArenaInfo", null);
+            Battle.Fresh();
+        }
+    }
+
+    [Fact]
+    public void ALostBattleEndsInTheDefeatScreenWithThePlayersHeroesDown()
+    {
+        // The rival is not killed in round 4 and keeps 30: the battle is lost (win 2).
+        DiffReport lost = Battle.Report(7, 102, 2);
+        lost.Battle.RemoveAt(lost.Battle.Count - 1);
+        lost.Hp.Remove(lost.Hp.Single(hp => hp.Round == 4 && hp.Side == 1));
+        Play.Server.Script("CArenaInfo", (id, body) => new IMessage[] { Rivals() });
+        Play.Server.Script("CArenaBattle", (id, body) => new IMessage[] { new SGetBattleReport { Report = lost } });
+        try
+        {
+            Transform card = RivalCard(new DiffRole());
+            Play.Click(card, "contentBg/down/Button");
+            Play.Until(Battle.InBattle);
+            UI_Battle window = Play.Shown<UI_Battle>();
+            Play.Until(() => Battle.EndScreen() != null);
+            Assert.Equal("ui_inte04", Battle.EndScreen());
+            // At the end the player's side falls, whatever the rounds showed.
+            Assert.True(Battle.Unit(-1).isDie);
+            Assert.True(Battle.Unit(-2).isDie);
+            Assert.False(Battle.Unit(1).isDie);
+            Assert.Equal(0, window.transform.Find("up/leftbg/hp").GetComponent<Slider>().value);
+        }
+        finally
+        {
+            Play.Server.Script("CArenaInfo", null);
+            Play.Server.Script("CArenaBattle", null);
+            Battle.Fresh();
+        }
+    }
+
+    [Fact]
+    public void AMonsterPastTheStagesOneCannotBeAttackedAndTenSweepsWaitForTheirVip()
+    {
+        Battle.Fresh();
+        CityMonsterManager monsters = CityMonsterManager.Singleton;
+        try
+        {
+            Play.Until(() => monsters.curMonster2 != null);
+            UI_CityMonster menu = Battle.ChooseMonster(monsters.curMonster2);
+            Play.Click(menu, "attack");
+            Play.Until(() => Battle.Tips().Contains("Beat Goblin first."));
+            Assert.Null(Play.Shown<UI_Team>());
+
+            Battle.LogInWith(new DiffRole { StageMonster = 1 });
+            Play.Until(() => monsters.curMonster0 != null);
+            Play.Click(Battle.ChooseMonster(monsters.curMonster0), "sweep");
+            Play.Until(() => Play.Shown<UI_CityMonsterSweep>() != null);
+            Play.Server.ClearRequests();
+            Play.Click(Play.Shown<UI_CityMonsterSweep>(), "root/bg/sweep10");
+            Play.Until(() => Battle.Tips().Contains("Reach VIP 1 to sweep ten times."));
+            Assert.Null(Play.Server.Last<CBattleStage>());
+        }
+        finally
+        {
+            Battle.Fresh();
+        }
+    }
+
+    [Fact]
+    public void ABossBuffIsNotAskedForWithTooFewDiamonds()
+    {
+        Battle.LogInWith(new DiffRole { Resource = { { 107, 20 } } });
+        try
+        {
+            Play.CityButton(UI_CityBtn.CityBtn.Buff);
+            Play.Until(() => Play.Shown<UI_BossBuff>() != null && Play.Shown<UI_BossBuff>().ParentUI_ItemGrid.transform.childCount == 2);
+            BuffItemCtrl attack = Play.Shown<UI_BossBuff>().ParentUI_ItemGrid.transform.GetChild(1).GetComponent<BuffItemCtrl>();
+            Play.Click(attack.BuyBtn.gameObject);
+            Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+            Play.Server.ClearRequests();
+            Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+            Play.Until(() => Play.Shown<UI_CommonTip>() != null);
+            Assert.Equal("Not enough diamonds.", Play.Shown<UI_CommonTip>().transform.Find("root/bg/infoImg/infoTxt").GetComponent<Text>().text);
+            Assert.Null(Play.Server.Last<CBuyBuff>());
+            Assert.False(BossBuffManager.Singleton.LordBuffMap.ContainsKey(2));
+        }
+        finally
+        {
+            Battle.Fresh();
+        }
+    }
 }
