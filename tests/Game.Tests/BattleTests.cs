@@ -276,7 +276,7 @@ public class BattleTests
     }
 
     [Fact]
-    public void AttackingTheCityMonsterFromItsTeamWindowPlaysTheStagesBattleAndShowsItsRewardInTheCity()
+    public void ACityMonsterLookedAtThenAttackedFromItsTeamWindowPlaysTheStagesBattleAndShowsItsReward()
     {
         Battle.Fresh();
         Battle.GiveTeamWindowItsParts();
@@ -292,6 +292,18 @@ public class BattleTests
             Play.Until(() => monsters.curMonster0 != null);
             UI_CityMonster menu = Battle.ChooseMonster(monsters.curMonster0);
             Assert.False(menu.transform.Find("sweep").gameObject.activeSelf);
+            // A look at it first: its name, power and drop.
+            Play.Click(menu, "look");
+            Play.Until(() => Play.Shown<UI_MonsterInfo>() != null);
+            UI_MonsterInfo info = Play.Shown<UI_MonsterInfo>();
+            Play.Until(() => info.transform.Find("root/bg/name").GetComponent<TMPro.TextMeshProUGUI>().text == "Goblin");
+            Assert.Equal("Power：100", info.transform.Find("root/bg/fight").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Assert.True(info.transform.Find("root/bg/Image/drop/color1").gameObject.activeSelf);
+            Assert.False(info.transform.Find("root/bg/Image/drop/color2").gameObject.activeSelf);
+            Play.Click(info, "root/bg/close");
+            Play.Until(() => Play.Shown<UI_MonsterInfo>() == null);
+
+            menu = Battle.ChooseMonster(monsters.curMonster0);
             Play.Click(menu, "attack");
             Play.Until(() => Play.Shown<UI_Team>() != null && Play.Shown<UI_Team>().transform.Find("root/citypve").gameObject.activeInHierarchy);
             UI_Team team = Play.Shown<UI_Team>();
