@@ -17,6 +17,9 @@
 //     blank child named after the field (a GameObject, or one carrying that component: a
 //     BoxCollider for a Collider); such a field that is an array or List gets an empty one;
 //     a SpriteAtlas field gets a blank atlas named after the field.
+//     A field of a game script type named as a prefab (its name holds "prefab") refers, as in
+//     the editor, to a prefab: a blank placeholder prefab named after the field, outside the
+//     scene (its script runs only in the copies the game makes of it).
 //   - Any other Object type asked for (Sprite, Texture, AudioClip, Material ...) is a blank
 //     object named after the asset: made by the factory registered for its type (or a base
 //     type) with RegisterBlank, else by the type's parameterless constructor (any access).
@@ -279,8 +282,9 @@ namespace UnityEngine
         }
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
-        // children named after them, and its SpriteAtlas fields with blank atlases (not again for
-        // a script of a class already filled above it).
+        // children named after them, or with a placeholder prefab when the field of a game script
+        // type is named as one, and its SpriteAtlas fields with blank atlases (not again for a
+        // script of a class already filled above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
@@ -293,7 +297,10 @@ namespace UnityEngine
             {
                 if (f.GetValue(c) != null) continue;
                 Type ft = f.FieldType;
-                if (ft == typeof(GameObject))
+                if (typeof(MonoBehaviour).IsAssignableFrom(ft) && ft.Assembly != typeof(Component).Assembly && !ft.IsAbstract
+                    && f.Name.IndexOf("prefab", StringComparison.OrdinalIgnoreCase) >= 0)
+                    f.SetValue(c, Placeholder(f.Name).GetComponent(ft));
+                else if (ft == typeof(GameObject))
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject);
                 else if (typeof(Component).IsAssignableFrom(ft))
                 {
