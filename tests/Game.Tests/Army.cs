@@ -194,4 +194,28 @@ public static class Army
         }
         return City.OpenBuilding<UI_Tech>(Gameplay.BuildManager.Singleton.GetOneBuild(5));
     }
+
+    /// <summary>
+    /// The workshop's window opened from the workshop in the city; its prefab as the editor sets
+    /// it: the machines' carousel, the material the shown machine is drawn with, the machine
+    /// card the list is made of, and the level marks of the six skills of the building dialog.
+    /// </summary>
+    public static UI_Machine OpenWorkshop()
+    {
+        GameObject prefab = Prefab("machine/UI_Machine");
+        Carousel(prefab.transform, "root/bg/ParentUI_Operation/ParentUI_MachineList/Scroll/Viewport/MachineItemParent");
+        UI_Machine workshop = prefab.GetComponent<UI_Machine>();
+        workshop.heroShowMat = new Material(Shader.Find("HeroShow"));
+        workshop.ChildObj.GetComponent<MachineItem>();
+        UI_CreateMachinePanel create = Prefab("machine/UI_CreateMachinePanel").GetComponent<UI_CreateMachinePanel>();
+        if (create.SkillLvArray.Length == 0)
+        {
+            create.SkillLvArray = new TMPro.TextMeshProUGUI[6];
+            for (int i = 0; i < 6; i++)
+            {
+                create.SkillLvArray[i] = create.transform.Find("root/bg/skill/skill/skill" + (i + 1) + "/lv").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            }
+        }
+        return City.OpenBuilding<UI_Machine>(Gameplay.BuildManager.Singleton.GetOneBuild(6));
+    }
 }
