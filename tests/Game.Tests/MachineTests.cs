@@ -24,6 +24,9 @@ public class MachineTests
         });
         UI_Machine workshop = Army.OpenWorkshop();
         Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
+        // The game forgets no machine once the player has it: the ram is never built in a test.
+        Assert.Equal(0, XSingleton<HeroManager>.Singleton.GetMachineData(501).haveHero);
+        Play.Click(machine, "ParentUI_MachineList/Scroll/Viewport/MachineItemParent/501/OnClick");
         Assert.Equal("Ram Lv.1", Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
         Assert.True(machine.Find("BuildBtn").gameObject.activeSelf);
 
@@ -45,5 +48,35 @@ public class MachineTests
         City.CloseWindows();
         Army.Push(role => role.Queue.Add(5, new DiffCityQueue { State = WorkQueueStateEnum.StateEmpty, Buildid = 0, Starttime = 0, Finishtime = 0 }),
             () => XSingleton<BuildManager>.Singleton.GetCityQueueToCacheByKey(5).id == 0);
+    }
+
+    [Fact]
+    public void DiamondsFinishAMachineInTheWorkshopAtOnce()
+    {
+        City.Enter();
+        Army.Push(role => role.Queue.Add(5, new DiffCityQueue { State = 2, Buildid = 502, Starttime = City.Now, Finishtime = City.Now + 54 }),
+            () => XSingleton<BuildManager>.Singleton.GetCityQueueToCacheByKey(5).id == 502);
+        Army.Reply("CSpeedUpMachine", role =>
+        {
+            role.Queue.Add(5, new DiffCityQueue { State = WorkQueueStateEnum.StateEmpty, Buildid = 0, Starttime = 0, Finishtime = 0 });
+            role.Machines.Add(502, new DiffMachine { Machineid = 502, Machinelv = 1, Endurance = 100, Team = 10 });
+            role.Resource.Add(107, 99);
+        });
+        UI_Machine workshop = Army.OpenWorkshop();
+        Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
+        Assert.Equal("Catapult Lv.1", Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
+        Play.Until(() => Text(machine, "DiaNum") == "1");
+        Play.Click(machine, "BuildBtnParent/CompletionBtn");
+
+        Play.Until(() => machine.Find("PartsBtn").gameObject.activeSelf);
+        CSpeedUpMachine sent = Play.Server.Last<CSpeedUpMachine>();
+        Assert.Equal((502, 1), (sent.Machineid, sent.Diamond));
+        Assert.Equal(1, XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero);
+        Assert.Equal("100", Text(machine, "DurabilityParent/DurabilityNumStr"));
+        Assert.False(machine.Find("BuildBtnParent").gameObject.activeSelf);
+
+        Play.Server.Script("CSpeedUpMachine", null);
+        City.CloseWindows();
+        Army.Push(role => role.Resource.Add(107, 100), () => XSingleton<LoginManager>.Singleton.resource[107] == 100);
     }
 }
