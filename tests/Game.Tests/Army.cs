@@ -218,4 +218,40 @@ public static class Army
         }
         return City.OpenBuilding<UI_Machine>(Gameplay.BuildManager.Singleton.GetOneBuild(6));
     }
+
+    /// <summary>
+    /// The reform dialog's prefab as the editor sets it: each of the five values a reform changes
+    /// has its bar, its value, its change with an arrow up or down, the value it would come to
+    /// and its effect's place.
+    /// </summary>
+    public static void ReformDialog()
+    {
+        UI_ReformMachinePanel reform = Prefab("machine/UI_ReformMachinePanel").GetComponent<UI_ReformMachinePanel>();
+        if (reform.ValueBarArray.Length > 0)
+        {
+            return;
+        }
+        reform.ValueBarArray = new UnityEngine.UI.Image[5];
+        reform.LastValueArray = new TMPro.TextMeshProUGUI[5];
+        reform.SpareParentArray = new GameObject[5];
+        reform.SpareValueArray = new TMPro.TextMeshProUGUI[5];
+        reform.EndSpareChangeArray = new TMPro.TextMeshProUGUI[5];
+        reform.JianTouArray = new UnityEngine.UI.Image[5];
+        reform.ValueUp = new UnityEngine.UI.Image[5];
+        reform.ValueDown = new UnityEngine.UI.Image[5];
+        reform.EffectParent = new GameObject[5];
+        for (int i = 0; i < 5; i++)
+        {
+            Transform value = reform.transform.Find("root/values/value" + i);
+            reform.ValueBarArray[i] = value.Find("bar").gameObject.AddComponent<UnityEngine.UI.Image>();
+            reform.LastValueArray[i] = value.Find("last").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            reform.SpareParentArray[i] = value.Find("change").gameObject;
+            reform.SpareValueArray[i] = value.Find("change/value").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            reform.ValueUp[i] = value.Find("change/up").gameObject.AddComponent<UnityEngine.UI.Image>();
+            reform.ValueDown[i] = value.Find("change/down").gameObject.AddComponent<UnityEngine.UI.Image>();
+            reform.JianTouArray[i] = value.Find("arrow").gameObject.AddComponent<UnityEngine.UI.Image>();
+            reform.EndSpareChangeArray[i] = value.Find("end").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            reform.EffectParent[i] = value.Find("effect").gameObject;
+        }
+    }
 }

@@ -68,15 +68,123 @@ public class MachineTests
         Play.Until(() => Text(machine, "DiaNum") == "1");
         Play.Click(machine, "BuildBtnParent/CompletionBtn");
 
-        Play.Until(() => machine.Find("PartsBtn").gameObject.activeSelf);
+        Play.Until(() => !machine.Find("BuildBtnParent").gameObject.activeSelf);
         CSpeedUpMachine sent = Play.Server.Last<CSpeedUpMachine>();
         Assert.Equal((502, 1), (sent.Machineid, sent.Diamond));
         Assert.Equal(1, XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero);
         Assert.Equal("100", Text(machine, "DurabilityParent/DurabilityNumStr"));
-        Assert.False(machine.Find("BuildBtnParent").gameObject.activeSelf);
+        Assert.True(machine.Find("PartsBtn").gameObject.activeSelf);
 
         Play.Server.Script("CSpeedUpMachine", null);
         City.CloseWindows();
         Army.Push(role => role.Resource.Add(107, 100), () => XSingleton<LoginManager>.Singleton.resource[107] == 100);
+    }
+
+    /// <summary>
+    /// The catapult built, its five reformed values at 10, and its reform dialog opened from the
+    /// workshop.
+    /// </summary>
+    static UI_ReformMachinePanel OpenReform()
+    {
+        Army.Push(role =>
+        {
+            DiffMachine catapult = new DiffMachine { Machineid = 502, Machinelv = 1, Endurance = 100, Team = 10 };
+            for (int value = 1; value <= 5; value++)
+            {
+                catapult.Change.Add(value, 10);
+                catapult.SpareChangeRm.Add(value, 0);
+            }
+            role.Machines.Add(502, catapult);
+        }, () => XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero == 1 && XSingleton<HeroManager>.Singleton.GetMachineData(502).change[1] == 10);
+        Army.ReformDialog();
+        UI_Machine workshop = Army.OpenWorkshop();
+        Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
+        Assert.Equal("Catapult Lv.1", Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
+        Play.Click(machine, "ReformBtn");
+        Play.Until(() => Play.Shown<UI_ReformMachinePanel>() != null);
+        UI_ReformMachinePanel reform = Play.Shown<UI_ReformMachinePanel>();
+        Assert.Equal("10", reform.LastValueArray[0].text);
+        Assert.True(reform.ReformBtnParent.activeSelf);
+        return reform;
+    }
+
+    /// <summary>
+    /// The server's answer to a reform: the changes it offers to the first two values.
+    /// </summary>
+    static void ReformOffers()
+    {
+        Army.Reply("CMachineReform", role =>
+        {
+            DiffMachine offer = new DiffMachine();
+            offer.SpareChange.Add(1, 3);
+            offer.SpareChange.Add(2, -1);
+            role.Machines.Add(502, offer);
+        });
+    }
+
+    [Fact]
+    public void AMachinesReformOfferedAndSavedTakesItsNewValues()
+    {
+        City.Enter();
+        ReformOffers();
+        Army.Reply("CReformSave", role =>
+        {
+            DiffMachine saved = new DiffMachine();
+            saved.Change.Add(1, 13);
+            saved.Change.Add(2, 9);
+            saved.SpareChangeRm.Add(1, 0);
+            saved.SpareChangeRm.Add(2, 0);
+            role.Machines.Add(502, saved);
+        });
+        UI_ReformMachinePanel reform = OpenReform();
+        Play.Click(reform.ReformOnce.gameObject);
+
+        Play.Until(() => reform.SaveBtnParent.activeSelf);
+        CMachineReform sent = Play.Server.Last<CMachineReform>();
+        Assert.Equal((502, 1, 106), (sent.Machineid, sent.Count, sent.ResourcesType));
+        Assert.Equal("3", reform.SpareValueArray[0].text);
+        Assert.Equal("13", reform.EndSpareChangeArray[0].text);
+        Assert.True(reform.ValueUp[0].gameObject.activeSelf);
+        Assert.True(reform.ValueDown[1].gameObject.activeSelf);
+        Play.Click(reform.SaveBtn.gameObject);
+
+        Play.Until(() => reform.ReformBtnParent.activeSelf);
+        Assert.Equal(502, Play.Server.Last<CReformSave>().Machineid);
+        Assert.Equal("13", reform.LastValueArray[0].text);
+        Assert.Equal("9", reform.LastValueArray[1].text);
+
+        Play.Server.Script("CMachineReform", null);
+        Play.Server.Script("CReformSave", null);
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
+    }
+
+    [Fact]
+    public void AMachinesReformOfferedAndAbandonedKeepsItsValues()
+    {
+        City.Enter();
+        ReformOffers();
+        Army.Reply("CReformAbandon", role =>
+        {
+            DiffMachine abandoned = new DiffMachine();
+            abandoned.SpareChangeRm.Add(1, 0);
+            abandoned.SpareChangeRm.Add(2, 0);
+            role.Machines.Add(502, abandoned);
+        });
+        UI_ReformMachinePanel reform = OpenReform();
+        Play.Click(reform.ReformOnce.gameObject);
+        Play.Until(() => reform.SaveBtnParent.activeSelf);
+        Play.Click(reform.NotSaveBtn.gameObject);
+
+        Play.Until(() => reform.ReformBtnParent.activeSelf);
+        Assert.Equal(502, Play.Server.Last<CReformAbandon>().Machineid);
+        Assert.Equal("10", reform.LastValueArray[0].text);
+        Assert.Equal("10", reform.LastValueArray[1].text);
+        Assert.False(reform.SpareParentArray[0].activeSelf);
+
+        Play.Server.Script("CMachineReform", null);
+        Play.Server.Script("CReformAbandon", null);
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
     }
 }
