@@ -254,4 +254,35 @@ public static class Army
             reform.EffectParent[i] = value.Find("effect").gameObject;
         }
     }
+
+    /// <summary>
+    /// The parts dialog's prefab as the editor sets it: the machine's two part slots on the left,
+    /// each with its name and what it gives, and the list of parts on the right, a row of five
+    /// item cells.
+    /// </summary>
+    public static void PartsDialog()
+    {
+        UI_PartMachinePanel parts = Prefab("machine/UI_PartMachinePanel").GetComponent<UI_PartMachinePanel>();
+        if (parts.LeftPartItemCtrlArray.Length > 0)
+        {
+            return;
+        }
+        parts.LeftPartItemCtrlArray = new LeftPartItemCtrl[2];
+        parts.LeftPartInfoName = new TMPro.TextMeshProUGUI[2];
+        parts.LeftPartInfoStr = new TMPro.TextMeshProUGUI[2];
+        for (int i = 0; i < 2; i++)
+        {
+            Transform slot = parts.transform.Find("root/left/slot" + i);
+            parts.LeftPartItemCtrlArray[i] = slot.gameObject.AddComponent<LeftPartItemCtrl>();
+            parts.LeftPartInfoName[i] = slot.Find("name").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            parts.LeftPartInfoStr[i] = slot.Find("info").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+        }
+        Transform content = parts.mLoopListView.transform.Find("content");
+        parts.mLoopListView.GetComponent<UnityEngine.UI.ScrollRect>().content = (RectTransform)content;
+        for (int i = 0; i < 5; i++)
+        {
+            content.Find("Right_PartBar/item" + i).gameObject.AddComponent<UI_Item>();
+        }
+        content.Find("Right_PartBar").gameObject.AddComponent<SuperScrollView.ListItem15>();
+    }
 }

@@ -187,4 +187,48 @@ public class MachineTests
         XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
         City.CloseWindows();
     }
+
+    [Fact]
+    public void APartChosenForASlotOfTheMachineIsFittedAfterTheConfirmation()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.Machines.Add(502, new DiffMachine { Machineid = 502, Machinelv = 1, Endurance = 100, Team = 10 });
+            role.Parts.Add(80001, 2);
+        }, () => XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero == 1 && XSingleton<BagManager>.Singleton.part.ContainsKey(80001));
+        Army.Reply("CMachineAssembling", role =>
+        {
+            DiffMachine fitted = new DiffMachine();
+            fitted.Groove.Add(1, 80001);
+            fitted.Durable.Add(1, 50);
+            role.Machines.Add(502, fitted);
+            role.Parts.Add(80001, 1);
+        });
+        Army.PartsDialog();
+        UI_Machine workshop = Army.OpenWorkshop();
+        Play.Click(workshop, "root/bg/ParentUI_Operation/PartsBtn");
+        Play.Until(() => Play.Shown<UI_PartMachinePanel>() != null);
+        UI_PartMachinePanel parts = Play.Shown<UI_PartMachinePanel>();
+        Assert.Equal("Empty", parts.LeftPartInfoName[1].text);
+        Play.Until(() => parts.TargetPartName.text == "Gear");
+        Assert.Equal("Attack + 10", parts.TargetPartInfoStr.text);
+
+        Play.Click(parts.LeftPartItemCtrlArray[0].SelectBtn.gameObject);
+        Play.Click(parts.PartsBtn.gameObject);
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        Assert.Null(Play.Server.Last<CMachineAssembling>());
+        Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+
+        Play.Until(() => parts.LeftPartInfoName[0].text == "1、Gear");
+        CMachineAssembling sent = Play.Server.Last<CMachineAssembling>();
+        Assert.Equal((502, 80001, 1), (sent.Machineid, sent.Partsid, sent.Grooveid));
+        Assert.Equal("Attack + 10", parts.LeftPartInfoStr[0].text);
+
+        Play.Server.Script("CMachineAssembling", null);
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
+        // The game takes no part off a machine: the fitted gear stays for the rest of the run.
+        Army.Push(role => role.PartsRm.Add(80001, 0), () => !XSingleton<BagManager>.Singleton.part.ContainsKey(80001));
+    }
 }
