@@ -210,7 +210,7 @@ public class MachineTests
         Play.Click(workshop, "root/bg/ParentUI_Operation/PartsBtn");
         Play.Until(() => Play.Shown<UI_PartMachinePanel>() != null);
         UI_PartMachinePanel parts = Play.Shown<UI_PartMachinePanel>();
-        Assert.Equal("Empty", parts.LeftPartInfoName[1].text);
+        Assert.Equal("Empty", parts.LeftPartInfoName[0].text);
         Play.Until(() => parts.TargetPartName.text == "Gear");
         Assert.Equal("Attack + 10", parts.TargetPartInfoStr.text);
 
