@@ -285,4 +285,36 @@ public static class Army
         }
         content.Find("Right_PartBar").gameObject.AddComponent<SuperScrollView.ListItem15>();
     }
+
+    /// <summary>
+    /// The machine's information dialog's prefab as the editor sets it: its ten values, each with
+    /// what parts and reforms add and an icon that tells the value, and its skills with their
+    /// levels.
+    /// </summary>
+    public static void MachineInfoDialog()
+    {
+        UI_MachineInfoPanel info = Prefab("machine/UI_MachineInfoPanel").GetComponent<UI_MachineInfoPanel>();
+        if (info.RightDownInfoTextArray.Length > 0)
+        {
+            return;
+        }
+        info.RightDownInfoTextArray = new TMPro.TextMeshProUGUI[10];
+        info.AdditionStrArray = new TMPro.TextMeshProUGUI[10];
+        info.ClickIconAttrTips = new UnityEngine.UI.Image[10];
+        for (int i = 0; i < 10; i++)
+        {
+            Transform value = info.transform.Find("root/values/value" + i);
+            info.RightDownInfoTextArray[i] = value.Find("value").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            info.AdditionStrArray[i] = value.Find("add").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            info.ClickIconAttrTips[i] = value.Find("icon").gameObject.AddComponent<UnityEngine.UI.Image>();
+        }
+        info.SkillItemArray = new UnityEngine.UI.Image[6];
+        info.SkillLvArray = new TMPro.TextMeshProUGUI[6];
+        for (int i = 0; i < 6; i++)
+        {
+            Transform skill = info.transform.Find("root/skills/skill" + i);
+            info.SkillItemArray[i] = skill.gameObject.AddComponent<UnityEngine.UI.Image>();
+            info.SkillLvArray[i] = skill.Find("lv").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+        }
+    }
 }

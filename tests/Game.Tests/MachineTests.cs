@@ -95,7 +95,7 @@ public class MachineTests
                 catapult.SpareChangeRm.Add(value, 0);
             }
             role.Machines.Add(502, catapult);
-        }, () => XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero == 1 && XSingleton<HeroManager>.Singleton.GetMachineData(502).change[1] == 10);
+        }, () => XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero == 1 && XSingleton<HeroManager>.Singleton.GetMachineData(502).change.TryGetValue(1, out int first) && first == 10);
         Army.ReformDialog();
         UI_Machine workshop = Army.OpenWorkshop();
         Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
@@ -230,5 +230,74 @@ public class MachineTests
         City.CloseWindows();
         // The game takes no part off a machine: the fitted gear stays for the rest of the run.
         Army.Push(role => role.PartsRm.Add(80001, 0), () => !XSingleton<BagManager>.Singleton.part.ContainsKey(80001));
+    }
+
+    [Fact]
+    public void AMachinesInformationShowsItsValuesWithWhatItsReformAdds()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            DiffMachine catapult = new DiffMachine { Machineid = 502, Machinelv = 1, Endurance = 100, Team = 10 };
+            catapult.Change.Add(HeroAttType.moreDef, 10);
+            role.Machines.Add(502, catapult);
+        }, () => XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero == 1 && XSingleton<HeroManager>.Singleton.GetMachineData(502).change.ContainsKey(HeroAttType.moreDef));
+        Army.MachineInfoDialog();
+        UI_Machine workshop = Army.OpenWorkshop();
+        Play.Click(workshop, "root/bg/ParentUI_Operation/CareBtn");
+        Play.Until(() => Play.Shown<UI_MachineInfoPanel>() != null);
+        UI_MachineInfoPanel info = Play.Shown<UI_MachineInfoPanel>();
+
+        Assert.Equal("A catapult that throws stones", info.MachineDes.text);
+        Assert.Equal(new[] { "33", "11", "110" }, new[] { info.RightDownInfoTextArray[0].text, info.RightDownInfoTextArray[1].text, info.RightDownInfoTextArray[2].text });
+        Assert.Equal("+10", info.AdditionStrArray[1].text);
+
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            DiffMachine catapult = new DiffMachine();
+            catapult.ChangeRm.Add(HeroAttType.moreDef, 0);
+            role.Machines.Add(502, catapult);
+        }, () => !XSingleton<HeroManager>.Singleton.GetMachineData(502).change.ContainsKey(HeroAttType.moreDef));
+    }
+
+    [Fact]
+    public void ABrokenMachineIsRepairedInTheWorkshopThroughTheMachineQueue()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.Machines.Add(502, new DiffMachine { Machineid = 502, Machinelv = 1, Endurance = 0, Team = 10 });
+            role.Prop.Add(70001, 1);
+        }, () => XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero == 1 && XSingleton<HeroManager>.Singleton.GetMachineData(502).endurance == 0 && CodeHelper.GetPropNumByID(70001) == 1);
+        Army.Reply("CCreateMachine", role =>
+        {
+            role.Queue.Add(5, new DiffCityQueue { State = 2, Buildid = 502, Starttime = City.Now, Finishtime = City.Now + 60 });
+            role.PropRm.Add(70001, 0);
+        });
+        UI_Machine workshop = Army.OpenWorkshop();
+        Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
+        Assert.Equal("Catapult Lv.1", Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
+        Assert.Equal("Repair", Text(machine, "BuildBtn/Text"));
+        Assert.False(machine.Find("PartsBtn").gameObject.activeSelf);
+
+        Play.Click(machine, "BuildBtn");
+        Play.Until(() => Play.Shown<UI_CreateMachinePanel>() != null);
+        UI_CreateMachinePanel repair = Play.Shown<UI_CreateMachinePanel>();
+        Assert.Equal("Repair", Text(repair, "root/bg/Right/BuildBtn/Text"));
+        Play.Click(repair, "root/bg/Right/BuildBtn");
+
+        Play.Until(() => machine.Find("DistanceTime").gameObject.activeSelf);
+        Assert.Equal(502, Play.Server.Last<CCreateMachine>().Machineid);
+        Assert.False(machine.Find("BuildBtn").gameObject.activeSelf);
+
+        Play.Server.Script("CCreateMachine", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.Queue.Add(5, new DiffCityQueue { State = WorkQueueStateEnum.StateEmpty, Buildid = 0, Starttime = 0, Finishtime = 0 });
+            role.Machines.Add(502, new DiffMachine { Endurance = 100 });
+        }, () => XSingleton<BuildManager>.Singleton.GetCityQueueToCacheByKey(5).id == 0 && XSingleton<HeroManager>.Singleton.GetMachineData(502).endurance == 100);
     }
 }
