@@ -38,14 +38,12 @@ public static class Army
 
     /// <summary>
     /// The hero window opened with the city UI's hero button; its prefabs as the editor sets them:
-    /// the heroes' carousel, the material the shown hero is drawn with, and the talent tree
-    /// carrying its card.
+    /// the heroes' carousel, and the talent tree carrying its card.
     /// </summary>
     public static UI_HeroInfo OpenHeroes()
     {
         GameObject prefab = Prefab("hero/UI_HeroInfo");
         Carousel(prefab.transform, "root/herocard/Scroll/Viewport/ItemParent");
-        prefab.GetComponent<UI_HeroInfo>().heroShowMat = new Material(Shader.Find("HeroShow"));
         Prefab("hero/talent1").GetComponent<TalentCard>();
         Play.CityButton(UI_CityBtn.CityBtn.Hero);
         Play.Until(() => Play.Shown<UI_HeroInfo>() != null, 100);
@@ -197,15 +195,14 @@ public static class Army
 
     /// <summary>
     /// The workshop's window opened from the workshop in the city; its prefab as the editor sets
-    /// it: the machines' carousel, the material the shown machine is drawn with, the machine
-    /// card the list is made of, and the level marks of the six skills of the building dialog.
+    /// it: the machines' carousel, the machine card the list is made of, and the level marks of
+    /// the six skills of the building dialog.
     /// </summary>
     public static UI_Machine OpenWorkshop()
     {
         GameObject prefab = Prefab("machine/UI_Machine");
         Carousel(prefab.transform, "root/bg/ParentUI_Operation/ParentUI_MachineList/Scroll/Viewport/MachineItemParent");
         UI_Machine workshop = prefab.GetComponent<UI_Machine>();
-        workshop.heroShowMat = new Material(Shader.Find("HeroShow"));
         workshop.ChildObj.GetComponent<MachineItem>();
         UI_CreateMachinePanel create = Prefab("machine/UI_CreateMachinePanel").GetComponent<UI_CreateMachinePanel>();
         if (create.SkillLvArray.Length == 0)
