@@ -14,7 +14,14 @@ public static class Army
     /// </summary>
     public static GameObject Prefab(string window)
     {
-        string url = CodeHelper.pUIWindowPath + window + ".prefab";
+        return PrefabAt(CodeHelper.pUIWindowPath + window + ".prefab");
+    }
+
+    /// <summary>
+    /// The loaded prefab at this path.
+    /// </summary>
+    public static GameObject PrefabAt(string url)
+    {
         if (LoadManager.GetResource(url.ToLower()) == null)
         {
             Util.LoadOneResource(url, null);
@@ -313,5 +320,26 @@ public static class Army
             info.SkillItemArray[i] = skill.gameObject.AddComponent<UnityEngine.UI.Image>();
             info.SkillLvArray[i] = skill.Find("lv").gameObject.AddComponent<TMPro.TextMeshProUGUI>();
         }
+    }
+
+    /// <summary>
+    /// The team window opened with the city UI's team button; the team area's prefab as the
+    /// editor sets it: the badges that show the soldiers of the nine places of a team, the
+    /// player's and an enemy's.
+    /// </summary>
+    public static UI_Team OpenTeams()
+    {
+        GameObject menus = PrefabAt(CodeHelper.pTeamPath + "TeamMenuParent.prefab");
+        if (menus.transform.Find("My").GetComponentsInChildren<TeamMenu>().Length == 0)
+        {
+            for (int i = 0; i < 9; i++)
+            {
+                menus.transform.Find("My/menu" + i).gameObject.AddComponent<TeamMenu>();
+                menus.transform.Find("Enemy/menu" + i).gameObject.AddComponent<TeamMenu>();
+            }
+        }
+        Play.CityButton(UI_CityBtn.CityBtn.Team);
+        Play.Until(() => Play.Shown<UI_Team>() != null);
+        return Play.Shown<UI_Team>();
     }
 }
