@@ -276,4 +276,26 @@ public class ArmyTests
         Play.Server.Script("CSynthesisProp", null);
         City.CloseWindows();
     }
+
+    [Fact]
+    public void AHerosBiographyTellsItsStorySoFarAndTakesUpItsFirstChapter()
+    {
+        City.Enter();
+        UI_HeroInfo heroes = Army.OpenHeroes();
+        Play.Click(heroes, "root/property/biobtn");
+        Play.Until(() => Play.Shown<UI_HeroBiography>() != null);
+        UI_HeroBiography biography = Play.Shown<UI_HeroBiography>();
+        Transform content = biography.transform.Find("root/bg/content");
+        Play.Until(() => biography.GetComponentsInChildren<SuperScrollView.ListBiographyItem>().Length == 1);
+        Assert.Equal("Bran grew up by the sea.", biography.GetComponentInChildren<SuperScrollView.ListBiographyItem>().transform.Find("content").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal("Not started", content.Find("pagename").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.True(content.Find("pickup").gameObject.activeSelf);
+        Assert.False(content.Find("quit").gameObject.activeSelf);
+
+        Play.Click(content.Find("pickup").gameObject);
+        Play.Until(() => Play.Server.Last<CAcceptQuest>() != null);
+        Assert.Equal(101, Play.Server.Last<CAcceptQuest>().Heroid);
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.CloseWindows();
+    }
 }
