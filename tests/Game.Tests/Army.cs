@@ -342,4 +342,18 @@ public static class Army
         Play.Until(() => Play.Shown<UI_Team>() != null);
         return Play.Shown<UI_Team>();
     }
+
+    /// <summary>
+    /// The quick recruit dialog's prefab as the editor sets it: the places of the two resources a
+    /// recruit costs.
+    /// </summary>
+    public static void QuickRecruitDialog()
+    {
+        UI_QuickRecruit recruit = PrefabAt("Assets/ori_make/panels/map/UI_QuickRecruit.prefab").GetComponent<UI_QuickRecruit>();
+        if (recruit.m_Res.Count == 0)
+        {
+            recruit.m_Res.Add(recruit.transform.Find("root/res/res0").gameObject);
+            recruit.m_Res.Add(recruit.transform.Find("root/res/res1").gameObject);
+        }
+    }
 }

@@ -169,4 +169,47 @@ public class SoldierTests
             role.PropRm.Add(60103, 0);
         }, () => CodeHelper.GetPropNumByID(60103) == 0);
     }
+
+    [Fact]
+    public void AHeroShortOfSoldiersInTheMarchWindowRecruitsThemAtOnce()
+    {
+        World.ScriptContent(World.Monster("97_98", 50001));
+        Army.Reply("CRecruitSoldier", role => role.Soldier.Add(1, new DiffSoldier { Free = 12 }));
+        try
+        {
+            Army.QuickRecruitDialog();
+            World.Enter();
+            World.TeamOne(true);
+            Army.Push(role => role.Soldier.Add(1, new DiffSoldier { Free = 10 }), () => XSingleton<BarrackManager>.Singleton.SoldierMapSave[1].Free == 10);
+            World.GoTo(97, 98);
+            Play.Click(World.Tip<MonsterLoadHandler>().iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_TeamReady>() != null);
+            UI_TeamReady ready = Play.Shown<UI_TeamReady>();
+            Play.Frames(1);
+            // Hero 101 leads up to 50 and only 10 footmen are free: quick recruit is offered.
+            Assert.Equal("10/50", Text(ready.m_hero[0].transform, "soldierNum"));
+            Transform quick = ready.m_hero[0].transform.Find("quickSoilder");
+            Assert.True(quick.gameObject.activeSelf);
+            Play.Click(quick.gameObject);
+            Play.Until(() => Play.Shown<UI_QuickRecruit>() != null);
+            UI_QuickRecruit recruit = Play.Shown<UI_QuickRecruit>();
+            Assert.Equal("10/200", recruit.m_ContentStrNum.text);
+            Play.Click(recruit.m_SliderAddBtn);
+            Assert.Equal("2", recruit.m_RecruitNum.text);
+            Play.Click(recruit.m_RecruitBtn);
+
+            Play.Until(() => Text(ready.m_hero[0].transform, "soldierNum") == "12/50");
+            CRecruitSoldier sent = Play.Server.Last<CRecruitSoldier>();
+            Assert.Equal((1005, 2), (sent.Buildid, sent.Count));
+            Assert.Null(Play.Shown<UI_QuickRecruit>());
+        }
+        finally
+        {
+            Play.Server.Script("CRecruitSoldier", null);
+            XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+            Army.Push(role => role.Soldier.Add(1, new DiffSoldier { Free = 100 }), () => XSingleton<BarrackManager>.Singleton.SoldierMapSave[1].Free == 100);
+            World.TeamOne(false);
+            World.Reset();
+        }
+    }
 }
