@@ -356,4 +356,28 @@ public static class Army
             recruit.m_Res.Add(recruit.transform.Find("root/res/res1").gameObject);
         }
     }
+
+    /// <summary>
+    /// The soldier setting dialog's and the recruit-all tip's prefabs as the editor sets them: the
+    /// free soldiers of the five kinds, the cards of a team's five heroes, and the places of the
+    /// two resources a recruit costs.
+    /// </summary>
+    public static void RecruitAllDialogs()
+    {
+        UI_TeamSoldierSetting setting = PrefabAt("Assets/ori_make/panels/map/UI_TeamSoldierSetting.prefab").GetComponent<UI_TeamSoldierSetting>();
+        if (setting.m_FreeTroops.Count == 0)
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                setting.m_FreeTroops.Add(setting.transform.Find("root/free/free" + i).gameObject.AddComponent<TMPro.TextMeshProUGUI>());
+                setting.m_TeamHeros.Add(setting.transform.Find("root/heros/hero" + i).gameObject);
+            }
+        }
+        UI_OneRecruitTip tip = PrefabAt("Assets/ori_make/panels/map/UI_OneRecruitTip.prefab").GetComponent<UI_OneRecruitTip>();
+        if (tip.m_ResUI.Count == 0)
+        {
+            tip.m_ResUI.Add(tip.transform.Find("root/res/res0").gameObject);
+            tip.m_ResUI.Add(tip.transform.Find("root/res/res1").gameObject);
+        }
+    }
 }

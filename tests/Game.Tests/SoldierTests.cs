@@ -212,4 +212,45 @@ public class SoldierTests
             World.Reset();
         }
     }
+
+    [Fact]
+    public void RecruitingAllATeamLacksFromTheMarchWindowsSoldierSettingFillsItUp()
+    {
+        World.ScriptContent(World.Monster("97_98", 50001));
+        Army.Reply("CRecruitAll", role => role.Soldier.Add(1, new DiffSoldier { Free = 50 }));
+        try
+        {
+            Army.RecruitAllDialogs();
+            World.Enter();
+            World.TeamOne(true);
+            Army.Push(role => role.Soldier.Add(1, new DiffSoldier { Free = 10 }), () => XSingleton<BarrackManager>.Singleton.SoldierMapSave[1].Free == 10);
+            World.GoTo(97, 98);
+            Play.Click(World.Tip<MonsterLoadHandler>().iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_TeamReady>() != null);
+            Play.Frames(1);
+            Play.Click(Play.Shown<UI_TeamReady>().m_forceAllocation);
+            Play.Until(() => Play.Shown<UI_TeamSoldierSetting>() != null);
+            UI_TeamSoldierSetting setting = Play.Shown<UI_TeamSoldierSetting>();
+            Assert.Equal("10/10", setting.m_FreeTroops[0].text);
+
+            Play.Click(setting.m_OneRecruitBtn);
+            Play.Until(() => Play.Shown<UI_OneRecruitTip>() != null);
+            UI_OneRecruitTip tip = Play.Shown<UI_OneRecruitTip>();
+            // The 40 footmen the hero lacks cost 10 food and 5 wood each.
+            Assert.Equal("400", Text(tip.m_ResUI[0].transform, "num"));
+            Assert.Equal("200", Text(tip.m_ResUI[1].transform, "num"));
+            Play.Click(tip.m_OKBtn);
+
+            Play.Until(() => Play.Shown<UI_OneRecruitTip>() == null && setting.m_FreeTroops[0].text == "50/50");
+            Assert.Equal(1, Play.Server.Last<CRecruitAll>().Armyid);
+        }
+        finally
+        {
+            Play.Server.Script("CRecruitAll", null);
+            XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+            Army.Push(role => role.Soldier.Add(1, new DiffSoldier { Free = 100 }), () => XSingleton<BarrackManager>.Singleton.SoldierMapSave[1].Free == 100);
+            World.TeamOne(false);
+            World.Reset();
+        }
+    }
 }
