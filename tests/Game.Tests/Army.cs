@@ -380,4 +380,22 @@ public static class Army
             tip.m_ResUI.Add(tip.transform.Find("root/res/res1").gameObject);
         }
     }
+
+    /// <summary>
+    /// Until a notice with these words floats up (CodeHelper.SimpleTips).
+    /// </summary>
+    public static void Notice(string words)
+    {
+        Play.Until(() =>
+        {
+            foreach (BubbleWindow notice in Engine.Stage2D.transform.GetComponentsInChildren<BubbleWindow>())
+            {
+                if (notice.gameObject.activeInHierarchy && notice.transform.Find("Text").GetComponent<TMPro.TextMeshProUGUI>().text == words)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }, 100);
+    }
 }
