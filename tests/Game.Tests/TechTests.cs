@@ -19,7 +19,7 @@ public class TechTests
     {
         UI_Tech academy = Army.OpenAcademy();
         UI_TechPage first = academy.transform.Find("classTechItem2").GetComponent<UI_TechPage>();
-        Assert.Equal("0/3", Text(first, "num"));
+        Assert.Equal("0/6", Text(first, "num"));
 
         // The page's button calls OpenTechTree, as set in the prefab.
         first.OpenTechTree();
