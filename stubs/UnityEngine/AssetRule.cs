@@ -280,7 +280,9 @@ namespace UnityEngine
         }
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
-        // children named after them, and its SpriteAtlas fields with blank atlases (not again for a script of a class already filled above it).
+        // children named after them, and its fields of other Object types (art: a Material, a
+        // SpriteAtlas ...) with blank objects (not again for a script of a class already filled
+        // above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
