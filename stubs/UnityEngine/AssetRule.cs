@@ -15,8 +15,9 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider); such a field that is an array or List gets an empty one;
-//     a SpriteAtlas field gets a blank atlas named after the field.
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one; such
+//     a field of another Object type (art the prefab refers to: a Material, a SpriteAtlas ...)
+//     gets a blank object named after the field.
 //     A field of a game script type named as a prefab (its name holds "prefab") refers, as in
 //     the editor, to a prefab: a blank placeholder prefab named after the field, outside the
 //     scene (its script runs only in the copies the game makes of it).
@@ -283,8 +284,9 @@ namespace UnityEngine
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
         // children named after them, or with a placeholder prefab when the field of a game script
-        // type is named as one, and its SpriteAtlas fields with blank atlases (not again for a
-        // script of a class already filled above it).
+        // type is named as one, and its fields of other Object types (art: a Material, a
+        // SpriteAtlas ...) with blank objects (not again for a script of a class already filled
+        // above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
@@ -308,7 +310,7 @@ namespace UnityEngine
                     if (ft.IsAbstract) continue;
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject.GetComponent(ft));
                 }
-                else if (ft == typeof(U2D.SpriteAtlas))
+                else if (typeof(Object).IsAssignableFrom(ft) && !ft.IsAbstract)
                     f.SetValue(c, Blank(ft, f.Name, null));
                 else if (ft.IsArray && IsPart(ft.GetElementType()))
                     f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
