@@ -36,4 +36,31 @@ public class SceneTests
         Assert.Null(XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_Loading"));
         Assert.IsType<CityScene>(Scenes.GetCurrentScene());
     }
+
+    [Fact]
+    public void GoingToTheWorldMapAndBackEachChangeIsCoveredByTheLoadingScreenWithoutTheLogo()
+    {
+        World.Enter();
+        BaseScene city = Scenes.GetCurrentScene().preScene;
+        Assert.IsType<CityScene>(city);
+        Assert.Equal(BaseSimpleInit.NO_INIT, city.initState);
+        Assert.Null(XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_Loading"));
+
+        // Back with the map UI's city button (a UI_MapBtn set to City in the prefab).
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        UI_MapBtn button = UI_Map.Instance().transform.Find("city").GetComponent<UI_MapBtn>();
+        button.mapbtn = MapBtn.City;
+        Play.Frames(1);
+        Play.Click(button.gameObject);
+        UI_Loading loading = (UI_Loading)XSingleton<WindowManager>.Singleton.GetDialogCacheByName("loading/UI_Loading");
+        Assert.True(loading.Active);
+        Assert.False(loading.transform.Find("logo").gameObject.activeSelf);
+        Assert.True(Scenes.IsLocked());
+        Assert.False(Scenes.Back());
+
+        Play.EnterCity();
+        Assert.Same(city, Scenes.GetCurrentScene());
+        Assert.IsType<MapScene>(city.preScene);
+        Assert.False(loading);
+    }
 }
