@@ -10,6 +10,14 @@ using Xunit;
 public static class Army
 {
     /// <summary>
+    /// The text of a label under a window.
+    /// </summary>
+    public static string Text(Component root, string path)
+    {
+        return root.transform.Find(path).GetComponent<TMPro.TextMeshProUGUI>().text;
+    }
+
+    /// <summary>
     /// The loaded prefab of a window (path under the windows' folder, as WindowManager opens it).
     /// </summary>
     public static GameObject Prefab(string window)

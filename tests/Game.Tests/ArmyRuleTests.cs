@@ -11,18 +11,13 @@ using Xunit;
 [Collection("Game")]
 public class ArmyRuleTests
 {
-    static string Text(Component root, string path)
-    {
-        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
-    }
-
     [Fact]
     public void AHeroAtThePlayersLevelIsNotLeveledUpAndTheNoticeSaysWhy()
     {
         City.Enter();
         Army.Push(role => role.HeroMap.Add(101, new DiffHero { Herolv = 3 }), () => XSingleton<HeroManager>.Singleton.GetHeroData(101).curLev == 3);
         UI_HeroInfo heroes = Army.OpenHeroes();
-        Assert.Equal("Lv.3/3", Text(heroes, "root/lvup/lv"));
+        Assert.Equal("Lv.3/3", Army.Text(heroes, "root/lvup/lv"));
         Play.Click(heroes, "root/lvup/upbtn");
         Army.Notice("A hero cannot pass your level.");
         Assert.Null(Play.Shown<UI_HeroUp>());
@@ -39,7 +34,7 @@ public class ArmyRuleTests
         Play.Click(heroes, "root/property/equipbtn");
         Play.Until(() => Play.Shown<UI_HeroEat>() != null);
         UI_HeroEat eat = Play.Shown<UI_HeroEat>();
-        Assert.Equal("0/2", Text(eat, "root/bg/down/40001/Text"));
+        Assert.Equal("0/2", Army.Text(eat, "root/bg/down/40001/Text"));
         Play.Click(eat, "root/bg/training");
         Army.Notice("Not enough items.");
         Assert.Null(Play.Server.Last<CHeroEat>());
@@ -88,13 +83,13 @@ public class ArmyRuleTests
             Play.Click(create.Find("ParentUI_CreateSlider/UI_CreateNumAddBtn").gameObject);
         }
         // Room for 2 more of the 200 the barracks hold.
-        Assert.Equal("2", Text(create, "UI_CreateNumText"));
+        Assert.Equal("2", Army.Text(create, "UI_CreateNumText"));
         City.CloseWindows();
 
         Army.Push(role => role.Soldier.Add(1, new DiffSoldier { Free = 200 }), () => XSingleton<BarrackManager>.Singleton.SoldierMapSave[1].Free == 200);
         barrack = Army.OpenBarracks();
         create = barrack.transform.Find("root/bg/ParentUI_GetSoldier/ParentUI_SoldierCreate");
-        Assert.Equal("The barracks are full.", Text(create, "UI_NotCreateText"));
+        Assert.Equal("The barracks are full.", Army.Text(create, "UI_NotCreateText"));
         Assert.True(create.Find("ParentUI_NotCreateSlider").gameObject.activeSelf);
         Play.Server.ClearRequests();
         Play.Click(create.Find("UI_CreateBtn").gameObject);
@@ -121,7 +116,7 @@ public class ArmyRuleTests
         UI_TechLevelUp levelUp = Play.Shown<UI_TechLevelUp>();
         // The first row is the template the requirement rows are copied from; the queue comes first.
         UI_TechLevelUpItem busy = levelUp.GetComponentsInChildren<UI_TechLevelUpItem>()[1];
-        Assert.Equal("Researching", Text(busy, "tip"));
+        Assert.Equal("Researching", Army.Text(busy, "tip"));
         Assert.True(busy.transform.Find("speedup").gameObject.activeSelf);
 
         Play.Click(levelUp, "root/bg/notmax/down/greenBtn");

@@ -6,24 +6,19 @@ using Xunit;
 [Collection("Game")]
 public class ArmyTests
 {
-    static string Text(Component root, string path)
-    {
-        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
-    }
-
     [Fact]
     public void TheHeroButtonShowsTheHeroesOneByOne()
     {
         City.Enter();
         UI_HeroInfo heroes = Army.OpenHeroes();
 
-        Assert.Equal("Bran", Text(heroes, "root/baseinfo/hname"));
-        Assert.Equal("Lv.1/3", Text(heroes, "root/lvup/lv"));
-        Assert.Equal("0/100", Text(heroes, "root/lvup/levbar/exp"));
+        Assert.Equal("Bran", Army.Text(heroes, "root/baseinfo/hname"));
+        Assert.Equal("Lv.1/3", Army.Text(heroes, "root/lvup/lv"));
+        Assert.Equal("0/100", Army.Text(heroes, "root/lvup/levbar/exp"));
         Assert.Equal(101, XSingleton<HeroManager>.Singleton.m_curHeroID);
 
         Play.Click(heroes, "root/herocard/nextbtn");
-        Play.Until(() => Text(heroes, "root/baseinfo/hname") == "Wren", 100);
+        Play.Until(() => Army.Text(heroes, "root/baseinfo/hname") == "Wren", 100);
         Assert.Equal(102, XSingleton<HeroManager>.Singleton.m_curHeroID);
         City.CloseWindows();
     }
@@ -50,7 +45,7 @@ public class ArmyTests
 
         CHeroUp sent = Play.Server.Last<CHeroUp>();
         Assert.Equal((30001, 2, 101), (sent.Propid, sent.Count, sent.Heroid));
-        Play.Until(() => Text(heroes, "root/lvup/lv") == "Lv.2/3");
+        Play.Until(() => Army.Text(heroes, "root/lvup/lv") == "Lv.2/3");
         Assert.Equal(1, CodeHelper.GetPropNumByID(30001));
 
         Play.Server.Script("CHeroUp", null);
@@ -75,22 +70,22 @@ public class ArmyTests
             role.PropRm.Add(40001, 0);
         });
         UI_HeroInfo heroes = Army.OpenHeroes();
-        Assert.Equal("(Recruit)", Text(heroes, "root/baseinfo/train"));
+        Assert.Equal("(Recruit)", Army.Text(heroes, "root/baseinfo/train"));
 
         Play.Click(heroes, "root/property/equipbtn");
         Play.Until(() => Play.Shown<UI_HeroEat>() != null);
         UI_HeroEat eat = Play.Shown<UI_HeroEat>();
-        Assert.Equal("Recruit", Text(eat, "root/bg/leftlv"));
-        Assert.Equal("Veteran", Text(eat, "root/bg/rightlv"));
-        Assert.Equal("2/2", Text(eat, "root/bg/down/40001/Text"));
+        Assert.Equal("Recruit", Army.Text(eat, "root/bg/leftlv"));
+        Assert.Equal("Veteran", Army.Text(eat, "root/bg/rightlv"));
+        Assert.Equal("2/2", Army.Text(eat, "root/bg/down/40001/Text"));
         Play.Click(eat, "root/bg/training");
 
         Play.Until(() => Play.Shown<UI_TrainUpTip>() != null);
         Assert.Equal(101, Play.Server.Last<CHeroEat>().Heroid);
         UI_TrainUpTip tip = Play.Shown<UI_TrainUpTip>();
-        Assert.Equal("Veteran", Text(tip, "root/info/img1/vv"));
-        Assert.Equal("Attack +10", Text(tip, "root/info/img2/v"));
-        Assert.Equal("(Veteran)", Text(heroes, "root/baseinfo/train"));
+        Assert.Equal("Veteran", Army.Text(tip, "root/info/img1/vv"));
+        Assert.Equal("Attack +10", Army.Text(tip, "root/info/img2/v"));
+        Assert.Equal("(Veteran)", Army.Text(heroes, "root/baseinfo/train"));
 
         Play.Server.Script("CHeroEat", null);
         XSingleton<WindowManager>.Singleton.ForceDestroyAllTopDialog();
@@ -125,7 +120,7 @@ public class ArmyTests
         Play.Click(heroes, "root/property/smartbtn");
         Play.Until(() => Play.Shown<TalentCard>() != null);
         TalentCard card = Play.Shown<TalentCard>();
-        Play.Until(() => Text(card, "talentbg1/Text") == "0/3");
+        Play.Until(() => Army.Text(card, "talentbg1/Text") == "0/3");
         Assert.Equal(1001, Play.Server.Last<CTalent>().Talentid);
         Assert.True(card.transform.Find("talentbg2/lock").gameObject.activeSelf);
 
@@ -141,7 +136,7 @@ public class ArmyTests
         CTalentUp up = Play.Server.Last<CTalentUp>();
         Assert.Equal((101, 1001), (up.Heroid, up.Talentid));
         Assert.Equal("Attack +10", talent.m_newatt.text);
-        Assert.Equal("1/3", Text(card, "talentbg1/Text"));
+        Assert.Equal("1/3", Army.Text(card, "talentbg1/Text"));
         Assert.Equal("4", Play.Shown<Talent>().m_coinnum.text);
 
         Play.Server.Script("CTalent", null);
@@ -174,7 +169,7 @@ public class ArmyTests
         });
         UI_HeroInfo heroes = Army.OpenHeroes();
         Play.Click(heroes, "root/property/smartbtn");
-        Play.Until(() => Play.Shown<TalentCard>() != null && Text(Play.Shown<TalentCard>(), "talentbg1/Text") == "1/3");
+        Play.Until(() => Play.Shown<TalentCard>() != null && Army.Text(Play.Shown<TalentCard>(), "talentbg1/Text") == "1/3");
         Talent talents = Play.Shown<Talent>();
         Assert.True(talents.m_resetbtn.gameObject.activeSelf);
 
@@ -184,7 +179,7 @@ public class ArmyTests
         Assert.Null(Play.Server.Last<CResetHeroTalent>());
         Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
 
-        Play.Until(() => Text(Play.Shown<TalentCard>(), "talentbg1/Text") == "0/3");
+        Play.Until(() => Army.Text(Play.Shown<TalentCard>(), "talentbg1/Text") == "0/3");
         Assert.Equal(101, Play.Server.Last<CResetHeroTalent>().Heroid);
         Assert.Equal("5", talents.m_coinnum.text);
         Assert.False(talents.m_resetbtn.gameObject.activeSelf);
@@ -216,8 +211,8 @@ public class ArmyTests
         Play.Click(Play.Shown<Talent>().m_paytributebtn.gameObject);
         Play.Until(() => Play.Shown<UI_HeroPayTribute>() != null);
         UI_HeroPayTribute tribute = Play.Shown<UI_HeroPayTribute>();
-        Assert.Equal("Wine", Text(tribute.m_item1.transform, "itemname"));
-        Assert.Equal("3", Text(tribute.m_item1.transform, "iconbg/itemnum"));
+        Assert.Equal("Wine", Army.Text(tribute.m_item1.transform, "itemname"));
+        Assert.Equal("3", Army.Text(tribute.m_item1.transform, "iconbg/itemnum"));
 
         Play.Click(tribute.m_sellNumAddBtn.gameObject);
         Play.Click(tribute.m_sellNumAddBtn.gameObject);
@@ -229,7 +224,7 @@ public class ArmyTests
         Play.Until(() => tribute.m_goldnum.text == "20+10");
         CFavorUp sent = Play.Server.Last<CFavorUp>();
         Assert.Equal((101, 50001, 2), (sent.Heroid, sent.Propid, sent.Count));
-        Assert.Equal("1", Text(tribute.m_item1.transform, "iconbg/itemnum"));
+        Assert.Equal("1", Army.Text(tribute.m_item1.transform, "iconbg/itemnum"));
         Assert.Equal("1", tribute.m_useNumTxt.text);
 
         Play.Server.Script("CFavorUp", null);
@@ -261,14 +256,14 @@ public class ArmyTests
         UI_HeroInfo heroes = Army.OpenHeroes();
 
         // A hero that can be summoned comes first, its tokens in full on its bar.
-        Assert.Equal("Ash", Text(heroes, "root/baseinfo/hname"));
-        Assert.Equal("10/10", Text(heroes, "root/lvup/levbar/exp"));
+        Assert.Equal("Ash", Army.Text(heroes, "root/baseinfo/hname"));
+        Assert.Equal("10/10", Army.Text(heroes, "root/lvup/levbar/exp"));
         Assert.True(heroes.transform.Find("root/lvup/summonbtn").gameObject.activeSelf);
         Play.Click(heroes, "root/lvup/summonbtn");
 
-        Play.Until(() => Text(heroes, "root/lvup/lv") == "Lv.1/3");
+        Play.Until(() => Army.Text(heroes, "root/lvup/lv") == "Lv.1/3");
         Assert.Equal(60103, Play.Server.Last<CSynthesisProp>().Propid);
-        Assert.Equal("Ash", Text(heroes, "root/baseinfo/hname"));
+        Assert.Equal("Ash", Army.Text(heroes, "root/baseinfo/hname"));
         Assert.False(heroes.transform.Find("root/lvup/summonbtn").gameObject.activeSelf);
         Assert.Equal(1, XSingleton<HeroManager>.Singleton.GetHeroData(103).haveHero);
         Assert.Null(Play.Shown<UI_GetHero>());

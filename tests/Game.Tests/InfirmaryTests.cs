@@ -7,11 +7,6 @@ using Xunit;
 [Collection("Game")]
 public class InfirmaryTests
 {
-    static string Text(Component root, string path)
-    {
-        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
-    }
-
     /// <summary>
     /// Ten footmen hurt, and the infirmary opened from the city: its cure tab shows them.
     /// </summary>
@@ -21,9 +16,9 @@ public class InfirmaryTests
         City.OpenBuilding<UI_Battalion>(BuildManager.Singleton.GetOneBuild(7));
         UI_BattalionMain cure = Play.Shown<UI_BattalionMain>();
         Play.Until(() => Cards(cure).Length == 1);
-        Assert.Equal("Footmen", Text(Cards(cure)[0], "head/Text"));
-        Assert.Equal("10/10", Text(Cards(cure)[0], "scrollbar/num/Text"));
-        Assert.Equal("10/100", Text(cure, "main/bottom/info/Text"));
+        Assert.Equal("Footmen", Army.Text(Cards(cure)[0], "head/Text"));
+        Assert.Equal("10/10", Army.Text(Cards(cure)[0], "scrollbar/num/Text"));
+        Assert.Equal("10/100", Army.Text(cure, "main/bottom/info/Text"));
         return cure;
     }
 
@@ -66,14 +61,14 @@ public class InfirmaryTests
         {
             Play.Click(card, "scrollbar/deduct");
         }
-        Assert.Equal("5/10", Text(card, "scrollbar/num/Text"));
-        Assert.Equal("10", Text(card, "cost/res1/Text"));
+        Assert.Equal("5/10", Army.Text(card, "scrollbar/num/Text"));
+        Assert.Equal("10", Army.Text(card, "cost/res1/Text"));
         Play.Click(card, "Button");
 
         Play.Until(() => Cards(cure).Length == 1 && Cards(cure)[0] != card);
         CTreatment sent = Play.Server.Last<CTreatment>();
         Assert.Equal((1, 5), (sent.Stype, sent.Count));
-        Assert.Equal("5/5", Text(Cards(cure)[0], "scrollbar/num/Text"));
+        Assert.Equal("5/5", Army.Text(Cards(cure)[0], "scrollbar/num/Text"));
         Assert.Equal(105, XSingleton<BarrackManager>.Singleton.SoldierMapSave[1].Free);
         Leave("CTreatment");
     }

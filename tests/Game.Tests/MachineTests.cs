@@ -7,11 +7,6 @@ using Xunit;
 [Collection("Game")]
 public class MachineTests
 {
-    static string Text(Component root, string path)
-    {
-        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
-    }
-
     [Fact]
     public void AMachineBuiltInTheWorkshopTakesItsPartsAndStartsTheMachineQueue()
     {
@@ -27,15 +22,15 @@ public class MachineTests
         // The game forgets no machine once the player has it: the ram is never built in a test.
         Assert.Equal(0, XSingleton<HeroManager>.Singleton.GetMachineData(501).haveHero);
         Play.Click(machine, "ParentUI_MachineList/Scroll/Viewport/MachineItemParent/501/OnClick");
-        Assert.Equal("Ram Lv.1", Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
+        Assert.Equal("Ram Lv.1", Army.Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
         Assert.True(machine.Find("BuildBtn").gameObject.activeSelf);
 
         Play.Click(machine, "BuildBtn");
         Play.Until(() => Play.Shown<UI_CreateMachinePanel>() != null);
         UI_CreateMachinePanel create = Play.Shown<UI_CreateMachinePanel>();
-        Assert.Equal("Ram", Text(create, "root/bg/Common/MachineName"));
-        Assert.Equal("100", Text(create, "root/bg/Right/up/expend/need1/needNumTxt"));
-        Assert.Equal("1", Text(create, "root/bg/Right/up/expend/need4/color/needNumTxt"));
+        Assert.Equal("Ram", Army.Text(create, "root/bg/Common/MachineName"));
+        Assert.Equal("100", Army.Text(create, "root/bg/Right/up/expend/need1/needNumTxt"));
+        Assert.Equal("1", Army.Text(create, "root/bg/Right/up/expend/need4/color/needNumTxt"));
         Play.Click(create, "root/bg/Right/BuildBtn");
 
         Play.Until(() => machine.Find("DistanceTime").gameObject.activeSelf);
@@ -64,15 +59,15 @@ public class MachineTests
         });
         UI_Machine workshop = Army.OpenWorkshop();
         Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
-        Assert.Equal("Catapult Lv.1", Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
-        Play.Until(() => Text(machine, "DiaNum") == "1");
+        Assert.Equal("Catapult Lv.1", Army.Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
+        Play.Until(() => Army.Text(machine, "DiaNum") == "1");
         Play.Click(machine, "BuildBtnParent/CompletionBtn");
 
         Play.Until(() => !machine.Find("BuildBtnParent").gameObject.activeSelf);
         CSpeedUpMachine sent = Play.Server.Last<CSpeedUpMachine>();
         Assert.Equal((502, 1), (sent.Machineid, sent.Diamond));
         Assert.Equal(1, XSingleton<HeroManager>.Singleton.GetMachineData(502).haveHero);
-        Assert.Equal("100", Text(machine, "DurabilityParent/DurabilityNumStr"));
+        Assert.Equal("100", Army.Text(machine, "DurabilityParent/DurabilityNumStr"));
         Assert.True(machine.Find("PartsBtn").gameObject.activeSelf);
 
         Play.Server.Script("CSpeedUpMachine", null);
@@ -99,7 +94,7 @@ public class MachineTests
         Army.ReformDialog();
         UI_Machine workshop = Army.OpenWorkshop();
         Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
-        Assert.Equal("Catapult Lv.1", Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
+        Assert.Equal("Catapult Lv.1", Army.Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
         Play.Click(machine, "ReformBtn");
         Play.Until(() => Play.Shown<UI_ReformMachinePanel>() != null);
         UI_ReformMachinePanel reform = Play.Shown<UI_ReformMachinePanel>();
@@ -278,14 +273,14 @@ public class MachineTests
         });
         UI_Machine workshop = Army.OpenWorkshop();
         Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
-        Assert.Equal("Catapult Lv.1", Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
-        Assert.Equal("Repair", Text(machine, "BuildBtn/Text"));
+        Assert.Equal("Catapult Lv.1", Army.Text(machine, "NameTitle/titlebg/ShowMachineNameStr"));
+        Assert.Equal("Repair", Army.Text(machine, "BuildBtn/Text"));
         Assert.False(machine.Find("PartsBtn").gameObject.activeSelf);
 
         Play.Click(machine, "BuildBtn");
         Play.Until(() => Play.Shown<UI_CreateMachinePanel>() != null);
         UI_CreateMachinePanel repair = Play.Shown<UI_CreateMachinePanel>();
-        Assert.Equal("Repair", Text(repair, "root/bg/Right/BuildBtn/Text"));
+        Assert.Equal("Repair", Army.Text(repair, "root/bg/Right/BuildBtn/Text"));
         Play.Click(repair, "root/bg/Right/BuildBtn");
 
         Play.Until(() => machine.Find("DistanceTime").gameObject.activeSelf);

@@ -7,11 +7,6 @@ using Xunit;
 [Collection("Game")]
 public class SoldierTests
 {
-    static string Text(Component root, string path)
-    {
-        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
-    }
-
     [Fact]
     public void SoldiersRecruitedInTheBarracksJoinTheFreeOnes()
     {
@@ -23,20 +18,20 @@ public class SoldierTests
             role.Resource.Add(102, 4975);
         });
         UI_Barrack barrack = Army.OpenBarracks();
-        Assert.Equal("Footmen", Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierMode/UI_SoldierName"));
-        Assert.Equal("100", Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierMode/UI_ThisTypeHaveNumText"));
-        Assert.Equal("200", Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierMode/UI_BarrackCapacity"));
-        Assert.Equal("1", Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierCreate/UI_CreateNumText"));
+        Assert.Equal("Footmen", Army.Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierMode/UI_SoldierName"));
+        Assert.Equal("100", Army.Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierMode/UI_ThisTypeHaveNumText"));
+        Assert.Equal("200", Army.Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierMode/UI_BarrackCapacity"));
+        Assert.Equal("1", Army.Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierCreate/UI_CreateNumText"));
 
         Transform create = barrack.transform.Find("root/bg/ParentUI_GetSoldier/ParentUI_SoldierCreate");
         for (int i = 0; i < 4; i++)
         {
             Play.Click(create.Find("ParentUI_CreateSlider/UI_CreateNumAddBtn").gameObject);
         }
-        Assert.Equal("5", Text(create, "UI_CreateNumText"));
+        Assert.Equal("5", Army.Text(create, "UI_CreateNumText"));
         Play.Click(create.Find("UI_CreateBtn").gameObject);
 
-        Play.Until(() => Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierMode/UI_ThisTypeHaveNumText") == "105");
+        Play.Until(() => Army.Text(barrack, "root/bg/ParentUI_GetSoldier/ParentUI_SoldierMode/UI_ThisTypeHaveNumText") == "105");
         CRecruitSoldier sent = Play.Server.Last<CRecruitSoldier>();
         Assert.Equal((1005, 5), (sent.Buildid, sent.Count));
 
@@ -120,7 +115,7 @@ public class SoldierTests
         Play.Until(() => TalentRows(barrack).Length == 1);
         UI_StuntItem row = TalentRows(barrack)[0];
         Assert.False(row.Please.gameObject.activeSelf);
-        Assert.Equal("100", Text(barrack, "root/bg/ParentUI_Stunt/ResetStuntImg/ResetStuntGold"));
+        Assert.Equal("100", Army.Text(barrack, "root/bg/ParentUI_Stunt/ResetStuntImg/ResetStuntGold"));
 
         Play.Click(barrack, "root/bg/ParentUI_Stunt/UI_ResetBtn");
         Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
@@ -187,7 +182,7 @@ public class SoldierTests
             UI_TeamReady ready = Play.Shown<UI_TeamReady>();
             Play.Frames(1);
             // Hero 101 leads up to 50 and only 10 footmen are free: quick recruit is offered.
-            Assert.Equal("10/50", Text(ready.m_hero[0].transform, "soldierNum"));
+            Assert.Equal("10/50", Army.Text(ready.m_hero[0].transform, "soldierNum"));
             Transform quick = ready.m_hero[0].transform.Find("quickSoilder");
             Assert.True(quick.gameObject.activeSelf);
             Play.Click(quick.gameObject);
@@ -198,7 +193,7 @@ public class SoldierTests
             Assert.Equal("2", recruit.m_RecruitNum.text);
             Play.Click(recruit.m_RecruitBtn);
 
-            Play.Until(() => Text(ready.m_hero[0].transform, "soldierNum") == "12/50");
+            Play.Until(() => Army.Text(ready.m_hero[0].transform, "soldierNum") == "12/50");
             CRecruitSoldier sent = Play.Server.Last<CRecruitSoldier>();
             Assert.Equal((1005, 2), (sent.Buildid, sent.Count));
             Assert.Null(Play.Shown<UI_QuickRecruit>());
@@ -237,8 +232,8 @@ public class SoldierTests
             Play.Until(() => Play.Shown<UI_OneRecruitTip>() != null);
             UI_OneRecruitTip tip = Play.Shown<UI_OneRecruitTip>();
             // The 40 footmen the hero lacks cost 10 food and 5 wood each.
-            Assert.Equal("400", Text(tip.m_ResUI[0].transform, "num"));
-            Assert.Equal("200", Text(tip.m_ResUI[1].transform, "num"));
+            Assert.Equal("400", Army.Text(tip.m_ResUI[0].transform, "num"));
+            Assert.Equal("200", Army.Text(tip.m_ResUI[1].transform, "num"));
             Play.Click(tip.m_OKBtn);
 
             Play.Until(() => Play.Shown<UI_OneRecruitTip>() == null && setting.m_FreeTroops[0].text == "50/50");

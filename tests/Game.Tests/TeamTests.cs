@@ -7,11 +7,6 @@ using Xunit;
 [Collection("Game")]
 public class TeamTests
 {
-    static string Text(Component root, string path)
-    {
-        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
-    }
-
     [Fact]
     public void TheTeamButtonShowsTheTeamsWhoIsInThemAndAnUnchangedTeamIsNotSaved()
     {

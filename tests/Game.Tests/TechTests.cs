@@ -7,11 +7,6 @@ using Xunit;
 [Collection("Game")]
 public class TechTests
 {
-    static string Text(Component root, string path)
-    {
-        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
-    }
-
     /// <summary>
     /// The academy opened, the first page of techs shown, and the level-up of its tech Drill.
     /// </summary>
@@ -19,14 +14,14 @@ public class TechTests
     {
         UI_Tech academy = Army.OpenAcademy();
         UI_TechPage first = academy.transform.Find("classTechItem2").GetComponent<UI_TechPage>();
-        Assert.Equal("0/6", Text(first, "num"));
+        Assert.Equal("0/6", Army.Text(first, "num"));
 
         // The page's button calls OpenTechTree, as set in the prefab.
         first.OpenTechTree();
         Play.Until(() => academy.GetComponentsInChildren<UI_TechInfo>().Length > 0);
         UI_TechInfo drill = academy.GetComponentsInChildren<UI_TechInfo>()[0];
         Assert.Equal("Drill", drill.transform.Find("title").GetComponent<UnityEngine.UI.Text>().text);
-        Assert.Equal("0/3", Text(drill, "level"));
+        Assert.Equal("0/3", Army.Text(drill, "level"));
 
         // The tech's button calls OpenLevelUpWin, as set in the prefab.
         drill.OpenLevelUpWin();
@@ -48,7 +43,7 @@ public class TechTests
             Transform card = content.GetChild(level - 1);
             Assert.Equal(level.ToString(), card.Find("level").GetComponent<UnityEngine.UI.Text>().text);
             Assert.Equal("Attack", card.Find("content").GetComponent<UnityEngine.UI.Text>().text);
-            Assert.Equal(level * 5 + "%", Text(card, "greenText"));
+            Assert.Equal(level * 5 + "%", Army.Text(card, "greenText"));
         }
         XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
         City.CloseWindows();
@@ -65,8 +60,8 @@ public class TechTests
             role.Resource.Add(101, 4900);
         });
         UI_TechLevelUp levelUp = OpenDrill();
-        Assert.Equal("Drill (0/3)", Text(levelUp, "root/bg/up/name"));
-        Assert.Equal("5%", Text(levelUp, "root/bg/up/addeff"));
+        Assert.Equal("Drill (0/3)", Army.Text(levelUp, "root/bg/up/name"));
+        Assert.Equal("5%", Army.Text(levelUp, "root/bg/up/addeff"));
         Play.Click(levelUp, "root/bg/notmax/down/greenBtn");
 
         Play.Until(() => XSingleton<TechManager>.Singleton.techLevelUpId == 101);
@@ -97,13 +92,13 @@ public class TechTests
             role.Resource.Add(107, 99);
         });
         UI_Tech academy = Army.OpenAcademy();
-        Assert.Equal("Drill", Text(academy, "root/content/techlist/have/name"));
+        Assert.Equal("Drill", Army.Text(academy, "root/content/techlist/have/name"));
 
         Play.Click(academy, "root/content/techlist/have/speed");
         Play.Until(() => Play.Shown<UI_SpeedUpBuild>() != null);
         UI_SpeedUpBuild speedUp = Play.Shown<UI_SpeedUpBuild>();
-        Assert.Equal("Lv.1Drill", Text(speedUp, "root/bg/progress/name"));
-        Play.Until(() => Text(speedUp, "0/oneBtn/money") == "1");
+        Assert.Equal("Lv.1Drill", Army.Text(speedUp, "root/bg/progress/name"));
+        Play.Until(() => Army.Text(speedUp, "0/oneBtn/money") == "1");
         Play.Click(speedUp, "0/oneBtn");
 
         Play.Until(() => XSingleton<TechManager>.Singleton.GetLevelByTechid(101) == 1);
