@@ -16,6 +16,24 @@ public class NetworkTests
         return tip == null ? null : tip.transform.Find("root/bg/infoImg/infoTxt").GetComponent<Text>().text;
     }
 
+    /// <summary>
+    /// The lost connection's dialog once it shows its words: the common tip the error model opens
+    /// on the top dialogs' Error layer (other common tips may be open beside it); or null.
+    /// </summary>
+    static UI_CommonTip LostConnectionDialog()
+    {
+        int depth = XSingleton<WindowManager>.Singleton.GetTopDialogDepth() + (int)TopDialogLayer.Error;
+        foreach (UI_CommonTip tip in Engine.Stage2D.GetComponentsInChildren<UI_CommonTip>())
+        {
+            if (tip.windowRoot.sortingOrder == depth
+                && tip.transform.Find("root/bg/infoImg/infoTxt").GetComponent<Text>().text == "The connection was lost.")
+            {
+                return tip;
+            }
+        }
+        return null;
+    }
+
     static bool InCity()
     {
         return XSingleton<SceneManager>.Singleton.GetCurrentScene() is CityScene;
@@ -52,10 +70,10 @@ public class NetworkTests
     {
         Play.EnterCity();
         Play.Server.DropClients();
-        Play.Until(() => TipText() == "The connection was lost.");
+        Play.Until(() => LostConnectionDialog() != null);
 
         Play.Server.ClearRequests();
-        Play.Click(Play.Shown<UI_CommonTip>(), "root/bg/okBtn");
+        Play.Click(LostConnectionDialog(), "root/bg/okBtn");
         Play.EnterCity();
         Assert.Equal("10001", Play.Server.Last<CIsNewUid>().UserId);
         Assert.Equal("10001", Play.Server.Last<CLogin>().Userid);
@@ -70,15 +88,15 @@ public class NetworkTests
         try
         {
             LoginTests.Restart();
-            Play.Until(() => Play.Server.Last<CLogin>() != null);
-            Assert.NotNull(Play.Shown<UI_Wait>());
-            // Ten seconds of game time with nothing from the network: the frames need not wait
-            // for it until the spinner gives up; the dialog then loads at the game's pace.
-            Assert.True(PlayerLoop.RunUntil(() => Play.Shown<UI_Wait>() == null, 60 * 12));
-            Play.Until(() => TipText() == "The connection was lost.");
+            Play.Until(() => Play.Server.Last<CLogin>() != null && Play.Shown<UI_Wait>() != null);
+            // The spinner gives up after ten seconds of game time. The frames keep the player's
+            // pace: the start page's connect thread and the closed links' threads work in real
+            // time, and frames run ahead of them would outrun what they still do.
+            Play.Until(() => LostConnectionDialog() != null, 60 * 12);
+            Assert.Null(Play.Shown<UI_Wait>());
 
             Play.Server.Script("CLogin", null);
-            Play.Click(Play.Shown<UI_CommonTip>(), "root/bg/okBtn");
+            Play.Click(LostConnectionDialog(), "root/bg/okBtn");
             Play.EnterCity();
         }
         finally
