@@ -1,5 +1,6 @@
 using System;
 using BRIRINIA;
+using Gameplay;
 using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using TMPro;
@@ -56,6 +57,75 @@ public class DataTests
 
         SoundManager.closeBackGround(false);
         Assert.True(new SettingManager().SettingOpenByType(Enum_SettingType.SoundBG));
+    }
+
+    [Fact]
+    public void AScoutingReportIsListedInTheWatchtowerInTheNextRunUntilItIsDeleted()
+    {
+        Watchtower();
+        World.Enter();
+        // The report the server sends for a scouting on the map: kept on the device and shown.
+        AlertInfo seen = new AlertInfo { X = 120, Y = 130, Roleid = 20003, Spylv = 7, Name = "Hilda", Time = LoginManager.Singleton.serverTime, Fight = 4321 };
+        Play.Server.Push(new SSpyOn { Spy = seen });
+        Play.Until(() => Play.Shown<UI_WatchtowerInveInfo>() != null && Play.Shown<UI_WatchtowerInveInfo>().m_name.text == "Hilda");
+        World.Leave();
+        QuitModel.LogOut();
+
+        // A new run of the game knows no role until the login's snapshot names it.
+        LoginManager.Singleton.roleId = 0;
+        Play.EnterCity();
+        UI_Watchtower tower = OpenWatchtower();
+        Play.Click(tower.m_tabs[2]);
+        Play.Until(() => Play.Shown<InfoCard2>() != null);
+        InfoCard2 card = Play.Shown<InfoCard2>();
+        Assert.Equal(("Hilda", "(120,130)", "Full report"), (card.m_NameText.text, card.m_PosText.text, card.m_InfoLvText.text));
+        Play.Click(card.m_Detailsbtn.gameObject);
+        Play.Until(() => Play.Shown<UI_WatchtowerInveInfo>() != null && Play.Shown<UI_WatchtowerInveInfo>().m_name.text == "Hilda");
+        Assert.Equal("4321", Play.Shown<UI_WatchtowerInveInfo>().m_fightMy.text);
+        XSingleton<WindowManager>.Singleton.DestroyDialog("watchtower/UI_WatchtowerInveInfo");
+
+        Play.Click(card.m_Delbtn.gameObject);
+        Play.Frames(1);
+        QuitModel.LogOut();
+        Play.EnterCity();
+        tower = OpenWatchtower();
+        Play.Click(tower.m_tabs[2]);
+        Play.Frames(2);
+        Assert.DoesNotContain(tower.GetComponentsInChildren<InfoCard2>(), shown => shown.m_NameText.text == "Hilda");
+        City.Leave();
+    }
+
+    /// <summary>
+    /// The watchtower's prefab (World.Watchtower) with its scouting list's row holding one card, as
+    /// set in the editor.
+    /// </summary>
+    static void Watchtower()
+    {
+        World.Watchtower();
+        UI_Watchtower prefab = World.Prefab("Assets/ori_make/panels/watchtower/UI_Watchtower.prefab").GetComponent<UI_Watchtower>();
+        ListInfo2 row = prefab.mInvestLoopListView.transform.Find("UI_RightItemParent").GetComponent<ListInfo2>();
+        if (row.mItemList.Count == 0)
+        {
+            row.mItemList.Add(row.transform.Find("card").GetComponent<InfoCard2>());
+        }
+    }
+
+    /// <summary>
+    /// The watchtower built in the city, as the server tells it, and opened from its button (a
+    /// UI_CityBtn set to WatchTower in the prefab).
+    /// </summary>
+    static UI_Watchtower OpenWatchtower()
+    {
+        SDiff built = new SDiff { Role = new DiffRole() };
+        built.Role.Build.Add(4, new DiffBuild { Buildid = 4, X = 30, Y = 20, Modelid = 1038, Lv = 1 });
+        Play.Server.Push(built);
+        Play.Until(() => BuildManager.Singleton.GetCityMaxLevelBuildByMap(1038) != null);
+        UI_CityBtn button = UI_City.Instance().transform.Find("watchtower").GetComponent<UI_CityBtn>();
+        button.citybtn = UI_CityBtn.CityBtn.WatchTower;
+        Play.Frames(1);
+        Play.Click(button.gameObject);
+        Play.Until(() => Play.Shown<UI_Watchtower>() != null);
+        return Play.Shown<UI_Watchtower>();
     }
 
     static string Text(UI_SelectTemple window, string path)
