@@ -95,6 +95,43 @@ public class DataTests
         City.Leave();
     }
 
+    [Fact]
+    public void ACityEventTheServerEndedIsListedAsOverInTheCastleInTheNextRun()
+    {
+        City.Enter();
+        // Thieves come to the city, and the server ends them: only the device keeps ended events.
+        SDiff come = new SDiff { Role = new DiffRole { CityEvent = new DiffCityEvent() } };
+        come.Role.CityEvent.Evt.Add(21, new DiffEventBean { Eventid = 21, Startime = City.Now, LastTime = 3600 });
+        Play.Server.Push(come);
+        Play.Until(() => UIEventsManager.Instance().GetCityEventsList().Exists(shown => shown.eventid == 21));
+        SDiff ended = new SDiff { Role = new DiffRole { CityEvent = new DiffCityEvent() } };
+        ended.Role.CityEvent.EvtRm.Add(21, new DiffEventBean { Eventid = 21 });
+        Play.Server.Push(ended);
+        Play.Until(() => UIEventsManager.Instance().GetCityEventsList().Exists(shown => shown.eventid == 21 && shown.startime == -2));
+        City.Leave();
+
+        // A new run of the game: no role and no events known until the login's snapshot.
+        LoginManager.Singleton.roleId = 0;
+        UIEventsManager.Destroy();
+        City.Enter();
+        UI_MainCity castle = City.OpenBuilding<UI_MainCity>(BuildManager.Singleton.GetOneBuild(1));
+        MainCityEventItem over = null;
+        foreach (MainCityEventItem item in castle.transform.Find("root/content/ParentUI_Infomation/EScroll/Viewport/Content").GetComponentsInChildren<MainCityEventItem>())
+        {
+            if (item.transform.Find("otxt").gameObject.activeSelf)
+            {
+                over = item;
+            }
+        }
+        Assert.NotNull(over);
+        Assert.Equal("Thieves are about in the city.", over.transform.Find("des").GetComponent<UnityEngine.UI.Text>().text);
+        City.Leave();
+
+        // The device forgets the role's events, and the next login knows only the server's.
+        UIEventsManager.Instance().DeleteAllLocalEvents();
+        UIEventsManager.Destroy();
+    }
+
     /// <summary>
     /// The watchtower's prefab (World.Watchtower) with its scouting list's row holding one card, as
     /// set in the editor.
