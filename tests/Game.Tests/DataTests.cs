@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using GameServer;
 using BRIRINIA;
 using Gameplay;
 using Google.Protobuf;
@@ -130,6 +132,57 @@ public class DataTests
         // The device forgets the role's events, and the next login knows only the server's.
         UIEventsManager.Instance().DeleteAllLocalEvents();
         UIEventsManager.Destroy();
+    }
+
+    [Fact]
+    public void AMailReadIsShownReadInTheNextRunThoughTheServerSendsNoReadMark()
+    {
+        Play.EnterCity();
+        QuitModel.LogOut();
+        Play.Server.Script("CLogin", LoginWithMail);
+        Play.EnterCity();
+        Assert.True(XSingleton<UI_MailModel>.Singleton.redPoint);
+        Play.CityButton(UI_CityBtn.CityBtn.Mail);
+        Play.Until(() => Play.Shown<UI_Mail>() != null && Play.Shown<UI_Mail>().transform.Find("m9") != null);
+        Play.Click(Play.Shown<UI_Mail>(), "m9/info");
+        Play.Until(() => Play.Shown<UI_MailSystemTip>() != null);
+        Play.Click(Play.Shown<UI_MailSystemTip>(), "root/bg/close");
+        Play.Until(() => Play.Shown<UI_MailSystemTip>() == null && XSingleton<UI_MailModel>.Singleton.get((int)EMAILTYPE.SYSTEM, "m9").read == 1);
+        Assert.True(Play.Shown<UI_Mail>().transform.Find("m9/info/read").gameObject.activeSelf);
+        Play.Click(Play.Shown<UI_Mail>(), "root/close");
+        City.Leave();
+
+        // A new run of the game: no role and no mails known until the login names them.
+        LoginManager.Singleton.roleId = 0;
+        UI_MailModel.Destroy();
+        Play.EnterCity();
+        Play.Server.Script("CLogin", null);
+        Assert.False(XSingleton<UI_MailModel>.Singleton.redPoint);
+        Play.CityButton(UI_CityBtn.CityBtn.Mail);
+        Play.Until(() => Play.Shown<UI_Mail>() != null && Play.Shown<UI_Mail>().transform.Find("m9") != null);
+        Assert.True(Play.Shown<UI_Mail>().transform.Find("m9/info/read").gameObject.activeSelf);
+        Play.Click(Play.Shown<UI_Mail>(), "root/close");
+        City.Leave();
+        UI_MailModel.Destroy();
+    }
+
+    /// <summary>
+    /// The usual login, its SLogin carrying a mail without gifts, unread as the server sends every
+    /// mail.
+    /// </summary>
+    static IEnumerable<IMessage> LoginWithMail(int id, byte[] body)
+    {
+        List<IMessage> replies = new List<IMessage>();
+        foreach (Reply reply in Play.Server.Protocol.Answer("CLogin", id, body))
+        {
+            IMessage message = Protocol.Read(reply.Name, reply.Body);
+            if (message is SLogin login)
+            {
+                login.Mails.Add(new DiffMail { Mailid = "m9", Type = 1, Template = 1, Time = LoginManager.Singleton.serverTime - 60 });
+            }
+            replies.Add(message);
+        }
+        return replies;
     }
 
     /// <summary>
