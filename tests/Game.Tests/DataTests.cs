@@ -147,8 +147,9 @@ public class DataTests
         Play.Click(Play.Shown<UI_Mail>(), "m9/info");
         Play.Until(() => Play.Shown<UI_MailSystemTip>() != null);
         Play.Click(Play.Shown<UI_MailSystemTip>(), "root/bg/close");
-        Play.Until(() => Play.Shown<UI_MailSystemTip>() == null && XSingleton<UI_MailModel>.Singleton.get((int)EMAILTYPE.SYSTEM, "m9").read == 1);
-        Assert.True(Play.Shown<UI_Mail>().transform.Find("m9/info/read").gameObject.activeSelf);
+        // The list is drawn again once the mail is read.
+        Play.Until(() => Play.Shown<UI_MailSystemTip>() == null && Play.Shown<UI_Wait>() == null && Play.Shown<UI_Mail>().transform.Find("m9/info/read").gameObject.activeSelf);
+        Assert.Equal(1, XSingleton<UI_MailModel>.Singleton.get((int)EMAILTYPE.SYSTEM, "m9").read);
         Play.Click(Play.Shown<UI_Mail>(), "root/close");
         City.Leave();
 
