@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using GameServer;
 using BRIRINIA;
+using Gameplay;
 using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using TMPro;
@@ -56,6 +59,164 @@ public class DataTests
 
         SoundManager.closeBackGround(false);
         Assert.True(new SettingManager().SettingOpenByType(Enum_SettingType.SoundBG));
+    }
+
+    [Fact]
+    public void AScoutingReportIsListedInTheWatchtowerInTheNextRunUntilItIsDeleted()
+    {
+        Watchtower();
+        World.Enter();
+        // The report the server sends for a scouting on the map: kept on the device and shown.
+        AlertInfo seen = new AlertInfo { X = 120, Y = 130, Roleid = 20003, Spylv = 7, Name = "Hilda", Time = LoginManager.Singleton.serverTime, Fight = 4321 };
+        Play.Server.Push(new SSpyOn { Spy = seen });
+        Play.Until(() => Play.Shown<UI_WatchtowerInveInfo>() != null && Play.Shown<UI_WatchtowerInveInfo>().m_name.text == "Hilda");
+        World.Leave();
+        QuitModel.LogOut();
+
+        // A new run of the game knows no role until the login's snapshot names it.
+        LoginManager.Singleton.roleId = 0;
+        Play.EnterCity();
+        UI_Watchtower tower = OpenWatchtower();
+        Play.Click(tower.m_tabs[2]);
+        Play.Until(() => Play.Shown<InfoCard2>() != null);
+        InfoCard2 card = Play.Shown<InfoCard2>();
+        Assert.Equal(("Hilda", "(120,130)", "Full report"), (card.m_NameText.text, card.m_PosText.text, card.m_InfoLvText.text));
+        Play.Click(card.m_Detailsbtn.gameObject);
+        Play.Until(() => Play.Shown<UI_WatchtowerInveInfo>() != null && Play.Shown<UI_WatchtowerInveInfo>().m_name.text == "Hilda");
+        Assert.Equal("4321", Play.Shown<UI_WatchtowerInveInfo>().m_fightMy.text);
+        XSingleton<WindowManager>.Singleton.DestroyDialog("watchtower/UI_WatchtowerInveInfo");
+
+        Play.Click(card.m_Delbtn.gameObject);
+        Play.Frames(1);
+        QuitModel.LogOut();
+        Play.EnterCity();
+        tower = OpenWatchtower();
+        Play.Click(tower.m_tabs[2]);
+        Play.Frames(2);
+        Assert.DoesNotContain(tower.GetComponentsInChildren<InfoCard2>(), shown => shown.m_NameText.text == "Hilda");
+        City.Leave();
+    }
+
+    [Fact]
+    public void ACityEventTheServerEndedIsListedAsOverInTheCastleInTheNextRun()
+    {
+        City.Enter();
+        // Thieves come to the city, and the server ends them: only the device keeps ended events.
+        SDiff come = new SDiff { Role = new DiffRole { CityEvent = new DiffCityEvent() } };
+        come.Role.CityEvent.Evt.Add(21, new DiffEventBean { Eventid = 21, Startime = City.Now, LastTime = 3600 });
+        Play.Server.Push(come);
+        Play.Until(() => UIEventsManager.Instance().GetCityEventsList().Exists(shown => shown.eventid == 21));
+        SDiff ended = new SDiff { Role = new DiffRole { CityEvent = new DiffCityEvent() } };
+        ended.Role.CityEvent.EvtRm.Add(21, new DiffEventBean { Eventid = 21 });
+        Play.Server.Push(ended);
+        Play.Until(() => UIEventsManager.Instance().GetCityEventsList().Exists(shown => shown.eventid == 21 && shown.startime == -2));
+        City.Leave();
+
+        // A new run of the game: no role and no events known until the login's snapshot.
+        LoginManager.Singleton.roleId = 0;
+        UIEventsManager.Destroy();
+        City.Enter();
+        UI_MainCity castle = City.OpenBuilding<UI_MainCity>(BuildManager.Singleton.GetOneBuild(1));
+        MainCityEventItem over = null;
+        foreach (MainCityEventItem item in castle.transform.Find("root/content/ParentUI_Infomation/EScroll/Viewport/Content").GetComponentsInChildren<MainCityEventItem>())
+        {
+            if (item.transform.Find("otxt").gameObject.activeSelf)
+            {
+                over = item;
+            }
+        }
+        Assert.NotNull(over);
+        Assert.Equal("Thieves are about in the city.", over.transform.Find("des").GetComponent<UnityEngine.UI.Text>().text);
+        City.Leave();
+
+        // The device forgets the role's events, and the next login knows only the server's.
+        UIEventsManager.Instance().DeleteAllLocalEvents();
+        UIEventsManager.Destroy();
+    }
+
+    [Fact]
+    public void AMailReadIsShownReadInTheNextRunThoughTheServerSendsNoReadMark()
+    {
+        Play.EnterCity();
+        QuitModel.LogOut();
+        Play.Server.Script("CLogin", LoginWithMail);
+        Play.EnterCity();
+        Assert.True(XSingleton<UI_MailModel>.Singleton.redPoint);
+        Play.CityButton(UI_CityBtn.CityBtn.Mail);
+        Play.Until(() => Play.Shown<UI_Mail>() != null && Play.Shown<UI_Mail>().transform.Find("m9") != null);
+        Play.Click(Play.Shown<UI_Mail>(), "m9/info");
+        Play.Until(() => Play.Shown<UI_MailSystemTip>() != null);
+        Play.Click(Play.Shown<UI_MailSystemTip>(), "root/bg/close");
+        // The list is drawn again once the mail is read.
+        Play.Until(() => Play.Shown<UI_MailSystemTip>() == null && Play.Shown<UI_Wait>() == null && Play.Shown<UI_Mail>().transform.Find("m9/info/read").gameObject.activeSelf);
+        Assert.Equal(1, XSingleton<UI_MailModel>.Singleton.get((int)EMAILTYPE.SYSTEM, "m9").read);
+        Play.Click(Play.Shown<UI_Mail>(), "root/close");
+        City.Leave();
+
+        // A new run of the game: no role and no mails known until the login names them.
+        LoginManager.Singleton.roleId = 0;
+        UI_MailModel.Destroy();
+        Play.EnterCity();
+        Play.Server.Script("CLogin", null);
+        Assert.False(XSingleton<UI_MailModel>.Singleton.redPoint);
+        Play.CityButton(UI_CityBtn.CityBtn.Mail);
+        Play.Until(() => Play.Shown<UI_Mail>() != null && Play.Shown<UI_Mail>().transform.Find("m9") != null);
+        Assert.True(Play.Shown<UI_Mail>().transform.Find("m9/info/read").gameObject.activeSelf);
+        Play.Click(Play.Shown<UI_Mail>(), "root/close");
+        City.Leave();
+        UI_MailModel.Destroy();
+    }
+
+    /// <summary>
+    /// The usual login, its SLogin carrying a mail without gifts, unread as the server sends every
+    /// mail.
+    /// </summary>
+    static IEnumerable<IMessage> LoginWithMail(int id, byte[] body)
+    {
+        List<IMessage> replies = new List<IMessage>();
+        foreach (Reply reply in Play.Server.Protocol.Answer("CLogin", id, body))
+        {
+            IMessage message = Protocol.Read(reply.Name, reply.Body);
+            if (message is SLogin login)
+            {
+                login.Mails.Add(new DiffMail { Mailid = "m9", Type = 1, Template = 1, Time = LoginManager.Singleton.serverTime - 60 });
+            }
+            replies.Add(message);
+        }
+        return replies;
+    }
+
+    /// <summary>
+    /// The watchtower's prefab (World.Watchtower) with its scouting list's row holding one card, as
+    /// set in the editor.
+    /// </summary>
+    static void Watchtower()
+    {
+        World.Watchtower();
+        UI_Watchtower prefab = World.Prefab("Assets/ori_make/panels/watchtower/UI_Watchtower.prefab").GetComponent<UI_Watchtower>();
+        ListInfo2 row = prefab.mInvestLoopListView.transform.Find("UI_RightItemParent").GetComponent<ListInfo2>();
+        if (row.mItemList.Count == 0)
+        {
+            row.mItemList.Add(row.transform.Find("card").GetComponent<InfoCard2>());
+        }
+    }
+
+    /// <summary>
+    /// The watchtower built in the city, as the server tells it, and opened from its button (a
+    /// UI_CityBtn set to WatchTower in the prefab).
+    /// </summary>
+    static UI_Watchtower OpenWatchtower()
+    {
+        SDiff built = new SDiff { Role = new DiffRole() };
+        built.Role.Build.Add(4, new DiffBuild { Buildid = 4, X = 30, Y = 20, Modelid = 1038, Lv = 1 });
+        Play.Server.Push(built);
+        Play.Until(() => BuildManager.Singleton.GetCityMaxLevelBuildByMap(1038) != null);
+        UI_CityBtn button = UI_City.Instance().transform.Find("watchtower").GetComponent<UI_CityBtn>();
+        button.citybtn = UI_CityBtn.CityBtn.WatchTower;
+        Play.Frames(1);
+        Play.Click(button.gameObject);
+        Play.Until(() => Play.Shown<UI_Watchtower>() != null);
+        return Play.Shown<UI_Watchtower>();
     }
 
     static string Text(UI_SelectTemple window, string path)
