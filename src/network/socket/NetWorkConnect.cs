@@ -223,8 +223,11 @@ namespace network.socket
             {
             while (_IsConnected && _Socket == (Socket)socket)
                 {
-                if (!((Socket)socket).Connected || IsClosedByServer())
+                if (!((Socket)socket).Connected || IsClosedByServer((Socket)socket))
                     {
+                    // A link closed meanwhile (a logout, a new connect) is no loss of the one
+                    // that took its place.
+                    if (_Socket != (Socket)socket) break;
                     Util.Log("_Socket:断开连接");
                     //连接服务器失败
                     EventManager.Singleton.Publish(new EventData("Error", NetErrorType.BreakConnect));
@@ -233,12 +236,12 @@ namespace network.socket
                     }
                 try
                     {
-                    if (_Socket.Available > 0)
+                    if (((Socket)socket).Available > 0)
                         {
                         // The 4-byte header is the frame length that follows it, not counting
                         // itself.
                         byte[] bfr = new byte[4];
-                        int readByteLen = _Socket.Receive(bfr);
+                        int readByteLen = ((Socket)socket).Receive(bfr);
                         readByteLen = System.BitConverter.ToInt32(bfr, 0);
                         // Anything below 4 cannot hold the type field and is treated as a fatal
                         // stream error.
@@ -258,11 +261,11 @@ namespace network.socket
                             // more reads.
                             if (readByteLen > data.Length)
                                 {
-                                recvLen = _Socket.Receive(data, data.Length, System.Net.Sockets.SocketFlags.None);
+                                recvLen = ((Socket)socket).Receive(data, data.Length, System.Net.Sockets.SocketFlags.None);
                                 }
                             else
                                 {
-                                recvLen = _Socket.Receive(data, readByteLen, System.Net.Sockets.SocketFlags.None);
+                                recvLen = ((Socket)socket).Receive(data, readByteLen, System.Net.Sockets.SocketFlags.None);
                                 }
                             // Zero bytes means the peer closed mid-frame, so the partial packet is
                             // thrown away.
@@ -284,7 +287,7 @@ namespace network.socket
                 catch (Exception msg)
                     {
                     Util.Log("Failed to clientSocket error." + msg.Message);
-                    this.CloseSever();
+                    if (_Socket == (Socket)socket) this.CloseSever();
                     break;
                     }
                 Thread.Sleep(frameRate);
@@ -296,11 +299,11 @@ namespace network.socket
         /// with nothing to read. A close of our own (CloseSever clears _IsConnected first) is not
         /// the server's.
         /// </summary>
-        private bool IsClosedByServer()
+        private bool IsClosedByServer(Socket socket)
             {
             try
                 {
-                return _Socket.Poll(0, SelectMode.SelectRead) && _Socket.Available == 0 && _IsConnected;
+                return socket.Poll(0, SelectMode.SelectRead) && socket.Available == 0 && _IsConnected;
                 }
             catch (Exception)
                 {
