@@ -292,10 +292,13 @@ public class UI_MailModel : XSingleton<UI_MailModel>
     }
 
     /// <summary>
-    /// Marks the mail read on this device.
+    /// Marks the mail read on this device. A system mail is not: it is read when its dialog sends
+    /// CReadMail (Set), since its gifts are claimed while it is unread.
     /// </summary>
     public void AddReadMail(string mailid)
     {
+        if (getAll((int)EMAILTYPE.SYSTEM).ContainsKey(mailid))
+            return;
         ReadMails.Add(mailid);
         foreach (var list in mails.Values)
         {

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using GameServer;
+using Google.Protobuf;
+using Org.Star.Io.Protobuf;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// What the social jobs need of the server: a login whose SLogin carries what the real server
+/// sends with it (the mails), and pushed messages the real server sends on its own.
+/// </summary>
+public static class Social
+{
+    /// <summary>
+    /// Logged in again and in the city, the SLogin changed as the test wants: the usual login
+    /// replies, read back and changed.
+    /// </summary>
+    public static void EnterCityWith(Action<SLogin> change)
+    {
+        Play.EnterCity();
+        QuitModel.LogOut();
+        Play.Server.Script("CLogin", (id, body) =>
+        {
+            List<IMessage> replies = new List<IMessage>();
+            foreach (Reply reply in Play.Server.Protocol.Answer("CLogin", id, body))
+            {
+                IMessage message = Protocol.Read(reply.Name, reply.Body);
+                if (message is SLogin login)
+                {
+                    change(login);
+                }
+                replies.Add(message);
+            }
+            return replies;
+        });
+        try
+        {
+            Play.EnterCity();
+        }
+        finally
+        {
+            Play.Server.Script("CLogin", null);
+        }
+    }
+
+    /// <summary>
+    /// The request answered with its usual reply, then these messages the server sends with it.
+    /// </summary>
+    public static void ReplyWith(string request, Func<byte[], IMessage[]> more)
+    {
+        Play.Server.Script(request, (id, body) =>
+        {
+            List<IMessage> replies = new List<IMessage>();
+            foreach (Reply reply in Play.Server.Protocol.Answer(request, id, body))
+            {
+                replies.Add(Protocol.Read(reply.Name, reply.Body));
+            }
+            replies.AddRange(more(body));
+            return replies;
+        });
+    }
+
+    /// <summary>
+    /// The child of this name that the game made, or null (Transform.Find would make a missing
+    /// child of a placeholder prefab).
+    /// </summary>
+    public static Transform Made(Transform parent, string name)
+    {
+        for (int i = 0; i < parent.childCount; i++)
+        {
+            if (parent.GetChild(i).name == name)
+            {
+                return parent.GetChild(i);
+            }
+        }
+        return null;
+    }
+}
