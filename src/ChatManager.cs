@@ -1823,6 +1823,14 @@ public class ChatManager : XSingleton< ChatManager>
         {
             forbidTalkTime = sdiff.Role.ForbidTalkTime.Value;
         }
+        // The local chats are kept by role, so they are read with the first diff of a login, which
+        // names the role (the SLogin before it does not).
+        if (!XSingleton<UI_LoginModel>.Singleton.IsAlreadyReciveDiff())
+        {
+            ClearChats();
+            ReadSQLDataToPlayers();
+            ReadSQLDataToChats();
+        }
     }
 
     /// <summary>

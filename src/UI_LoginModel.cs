@@ -672,11 +672,13 @@ public class UI_LoginModel : XSingleton<UI_LoginModel>
             UI_Embassy.Instance().updataEmbassyTeam();
     }
     /// <summary>
-    /// Runs once per second, so serverTime is counted in seconds between heartbeat replies.
+    /// Runs once per second while logged in, so serverTime is counted in seconds between heartbeat
+    /// replies, and the chats are saved every few minutes (ChatManager.Tick).
     /// </summary>
     void ServerTimeRun()
     {
         XSingleton<LoginManager>.Singleton.serverTime++;
+        XSingleton<ChatManager>.Singleton.Tick(1);
     }
 
     /// <summary>

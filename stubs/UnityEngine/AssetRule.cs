@@ -15,7 +15,9 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider); such a field that is an array or List gets an empty one.
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one; a
+//     field of another asset type (an atlas, a sprite, a material ...) gets what a missing asset
+//     of that type is (below), named after the field.
 //   - Any other Object type asked for (Sprite, Texture, AudioClip, Material ...) is a blank
 //     object named after the asset: made by the factory registered for its type (or a base
 //     type) with RegisterBlank, else by the type's parameterless constructor (any access).
@@ -278,7 +280,8 @@ namespace UnityEngine
         }
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
-        // children named after them (not again for a script of a class already filled above it).
+        // children named after them, and its other asset fields with missing assets (not again for
+        // a script of a class already filled above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
@@ -299,6 +302,8 @@ namespace UnityEngine
                     if (ft.IsAbstract) continue;
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject.GetComponent(ft));
                 }
+                else if (typeof(Object).IsAssignableFrom(ft) && ft != typeof(Object))
+                    f.SetValue(c, Load(f.Name, null, ft));
                 else if (ft.IsArray && IsPart(ft.GetElementType()))
                     f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
                 else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsPart(ft.GetGenericArguments()[0]))

@@ -14,9 +14,9 @@ public static class Social
 {
     /// <summary>
     /// Logged in again and in the city, the SLogin changed as the test wants: the usual login
-    /// replies, read back and changed.
+    /// replies, read back and changed, then the messages the server sends after them.
     /// </summary>
-    public static void EnterCityWith(Action<SLogin> change)
+    public static void EnterCityWith(Action<SLogin> change, params IMessage[] more)
     {
         Play.EnterCity();
         QuitModel.LogOut();
@@ -32,6 +32,7 @@ public static class Social
                 }
                 replies.Add(message);
             }
+            replies.AddRange(more);
             return replies;
         });
         try

@@ -113,4 +113,64 @@ public class SocialTests
         Play.Click(mail, "root/close");
         City.Leave("CCollect", "CCancelCollect");
     }
+
+    [Fact]
+    public void AWorldChatLineIsSentAndShownOnceTheServerRelaysIt()
+    {
+        Play.EnterCity();
+        // The server relays a chat line to every player of the channel, the sender too.
+        Social.ReplyWith("CChat", body =>
+        {
+            CChat sent = CChat.Parser.ParseFrom(body);
+            return new IMessage[] { new PChat { Chat = new DiffChat { Roleid = 10001, Nick = "Player10001", Icon = 1, Chat = sent.Chat, Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = sent.Ctype } } };
+        });
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        UI_Chat chat = Play.Shown<UI_Chat>();
+        UI_ChatWorld world = chat.GetComponentInChildren<UI_ChatWorld>();
+        Assert.True(world.gameObject.activeInHierarchy);
+
+        world.transform.Find("InputField").GetComponent<InputField>().text = "Hello all";
+        Play.Server.ClearRequests();
+        Play.Click(world, "Send");
+        Play.Until(() => Play.Server.Last<CChat>() != null);
+        Assert.Equal(1, Play.Server.Last<CChat>().Ctype);
+        Assert.Equal("Hello all", Play.Server.Last<CChat>().Chat);
+        Assert.Equal("", world.transform.Find("InputField").GetComponent<InputField>().text);
+
+        SuperScrollView.LoopListView2 list = world.transform.Find("loopListView").GetComponent<SuperScrollView.LoopListView2>();
+        Play.Until(() => list.GetShownItemByIndex(0) != null);
+        SuperScrollView.LoopListViewItem2 line = list.GetShownItemByIndex(0);
+        Assert.Equal("myselfChatItem(Clone)", line.name);
+        Assert.Equal("Hello all", line.transform.Find("chatContent").GetComponent<Text>().text);
+        Play.Click(chat, "root/close");
+        City.Leave("CChat");
+    }
+
+    [Fact]
+    public void TheWorldChatShownIsReadBackForTheRoleInTheNextRun()
+    {
+        PChatList history = new PChatList();
+        history.Chatlist.Add(new DiffChat { Roleid = 20002, Nick = "Neighbour", Icon = 1, Chat = "Good morning", Time = 1000, Ctype = 1 });
+        Social.EnterCityWith(login => { }, history);
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        SuperScrollView.LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
+        Play.Until(() => list.GetShownItemByIndex(0) != null);
+        Play.Click(Play.Shown<UI_Chat>(), "root/close");
+        City.Leave();
+
+        // A new run of the game knows no role until the login's snapshot names it.
+        XSingleton<LoginManager>.Singleton.roleId = 0;
+        Play.EnterCity();
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
+        Play.Until(() => list.GetShownItemByIndex(0) != null);
+        SuperScrollView.LoopListViewItem2 line = list.GetShownItemByIndex(0);
+        Assert.Equal("otherChatItem(Clone)", line.name);
+        Assert.Equal("Good morning", line.transform.Find("chatContent").GetComponent<Text>().text);
+        Play.Click(Play.Shown<UI_Chat>(), "root/close");
+        City.Leave();
+    }
 }
