@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using GameServer;
 using Google.Protobuf;
 using Org.Star.Io.Protobuf;
+using SuperScrollView;
 using UnityEngine;
 using Xunit;
 
@@ -76,5 +77,17 @@ public static class Social
             }
         }
         return null;
+    }
+
+    /// <summary>
+    /// The world channel's last line once it shows this text (the channel shows the lines kept
+    /// from earlier logins first, and scrolls to the newest).
+    /// </summary>
+    public static LoopListViewItem2 LastWorldLine(UI_Chat chat, string text)
+    {
+        LoopListView2 list = chat.transform.Find("root/WorldChat/loopListView").GetComponent<LoopListView2>();
+        Func<LoopListViewItem2> last = () => list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
+        Play.Until(() => last() != null && last().transform.Find("chatContent").GetComponent<UnityEngine.UI.Text>().text == text);
+        return last();
     }
 }

@@ -138,11 +138,8 @@ public class SocialTests
         Assert.Equal("Hello all", Play.Server.Last<CChat>().Chat);
         Assert.Equal("", world.transform.Find("InputField").GetComponent<InputField>().text);
 
-        SuperScrollView.LoopListView2 list = world.transform.Find("loopListView").GetComponent<SuperScrollView.LoopListView2>();
-        Play.Until(() => list.GetShownItemByIndex(0) != null);
-        SuperScrollView.LoopListViewItem2 line = list.GetShownItemByIndex(0);
+        SuperScrollView.LoopListViewItem2 line = Social.LastWorldLine(chat, "Hello all");
         Assert.Equal("myselfChatItem(Clone)", line.name);
-        Assert.Equal("Hello all", line.transform.Find("chatContent").GetComponent<Text>().text);
         Play.Click(chat, "root/close");
         City.Leave("CChat");
     }
@@ -155,8 +152,7 @@ public class SocialTests
         Social.EnterCityWith(login => { }, history);
         Play.CityButton(UI_CityBtn.CityBtn.Chat);
         Play.Until(() => Play.Shown<UI_Chat>() != null);
-        SuperScrollView.LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
-        Play.Until(() => list.GetShownItemByIndex(0) != null);
+        Social.LastWorldLine(Play.Shown<UI_Chat>(), "Good morning");
         Play.Click(Play.Shown<UI_Chat>(), "root/close");
         City.Leave();
 
@@ -165,11 +161,7 @@ public class SocialTests
         Play.EnterCity();
         Play.CityButton(UI_CityBtn.CityBtn.Chat);
         Play.Until(() => Play.Shown<UI_Chat>() != null);
-        list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
-        Play.Until(() => list.GetShownItemByIndex(0) != null);
-        SuperScrollView.LoopListViewItem2 line = list.GetShownItemByIndex(0);
-        Assert.Equal("otherChatItem(Clone)", line.name);
-        Assert.Equal("Good morning", line.transform.Find("chatContent").GetComponent<Text>().text);
+        Assert.Equal("otherChatItem(Clone)", Social.LastWorldLine(Play.Shown<UI_Chat>(), "Good morning").name);
         Play.Click(Play.Shown<UI_Chat>(), "root/close");
         City.Leave();
     }
