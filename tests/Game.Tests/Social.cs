@@ -90,4 +90,28 @@ public static class Social
         Play.Until(() => last() != null && last().transform.Find("chatContent").GetComponent<UnityEngine.UI.Text>().text == text);
         return last();
     }
+
+    /// <summary>
+    /// The chat window's prefab with the group tab as the prefab has it: the group menu closed, and
+    /// the member list a list content holding the row template alone, where UI_ChatGroup looks for
+    /// the rows it made by their index (the placeholder would make any row asked for). The prefab
+    /// is loaded the first time the window opens.
+    /// </summary>
+    public static void GroupListAsInPrefab()
+    {
+        string path = (CodeHelper.pUIWindowPath + "chat/UI_Chat.prefab").ToLower();
+        if (LoadManager.GetResource(path) == null)
+        {
+            Play.CityButton(UI_CityBtn.CityBtn.Chat);
+            Play.Until(() => Play.Shown<UI_Chat>() != null);
+            Play.Click(Play.Shown<UI_Chat>(), "root/close");
+        }
+        Transform groupChat = ((GameObject)LoadManager.GetResource(path)).transform.Find("root/GroupChat");
+        groupChat.Find("MultiplePanel").gameObject.SetActive(false);
+        Transform viewport = groupChat.Find("Players/Scroll View/Viewport");
+        if (Made(viewport, "Content") == null)
+        {
+            new GameObject("Content", typeof(RectTransform)).transform.SetParent(viewport, false);
+        }
+    }
 }

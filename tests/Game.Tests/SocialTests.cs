@@ -165,4 +165,114 @@ public class SocialTests
         Play.Click(Play.Shown<UI_Chat>(), "root/close");
         City.Leave();
     }
+
+    [Fact]
+    public void APlayerFromTheWorldChatIsWrittenToPrivatelyAndThenBlocked()
+    {
+        PChatList history = new PChatList();
+        history.Chatlist.Add(new DiffChat { Roleid = 20002, Nick = "Neighbour", Icon = 1, Chat = "Anyone near?", Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = 1 });
+        Social.EnterCityWith(login => { }, history);
+        Play.Server.Script("CRoleInfo", (id, body) => new IMessage[] { new SRoleInfo { Name = "Neighbour", Icon = 1, God = 1, Fight = 1200, Rank = 4 } });
+        Social.ReplyWith("CChat", body =>
+        {
+            CChat sent = CChat.Parser.ParseFrom(body);
+            return new IMessage[] { new PChat { Chat = new DiffChat { Roleid = 10001, Nick = "Player10001", Icon = 1, Chat = sent.Chat, Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = sent.Ctype } } };
+        });
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        UI_Chat chat = Play.Shown<UI_Chat>();
+        SuperScrollView.LoopListViewItem2 line = Social.LastWorldLine(chat, "Anyone near?");
+
+        // The head of a chat line calls PrivatePlayer (set on its button in the prefab).
+        line.GetComponent<SuperScrollView.ListItem4>().PrivatePlayer();
+        Play.Until(() => Play.Shown<UI_PlayerInfo>() != null);
+        UI_PlayerInfo info = Play.Shown<UI_PlayerInfo>();
+        Play.Until(() => info.transform.Find("root/bg/Name").GetComponent<Text>().text == "Neighbour");
+        Assert.Equal(20002, Play.Server.Last<CRoleInfo>().Roleid);
+        Assert.Equal("UID:20002", info.transform.Find("root/bg/UID").GetComponent<Text>().text);
+
+        Play.Click(info, "root/bg/ok");
+        Play.Until(() => Play.Shown<UI_ChatPrivate>() != null);
+        UI_ChatPrivate talk = Play.Shown<UI_ChatPrivate>();
+        Transform row = Social.Made(talk.transform.Find("Players/Scroll View/Viewport/Content"), "0");
+        Assert.Equal("Neighbour", row.Find("Text").GetComponent<Text>().text);
+        talk.transform.Find("InputField").GetComponent<InputField>().text = "Yes, I am";
+        Play.Click(talk, "Send");
+        Play.Until(() => Play.Server.Last<CChat>() != null && Play.Server.Last<CChat>().Ctype == 3);
+        Assert.Equal(20002, Play.Server.Last<CChat>().Targetid);
+        SuperScrollView.LoopListView2 list = talk.transform.Find("loopListView").GetComponent<SuperScrollView.LoopListView2>();
+        Play.Until(() => list.GetShownItemByIndex(0) != null);
+        Assert.Equal("Yes, I am", list.GetShownItemByIndex(0).transform.Find("chatContent").GetComponent<Text>().text);
+
+        // Blocked from his info: the server's diff lists him, and his role info names the row.
+        Play.Server.Script("CBlack", (id, body) => new IMessage[] { City.Diff(id, role => role.Black.Add(CBlack.Parser.ParseFrom(body).Roleid, 1)) });
+        Play.Server.Script("CRoleInfoList", (id, body) => new IMessage[] { new SRoleInfoList { RoleInfoList = { new RoleInfo { Roleid = 20002, Name = "Neighbour", Icon = 1 } } } });
+        line.GetComponent<SuperScrollView.ListItem4>().PrivatePlayer();
+        Play.Until(() => Play.Shown<UI_PlayerInfo>() != null);
+        info = Play.Shown<UI_PlayerInfo>();
+        Play.Until(() => info.transform.Find("root/bg/Name").GetComponent<Text>().text == "Neighbour");
+        Play.Click(info, "root/bg/black");
+        Play.Until(() => XSingleton<ChatManager>.Singleton.chatPrivateBlack.ContainsKey(20002) && XSingleton<ChatManager>.Singleton.chatPrivateBlack[20002] != null);
+        Assert.Equal(20002, Play.Server.Last<CBlack>().Roleid);
+        Assert.False(XSingleton<ChatManager>.Singleton.chatPrivates.ContainsKey(20002));
+        Play.Click(talk, "Players/btn1");
+        Assert.Equal("Neighbour", row.Find("Text").GetComponent<Text>().text);
+        Assert.True(row.gameObject.activeSelf);
+        Play.Click(chat, "root/close");
+        City.Leave("CRoleInfo", "CChat", "CBlack", "CRoleInfoList");
+    }
+
+    [Fact]
+    public void AGroupCreatedInTheGroupTabShowsItsMembersAndLinesUntilItIsDisbanded()
+    {
+        Play.EnterCity();
+        // The server makes group 501 in the slot asked for, and answers for its members.
+        Play.Server.Script("CCreateGroup", (id, body) => new IMessage[] { City.Diff(id, role => role.ChatGroups.Add(CCreateGroup.Parser.ParseFrom(body).Group, 501)) });
+        Play.Server.Script("CGetGroupInfo", (id, body) => new IMessage[] { new SGetGroupInfo { Info = new DiffChatGroup { Groupid = 501, Leader = 10001, Member = { 10001, 20002 } } } });
+        Play.Server.Script("CRoleInfoList", (id, body) => new IMessage[] { new SRoleInfoList { RoleInfoList = { new RoleInfo { Roleid = 10001, Name = "Player10001", Icon = 1 }, new RoleInfo { Roleid = 20002, Name = "Neighbour", Icon = 1 } } } });
+        Social.ReplyWith("CChat", body =>
+        {
+            CChat sent = CChat.Parser.ParseFrom(body);
+            return new IMessage[] { new PChat { Chat = new DiffChat { Roleid = 10001, Nick = "Player10001", Icon = 1, Chat = sent.Chat, Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = sent.Ctype, Groupid = sent.Group } } };
+        });
+        Play.Server.Script("CExitGroup", (id, body) => new IMessage[] { City.Diff(id, role => role.ChatGroupsRm.Add(0, 501)) });
+
+        Social.GroupListAsInPrefab();
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        UI_Chat chat = Play.Shown<UI_Chat>();
+        Play.Click(chat, "root/tabList/tab4");
+        UI_ChatGroup group = Play.Shown<UI_ChatGroup>();
+        Play.Server.ClearRequests();
+        Play.Click(group, "Create");
+        Play.Until(() => XSingleton<ChatManager>.Singleton.chatGroupRoleInfos0.Count == 2 && XSingleton<ChatManager>.Singleton.chatGroupRoleInfos0[20002] != null);
+        Assert.Equal(0, Play.Server.Last<CCreateGroup>().Group);
+        Assert.Equal(501, Play.Server.Last<CGetGroupInfo>().Group);
+        Transform members = group.transform.Find("Players/Scroll View/Viewport/Content");
+        Play.Until(() => Social.Made(members, "1") != null && Social.Made(members, "1").gameObject.activeSelf);
+        Assert.Equal("Player10001", Social.Made(members, "0").Find("Text").GetComponent<Text>().text);
+        Assert.Equal("Neighbour", Social.Made(members, "1").Find("Text").GetComponent<Text>().text);
+        Assert.False(group.transform.Find("Create").gameObject.activeSelf);
+
+        group.transform.Find("InputField").GetComponent<InputField>().text = "Welcome";
+        Play.Click(group, "Send");
+        Play.Until(() => Play.Server.Last<CChat>() != null);
+        Assert.Equal(4, Play.Server.Last<CChat>().Ctype);
+        Assert.Equal(501, Play.Server.Last<CChat>().Group);
+        SuperScrollView.LoopListView2 list = group.transform.Find("loopListView").GetComponent<SuperScrollView.LoopListView2>();
+        Play.Until(() => list.GetShownItemByIndex(0) != null);
+        Assert.Equal("Welcome", list.GetShownItemByIndex(0).transform.Find("chatContent").GetComponent<Text>().text);
+
+        // The leader disbands it from the group menu, once the confirm is given.
+        Play.Click(group, "Multiple");
+        Play.Click(group, "MultiplePanel/grid/disband");
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+        Play.Until(() => !XSingleton<ChatManager>.Singleton.chatGroupIds.ContainsKey(0));
+        Assert.Equal(501, Play.Server.Last<CExitGroup>().Group);
+        Assert.Equal(10001, Play.Server.Last<CExitGroup>().Roleid);
+        Play.Until(() => group.transform.Find("Create").gameObject.activeSelf);
+        Play.Click(chat, "root/close");
+        City.Leave("CCreateGroup", "CGetGroupInfo", "CRoleInfoList", "CChat", "CExitGroup");
+    }
 }
