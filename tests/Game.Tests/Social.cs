@@ -114,4 +114,31 @@ public static class Social
             new GameObject("Content", typeof(RectTransform)).transform.SetParent(viewport, false);
         }
     }
+
+    /// <summary>
+    /// Union 301 as the server holds it: [IRW]Iron Wolves, level 1, its default flag, the leader
+    /// and members by role id.
+    /// </summary>
+    public static DiffUnionBean Union(long leader, params long[] members)
+    {
+        DiffUnionBean union = new DiffUnionBean { Unionid = 301, Name = "Iron Wolves", Nick = "IRW", Notice = "Welcome!", Language = 4, Lv = 1, Exp = 120, Maxperson = 20 };
+        union.Flag = new DiffFlag { Left = 2, Middle = 9, Right = 16, Color = 39 };
+        union.Duty.Add(1, leader);
+        foreach (long member in members)
+        {
+            union.Member.Add(member, 1);
+        }
+        return union;
+    }
+
+    /// <summary>
+    /// The server's answers about union 301: the union itself, its leader's role info and its
+    /// members' list (the first one its leader).
+    /// </summary>
+    public static void ServeUnion(DiffUnionBean union, params MemberInfo[] members)
+    {
+        Play.Server.Script("CGetUnion", (id, body) => new IMessage[] { new SGetUnion { Diff = union } });
+        Play.Server.Script("CRoleInfo", (id, body) => new IMessage[] { new SRoleInfo { Name = members[0].Name, Icon = 1, God = 1 } });
+        Play.Server.Script("CUnionMember", (id, body) => new IMessage[] { new SUnionMember { MemberList = { members } } });
+    }
 }

@@ -1,0 +1,115 @@
+using Org.Star.Io.Protobuf;
+using Google.Protobuf;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+[Collection("Game")]
+public class SocialUnionTests
+{
+    static readonly string[] Served = { "CGetUnion", "CRoleInfo", "CUnionMember" };
+
+    [Fact]
+    public void AUnionCreatedFromTheUnionWindowOpensItsMainWindowWhereItsNoticeIsEdited()
+    {
+        Play.EnterCity();
+        Social.ServeUnion(Social.Union(10001, 10001), new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = XSingleton<LoginManager>.Singleton.serverTime });
+        Play.Server.Script("CCreateUnion", (id, body) => new IMessage[] { City.Diff(id, role =>
+        {
+            role.UnionInfo = new DiffUnionInfo { Unionid = 301 };
+            role.Resource.Add(107, 50);
+        }) });
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_Union>() != null && Play.Shown<UI_UnionFirst>() != null);
+        Play.Click(Play.Shown<UI_UnionFirst>(), "root/Image/close");
+        UI_Union join = Play.Shown<UI_Union>();
+        Transform create = join.transform.Find("root/ParentUI_CreatePanel/Right");
+        Assert.Equal("50", create.Find("diomandCounts").GetComponent<TextMeshProUGUI>().text);
+        create.Find("UnionCreateNameInput").GetComponent<InputField>().text = "Iron Wolves";
+        create.Find("UnionNickNameInput").GetComponent<InputField>().text = "IRW";
+        Play.Server.ClearRequests();
+        Play.Click(create, "CreateBtn");
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        CCreateUnion sent = Play.Server.Last<CCreateUnion>();
+        Assert.Equal("Iron Wolves", sent.Name);
+        Assert.Equal("IRW", sent.Nick);
+        Assert.Equal(4, sent.Language);
+        Assert.Equal(2, sent.Flag.Left);
+        Assert.Null(Play.Shown<UI_Union>());
+
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Transform top = main.transform.Find("root/content/leftPart/topPart");
+        Play.Until(() => top.Find("second/willInputText").GetComponent<Text>().text == "Player10001");
+        Assert.Equal("[IRW]Iron Wolves", top.Find("first/willInputText").GetComponent<Text>().text);
+        Assert.Equal("1/20", top.Find("third/willInputText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("Spanish", top.Find("sixth/willInputText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal(50, CodeHelper.GetResNumByID(107) - XSingleton<CacheMapHelper>.Singleton.get(XSingleton<LoginManager>.Singleton.resourceProtect, 107));
+
+        // The leader edits the notice; the server's union diff carries it.
+        Play.Server.Script("CEditNotice", (id, body) => new IMessage[] { new PUnionDiff { Reqid = id, Diff = new DiffUnionBean { Notice = CEditNotice.Parser.ParseFrom(body).Notice } } });
+        Transform notice = main.transform.Find("root/content/leftPart/downPart");
+        notice.Find("InputField").GetComponent<InputField>().text = "Gather at dawn";
+        Play.Click(notice, "HintIconBg");
+        Play.Until(() => XSingleton<UnionManager>.Singleton.unionInfo.notice == "Gather at dawn");
+        Assert.Equal("Gather at dawn", Play.Server.Last<CEditNotice>().Notice);
+        Assert.Equal("Gather at dawn", notice.Find("InputField").GetComponent<InputField>().text);
+        Play.Click(main, "root/content/back");
+        City.Leave("CCreateUnion", "CEditNotice", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void AUnionJoinedFromTheUnionListShowsItsMembersUntilThePlayerQuitsIt()
+    {
+        Play.EnterCity();
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean listed = Social.Union(20002, 20002);
+        listed.Setting = 0;
+        listed.Vipexp = 5400;
+        Play.Server.Script("CUnionList", (id, body) => new IMessage[] { new SUnionList { UnionList = { new ApplyUnionInfo { Diff = listed, Name = "Neighbour" } } } });
+        // The union takes players at once: the server's diff makes the player a member.
+        Play.Server.Script("CApplyUnion", (id, body) => new IMessage[] { City.Diff(id, role => role.UnionInfo = new DiffUnionInfo { Unionid = CApplyUnion.Parser.ParseFrom(body).Unionid }) });
+        Social.ServeUnion(Social.Union(20002, 20002, 10001),
+            new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now - 3600 },
+            new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_Union>() != null && Play.Shown<UI_UnionFirst>() != null);
+        Play.Click(Play.Shown<UI_UnionFirst>(), "root/Image/close");
+        UI_Union join = Play.Shown<UI_Union>();
+        Play.Click(join, "root/content/tabList/tab1");
+        Transform list = join.transform.Find("root/ParentUI_JionPanel/JionItemScroll/Viewport/ParentUI_UnionListItem");
+        Play.Until(() => Social.Made(list, "UI_UnionListItem(Clone)") != null);
+        UI_UnionListItemCtrl row = Social.Made(list, "UI_UnionListItem(Clone)").GetComponent<UI_UnionListItemCtrl>();
+        Assert.Equal(1, Play.Server.Last<CUnionList>().Page);
+        Assert.Equal("Iron Wolves", row.UnionName.text);
+        Assert.Equal("Neighbour", row.BossName.text);
+        Assert.Equal("1/20", row.PeopleNum.text);
+        Play.Click(row.JoinBtn.gameObject);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        Assert.Equal(301, Play.Server.Last<CApplyUnion>().Unionid);
+
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Transform top = main.transform.Find("root/content/leftPart/topPart");
+        Play.Until(() => top.Find("second/willInputText").GetComponent<Text>().text == "Neighbour");
+        Assert.Equal("2/20", top.Find("third/willInputText").GetComponent<TextMeshProUGUI>().text);
+        Assert.False(top.Find("first/rightHintBg").gameObject.activeSelf);
+
+        Play.Click(main, "root/content/rightPart/downPart/UnionMember/Button");
+        Play.Until(() => Play.Shown<UI_UnionMember>() != null);
+        UI_UnionMember members = Play.Shown<UI_UnionMember>();
+        Play.Until(() => Social.Made(members.transform, "5") != null);
+        Assert.Equal("Neighbour", Social.Made(members.transform, "0").Find("name").GetComponent<Text>().text);
+        Assert.Equal("----", Social.Made(members.transform, "1").Find("name").GetComponent<Text>().text);
+        Assert.Equal("Player10001", Social.Made(members.transform, "5").Find("name").GetComponent<Text>().text);
+
+        // The player's own row is chosen, which offers quitting; the server's diff takes him out.
+        Play.Server.Script("CQuitUnion", (id, body) => new IMessage[] { City.Diff(id, role => role.UnionInfo = new DiffUnionInfo { Unionid = 0 }) });
+        Assert.True(members.transform.Find("root/bg/downPart/quit").gameObject.activeSelf);
+        Play.Click(members, "root/bg/downPart/quit");
+        Play.Until(() => Play.Shown<UI_UnionMain>() == null && Play.Shown<UI_UnionMember>() == null);
+        Assert.Equal(10001, Play.Server.Last<CQuitUnion>().Roleid);
+        Assert.Equal(0, XSingleton<UnionManager>.Singleton.addunionInfo.Unionid);
+        City.Leave("CUnionList", "CApplyUnion", "CQuitUnion", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+}
