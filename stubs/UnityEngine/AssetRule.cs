@@ -15,7 +15,9 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider); such a field that is an array or List gets an empty one; a
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one, and
+//     an array the script makes with its length gets each empty element as a blank child named
+//     by its index, under one named after the field; a
 //     field of another asset type (an atlas, a sprite, a material ...) gets what a missing asset
 //     of that type is (below), named after the field.
 //   - Any other Object type asked for (Sprite, Texture, AudioClip, Material ...) is a blank
@@ -292,8 +294,13 @@ namespace UnityEngine
 
             foreach (FieldInfo f in ObjectCopier.SerializedFields(type))
             {
-                if (f.GetValue(c) != null) continue;
                 Type ft = f.FieldType;
+                if (f.GetValue(c) is Array sized && IsPart(ft.GetElementType()))
+                {
+                    FillElements(c.transform, f.Name, sized);
+                    continue;
+                }
+                if (f.GetValue(c) != null) continue;
                 if (ft == typeof(GameObject))
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject);
                 else if (typeof(Component).IsAssignableFrom(ft))
@@ -312,6 +319,21 @@ namespace UnityEngine
         }
 
         static bool IsPart(Type t) => t == typeof(GameObject) || typeof(Component).IsAssignableFrom(t);
+
+        // An array the script's class makes with its length: each empty element is a blank child
+        // named by its index, under one named after the field.
+        static void FillElements(Transform owner, string field, Array array)
+        {
+            Type et = array.GetType().GetElementType();
+            if (et == typeof(Collider)) et = typeof(BoxCollider);
+            if (et.IsAbstract) return;
+            for (int i = 0; i < array.Length; i++)
+            {
+                if (array.GetValue(i) != null) continue;
+                GameObject element = ChildNamed(ChildNamed(owner, field), i.ToString()).m_GameObject;
+                array.SetValue(et == typeof(GameObject) ? element : (object)element.GetComponent(et), i);
+            }
+        }
 
         static Transform ChildNamed(Transform parent, string name)
         {

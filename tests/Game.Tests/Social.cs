@@ -19,6 +19,15 @@ public static class Social
     /// </summary>
     public static void EnterCityWith(Action<SLogin> change, params IMessage[] more)
     {
+        EnterCityWith(change, role => { }, more);
+    }
+
+    /// <summary>
+    /// Logged in again and in the city, the SLogin and the role's snapshot (the SDiff after it)
+    /// changed as the test wants.
+    /// </summary>
+    public static void EnterCityWith(Action<SLogin> change, Action<DiffRole> snapshot, params IMessage[] more)
+    {
         Play.EnterCity();
         QuitModel.LogOut();
         Play.Server.Script("CLogin", (id, body) =>
@@ -30,6 +39,10 @@ public static class Social
                 if (message is SLogin login)
                 {
                     change(login);
+                }
+                if (message is SDiff diff)
+                {
+                    snapshot(diff.Role);
                 }
                 replies.Add(message);
             }

@@ -112,4 +112,71 @@ public class SocialUnionTests
         Assert.Equal(0, XSingleton<UnionManager>.Singleton.addunionInfo.Unionid);
         City.Leave("CUnionList", "CApplyUnion", "CQuitUnion", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
+
+    [Fact]
+    public void TheLeaderAcceptsAnApplicantAndGivesHimADuty()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        Play.Server.Script("CUnionApply", (id, body) => new IMessage[] { new SUnionApply() });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        Play.Until(() => Play.Shown<UI_UnionMain>().transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/rightPart/downPart/UnionMember/Button");
+        Play.Until(() => Play.Shown<UI_UnionMember>() != null && Social.Made(Play.Shown<UI_UnionMember>().transform, "0") != null);
+        UI_UnionMember members = Play.Shown<UI_UnionMember>();
+        Assert.True(members.transform.Find("root/bg/downPart/apply").gameObject.activeSelf);
+        Play.Click(members, "root/bg/downPart/apply");
+        Play.Until(() => Play.Shown<UI_UnionApplyList>() != null && Play.Server.Last<CUnionApply>() != null);
+
+        // Neighbour applies meanwhile; the list's tab asks for it again. Its rows are the list
+        // item of the prefab, a ListUnionApply holding its card.
+        UI_UnionApplyList applicants = Play.Shown<UI_UnionApplyList>();
+        Transform item = applicants.transform.Find("mLoopListView/Viewport/Content/UI_RightItemParent");
+        item.GetComponent<ListUnionApply>().mItemList.Add(item.Find("card").GetComponent<UI_UnionApplyListCard>());
+        bool accepted = false;
+        Play.Server.Script("CUnionApply", (id, body) => new IMessage[] { accepted ? new SUnionApply() : new SUnionApply { ApplyList = { new ApplyInfo { Roleid = 20002, Name = "Neighbour", Icon = 1, Vip = 0, Fight = 900, Area = 4 } } } });
+        Play.Server.Script("CAccept", (id, body) =>
+        {
+            accepted = true;
+            PUnionDiff joined = new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() };
+            joined.Diff.Member.Add(20002, 1);
+            return new IMessage[] { joined, new PMemberInfo { Member = new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now } } };
+        });
+        Play.Click(applicants, "m_Tabs/0");
+        SuperScrollView.LoopListView2 list = applicants.transform.Find("mLoopListView").GetComponent<SuperScrollView.LoopListView2>();
+        Play.Until(() => list.GetShownItemByIndex(0) != null);
+        UI_UnionApplyListCard card = list.GetShownItemByIndex(0).GetComponent<ListUnionApply>().mItemList[0];
+        Assert.Equal("Neighbour", card.m_name.text);
+        Assert.Equal("Spanish", card.m_area.text);
+        card.m_agree.onClick.Invoke();
+        Play.Until(() => XSingleton<UnionManager>.Singleton.UnionMember.ContainsKey(20002) && !card.gameObject.activeInHierarchy);
+        Assert.Equal(20002, Play.Server.Last<CAccept>().Roleid);
+        Play.Click(applicants, "m_closeBtn");
+
+        // His row (the sixth, after the five duties) is chosen as the row's click does, then the
+        // second duty is given to him.
+        Play.Until(() => Social.Made(members.transform, "5") != null && Social.Made(members.transform, "5").Find("name").GetComponent<Text>().text == "Neighbour");
+        members.ClickMember(Social.Made(members.transform, "5").GetComponent<UI_UnionMemberBtn>());
+        Play.Server.Script("CSetDuty", (id, body) =>
+        {
+            CSetDuty set = CSetDuty.Parser.ParseFrom(body);
+            PUnionDiff duty = new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() };
+            duty.Diff.Duty.Add(set.Duty, set.Roleid);
+            return new IMessage[] { duty };
+        });
+        Play.Click(members, "root/bg/downPart/duty");
+        Play.Click(members, "duty/bg/grid/jtz");
+        Play.Click(members, "duty/bg/sure");
+        Play.Until(() => Social.Made(members.transform, "1").Find("name").GetComponent<Text>().text == "Neighbour");
+        Assert.Equal(2, Play.Server.Last<CSetDuty>().Duty);
+        Assert.Equal(20002, Play.Server.Last<CSetDuty>().Roleid);
+        Assert.Equal(20002, XSingleton<UnionManager>.Singleton.UnionDuty[2]);
+        Play.Click(members, "root/bg/close");
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
+        City.Leave("CUnionApply", "CAccept", "CSetDuty", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
 }
