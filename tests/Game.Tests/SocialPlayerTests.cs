@@ -63,4 +63,42 @@ public class SocialPlayerTests
         Play.Click(rank, "root/blackBtn");
         City.Leave("CGetRankList", "CGetRankInfo");
     }
+
+    [Fact]
+    public void ThePlayerRenamesHimselfAndPicksAPortraitFromTheSettings()
+    {
+        Play.EnterCity();
+        Play.Server.Script("CEditRoleNick", (id, body) => new IMessage[] { City.Diff(id, role =>
+        {
+            role.Nick = CEditRoleNick.Parser.ParseFrom(body).Name;
+            role.Resource.Add(107, 0);
+        }) });
+        Play.Server.Script("CEditIcon", (id, body) => new IMessage[] { City.Diff(id, role => role.Icon = CEditIcon.Parser.ParseFrom(body).Icon) });
+        Play.CityButton(UI_CityBtn.CityBtn.Head);
+        Play.Until(() => Play.Shown<UI_Setting>() != null);
+        UI_Setting setting = Play.Shown<UI_Setting>();
+        Play.Click(setting, "root/bg/infoPanel/up/leftBg/changeNameBtn");
+        Play.Until(() => Play.Shown<UI_ChangeName>() != null);
+        UI_ChangeName rename = Play.Shown<UI_ChangeName>();
+        InputField field = rename.transform.Find("root/changeNamePanel/contentBg/InputField").GetComponent<InputField>();
+        Assert.Contains(field.text, new[] { "IronWolf", "IronBear", "StoneWolf", "StoneBear" });
+        Assert.Equal("100", rename.transform.Find("root/changeNamePanel/diamondHint/Text").GetComponent<TextMeshProUGUI>().text);
+        field.text = "Lord Wolf";
+        Play.Click(rename, "root/changeNamePanel/yesBtn");
+        Play.Until(() => XSingleton<LoginManager>.Singleton.nick == "Lord Wolf");
+        Assert.Equal("Lord Wolf", Play.Server.Last<CEditRoleNick>().Name);
+        Assert.Null(Play.Shown<UI_ChangeName>());
+
+        Play.Click(setting, "root/bg/infoPanel/up/leftBg/iconBg/changePortraitBtn");
+        Play.Until(() => Play.Shown<UI_ChangePortrait>() != null && Social.Made(Play.Shown<UI_ChangePortrait>().transform, "2") != null);
+        UI_ChangePortrait portraits = Play.Shown<UI_ChangePortrait>();
+        Assert.True(Social.Made(portraits.transform, "1").Find("hint").gameObject.activeSelf);
+        Play.Click(Social.Made(portraits.transform, "2").gameObject);
+        Assert.True(Social.Made(portraits.transform, "2").Find("hint").gameObject.activeSelf);
+        Assert.False(Social.Made(portraits.transform, "1").Find("hint").gameObject.activeSelf);
+        Play.Click(portraits, "root/changePortraitPanel/closeBtn1");
+        Play.Until(() => XSingleton<LoginManager>.Singleton.icon == 2);
+        Assert.Equal(2, Play.Server.Last<CEditIcon>().Icon);
+        City.Leave("CEditRoleNick", "CEditIcon");
+    }
 }
