@@ -5,6 +5,7 @@ using Google.Protobuf;
 using Org.Star.Io.Protobuf;
 using SuperScrollView;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
@@ -153,5 +154,39 @@ public static class Social
         Play.Server.Script("CGetUnion", (id, body) => new IMessage[] { new SGetUnion { Diff = union } });
         Play.Server.Script("CRoleInfo", (id, body) => new IMessage[] { new SRoleInfo { Name = members[0].Name, Icon = 1, God = 1 } });
         Play.Server.Script("CUnionMember", (id, body) => new IMessage[] { new SUnionMember { MemberList = { members } } });
+    }
+
+    /// <summary>
+    /// The union flag dialog's prefab as the prefab has it: the colour slider's range is the four
+    /// colours, and each carousel's flag template belongs to that carousel. The prefab is loaded
+    /// the first time the dialog opens (from the union's main window, shown).
+    /// </summary>
+    public static void FlagDialogAsInPrefab(UI_UnionMain main)
+    {
+        string path = (CodeHelper.pUIWindowPath + "union/UI_UnionFlag.prefab").ToLower();
+        if (LoadManager.GetResource(path) == null)
+        {
+            Play.Click(main, "root/content/leftPart/topPart/Icon/changeFlagImage");
+            Play.Until(() => Play.Shown<UI_UnionFlag>() != null);
+            Play.Shown<UI_UnionFlag>().backBtn.onClick.Invoke();
+            Play.Frames(1);
+        }
+        UI_UnionFlag prefab = ((GameObject)LoadManager.GetResource(path)).GetComponent<UI_UnionFlag>();
+        Slider colours = prefab.transform.Find("root/Slider").GetComponent<Slider>();
+        colours.minValue = 1;
+        colours.maxValue = 4;
+        BelongsTo(prefab.flag1, prefab.mCenterOnChild1);
+        BelongsTo(prefab.flag2, prefab.mCenterOnChild2);
+        BelongsTo(prefab.flag3, prefab.mCenterOnChild3);
+    }
+
+    static void BelongsTo(GameObject flag, CenterOnChildZoom carousel)
+    {
+        ChildZoomByPosition zoom = flag.GetComponent<ChildZoomByPosition>();
+        if (zoom.parent != carousel)
+        {
+            UnityEngine.Object.DestroyImmediate(zoom.parent.gameObject, true);
+            zoom.parent = carousel;
+        }
     }
 }

@@ -179,4 +179,53 @@ public class SocialUnionTests
         Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
         City.Leave("CUnionApply", "CAccept", "CSetDuty", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
+
+    [Fact]
+    public void TheLeaderRenamesTheUnionAndGivesItsFlagAnotherColour()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        Play.Server.Script("CChangeUnionName", (id, body) =>
+        {
+            CChangeUnionName asked = CChangeUnionName.Parser.ParseFrom(body);
+            return new IMessage[] { new PUnionDiff { Diff = new DiffUnionBean { Name = asked.Name, Nick = asked.Nick, Language = asked.Language } }, City.Diff(id, role => role.Resource.Add(107, 0)) };
+        });
+        Play.Server.Script("CEditFlag", (id, body) => new IMessage[] { new PUnionDiff { Diff = new DiffUnionBean { Flag = CEditFlag.Parser.ParseFrom(body).Flag } }, City.Diff(id, role => { }) });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Transform top = main.transform.Find("root/content/leftPart/topPart");
+        Play.Until(() => top.Find("second/willInputText").GetComponent<Text>().text == "Player10001");
+        Play.Click(top, "first/rightHintBg");
+        Play.Until(() => Play.Shown<UI_UnionChangeName>() != null);
+        UI_UnionChangeName rename = Play.Shown<UI_UnionChangeName>();
+        Play.Until(() => rename.UnionCreateNameInput.text == "Iron Wolves");
+        Assert.Equal("100", rename.diamondCount.text);
+        rename.UnionCreateNameInput.text = "Steel Wolves";
+        rename.ChangeBtn.onClick.Invoke();
+        Play.Until(() => Play.Shown<UI_UnionChangeName>() == null);
+        Assert.Equal("Steel Wolves", Play.Server.Last<CChangeUnionName>().Name);
+        Assert.Equal(4, Play.Server.Last<CChangeUnionName>().Language);
+        Assert.Equal("[IRW]Steel Wolves", top.Find("first/willInputText").GetComponent<Text>().text);
+
+        Social.FlagDialogAsInPrefab(main);
+        Play.Click(top, "Icon/changeFlagImage");
+        Play.Until(() => Play.Shown<UI_UnionFlag>() != null);
+        UI_UnionFlag flag = Play.Shown<UI_UnionFlag>();
+        Slider colours = flag.transform.Find("root/Slider").GetComponent<Slider>();
+        Play.Until(() => colours.value == 4);
+        Assert.Equal("20", flag.diamondRequiredText.text);
+        // The player drags the colour slider to its first colour.
+        colours.value = 1;
+        flag.SendSelectFlagBtn.onClick.Invoke();
+        Play.Until(() => Play.Shown<UI_UnionFlag>() == null);
+        Assert.Equal(36, Play.Server.Last<CEditFlag>().Flag.Color);
+        Assert.Equal(2, Play.Server.Last<CEditFlag>().Flag.Left);
+        Assert.Equal(36, XSingleton<UnionManager>.Singleton.unionInfo.flag.Color);
+        Play.Click(main, "root/content/back");
+        City.Leave("CChangeUnionName", "CEditFlag", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
 }
