@@ -228,4 +228,52 @@ public class SocialUnionTests
         Play.Click(main, "root/content/back");
         City.Leave("CChangeUnionName", "CEditFlag", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
+
+    [Fact]
+    public void AMemberDonatesFoodToAUnionTechAndItsExperienceGrows()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        union.UnionTech.Add(1, new DiffTech { Lv = 0, Exp = 30 });
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301, Donatenum = 0 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        // The server adds the tech's experience for the food, and counts the day's donation.
+        Play.Server.Script("CDonateTech", (id, body) =>
+        {
+            PUnionDiff grown = new PUnionDiff { Diff = new DiffUnionBean() };
+            grown.Diff.UnionTech.Add(CDonateTech.Parser.ParseFrom(body).Techid, new DiffTech { Lv = 0, Exp = 40 });
+            return new IMessage[] { grown, City.Diff(id, role =>
+            {
+                role.UnionInfo = new DiffUnionInfo { Donatenum = 1 };
+                role.Resource.Add(101, 4500);
+            }) };
+        });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Play.Until(() => main.transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Play.Click(main, "root/content/rightPart/downPart/UnionTech/Button");
+        Play.Until(() => Play.Shown<UI_UnionMainTechnology>() != null);
+        UI_UnionMainTechnology techs = Play.Shown<UI_UnionMainTechnology>();
+        Transform item = Social.Made(techs.transform.Find("root/content/Tech/midPart/Viewport/Content"), "id1");
+        Assert.Equal("War drums[0]", item.Find("nameText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("30/100", item.Find("Slider/rata").GetComponent<TextMeshProUGUI>().text);
+
+        Play.Click(item, "Button");
+        Transform info = techs.transform.Find("root/content/TechInfo");
+        Assert.True(info.gameObject.activeSelf);
+        Assert.Equal("500", info.Find("open/bottomPart/lownum").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("3/3", info.Find("open/bottomPart/num").GetComponent<Text>().text);
+        Play.Click(info, "open/bottomPart/lowBtn");
+        Play.Until(() => info.Find("topPart/Slider/rata").GetComponent<TextMeshProUGUI>().text == "40/100");
+        Assert.Equal(1, Play.Server.Last<CDonateTech>().Techid);
+        Assert.Equal(0, Play.Server.Last<CDonateTech>().Diamond);
+        Play.Until(() => info.Find("open/bottomPart/num").GetComponent<Text>().text == "2/3");
+        Assert.Equal("40/100", item.Find("Slider/rata").GetComponent<TextMeshProUGUI>().text);
+        Play.Click(info, "back");
+        Play.Click(techs, "root/content/Tech/back");
+        Play.Click(main, "root/content/back");
+        City.Leave("CDonateTech", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
 }
