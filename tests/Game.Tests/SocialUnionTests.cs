@@ -273,7 +273,9 @@ public class SocialUnionTests
         Assert.Equal("40/100", item.Find("Slider/rata").GetComponent<TextMeshProUGUI>().text);
         Play.Click(info, "back");
         Play.Click(techs, "root/content/Tech/back");
+        Play.Until(() => Play.Shown<UI_UnionMainTechnology>() == null);
         Play.Click(main, "root/content/back");
+        Play.Until(() => Play.Shown<UI_UnionMain>() == null && Play.Shown<UI_Wait>() == null);
         City.Leave("CDonateTech", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
 }
