@@ -114,7 +114,7 @@ public class SocialUnionTests
     }
 
     [Fact]
-    public void TheLeaderAcceptsAnApplicantAndGivesHimADuty()
+    public void TheLeaderRefusesOneApplicantAcceptsAnotherAndGivesHimADuty()
     {
         int now = XSingleton<LoginManager>.Singleton.serverTime;
         DiffUnionBean union = Social.Union(10001, 10001);
@@ -132,13 +132,27 @@ public class SocialUnionTests
         Play.Click(members, "root/bg/downPart/apply");
         Play.Until(() => Play.Shown<UI_UnionApplyList>() != null && Play.Server.Last<CUnionApply>() != null);
 
-        // Neighbour applies meanwhile; the list's tab asks for it again. Its rows are the list
-        // item of the prefab, a ListUnionApply holding its card.
+        // The list's rows are the list item of the prefab, a ListUnionApply holding its card.
         UI_UnionApplyList applicants = Play.Shown<UI_UnionApplyList>();
         Transform item = applicants.transform.Find("mLoopListView/Viewport/Content/UI_RightItemParent");
         item.GetComponent<ListUnionApply>().mItemList.Add(item.Find("card").GetComponent<UI_UnionApplyListCard>());
-        bool accepted = false;
-        Play.Server.Script("CUnionApply", (id, body) => new IMessage[] { accepted ? new SUnionApply() : new SUnionApply { ApplyList = { new ApplyInfo { Roleid = 20002, Name = "Neighbour", Icon = 1, Vip = 0, Fight = 900, Area = 4 } } } });
+        // Neighbour and Hunter apply meanwhile; the list's tab asks for it again, and so does each
+        // answer the server gives to an accept or a refuse.
+        bool accepted = false, refused = false;
+        ApplyInfo neighbour = new ApplyInfo { Roleid = 20002, Name = "Neighbour", Icon = 1, Vip = 0, Fight = 900, Area = 4 };
+        ApplyInfo hunter = new ApplyInfo { Roleid = 30003, Name = "Hunter", Icon = 1, Vip = 0, Fight = 300, Area = 4 };
+        Play.Server.Script("CUnionApply", (id, body) =>
+        {
+            SUnionApply applying = new SUnionApply();
+            if (!accepted) applying.ApplyList.Add(neighbour);
+            if (!refused) applying.ApplyList.Add(hunter);
+            return new IMessage[] { applying };
+        });
+        Play.Server.Script("CRefuse", (id, body) =>
+        {
+            refused = true;
+            return new IMessage[] { new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() } };
+        });
         Play.Server.Script("CAccept", (id, body) =>
         {
             accepted = true;
@@ -149,6 +163,15 @@ public class SocialUnionTests
         Play.Click(applicants, "m_Tabs/0");
         SuperScrollView.LoopListView2 list = applicants.transform.Find("mLoopListView").GetComponent<SuperScrollView.LoopListView2>();
         Play.Until(() => list.GetShownItemByIndex(0) != null);
+        // The list scrolled down to the second row.
+        list.MovePanelToItemIndex(1, 0);
+        Play.Until(() => list.GetShownItemByIndex(1) != null);
+        UI_UnionApplyListCard second = list.GetShownItemByIndex(1).GetComponent<ListUnionApply>().mItemList[0];
+        Assert.Equal("Hunter", second.m_name.text);
+        second.m_refuse.onClick.Invoke();
+        Play.Until(() => list.ItemTotalCount == 1 && list.GetShownItemByIndex(0) != null);
+        Assert.Equal(30003, Play.Server.Last<CRefuse>().Roleid);
+
         UI_UnionApplyListCard card = list.GetShownItemByIndex(0).GetComponent<ListUnionApply>().mItemList[0];
         Assert.Equal("Neighbour", card.m_name.text);
         Assert.Equal("Spanish", card.m_area.text);
@@ -177,7 +200,7 @@ public class SocialUnionTests
         Assert.Equal(20002, XSingleton<UnionManager>.Singleton.UnionDuty[2]);
         Play.Click(members, "root/bg/close");
         Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
-        City.Leave("CUnionApply", "CAccept", "CSetDuty", "CGetUnion", "CRoleInfo", "CUnionMember");
+        City.Leave("CUnionApply", "CRefuse", "CAccept", "CSetDuty", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
 
     [Fact]
