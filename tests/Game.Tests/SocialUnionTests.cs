@@ -301,4 +301,49 @@ public class SocialUnionTests
         Play.Until(() => Play.Shown<UI_UnionMain>() == null && Play.Shown<UI_Wait>() == null);
         City.Leave("CDonateTech", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
+
+    [Fact]
+    public void AMemberHelpsAllTheUnionsRequestsFromItsHelpList()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(20002, 20002, 10001);
+        // Neighbour asks for help upgrading his castle to level 2 (building queue 1); Hunter has helped.
+        union.UnionHelp.Add("20002_1", new DiffHelpList { Unitid = 1001, Lv = 2, Max = 5, List = { 30003 } });
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union,
+            new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now },
+            new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        // The server adds the player to every request's helpers.
+        Play.Server.Script("CHelpAll", (id, body) =>
+        {
+            PUnionDiff helped = new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() };
+            helped.Diff.UnionHelp.Add("20002_1", new DiffHelpList { List = { 10001 } });
+            return new IMessage[] { helped };
+        });
+        Assert.True(XSingleton<UnionManager>.Singleton.redHelp);
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Play.Until(() => XSingleton<UnionManager>.Singleton.UnionMember.ContainsKey(20002));
+        Play.Click(main, "root/content/rightPart/downPart/UnionHelp/Button");
+        Play.Until(() => Play.Shown<UI_UnionHelp>() != null);
+        UI_UnionHelp help = Play.Shown<UI_UnionHelp>();
+        UI_NeedHelpItemCtrl asked = Social.Made(help.ItemParentt.transform, "NeedHelpItem(Clone)").GetComponent<UI_NeedHelpItemCtrl>();
+        Assert.Equal("Neighbour", asked.roleName.text);
+        Assert.Equal("Help upgrade Castle to Lv.2", asked.HelpInfo.text);
+        Assert.Equal("1/5", asked.HelpNum.text);
+
+        help.SendHelpAllBtn.onClick.Invoke();
+        Play.Until(() => Play.Shown<UI_UnionHelp>() == null && !XSingleton<UnionManager>.Singleton.redHelp);
+        Assert.NotNull(Play.Server.Last<CHelpAll>());
+        Assert.Equal(new long[] { 30003, 10001 }, XSingleton<UnionManager>.Singleton.unionInfo.unionHelpMap["20002_1"].List);
+        // Opened again, the list holds no request the player has not helped.
+        Play.Click(main, "root/content/rightPart/downPart/UnionHelp/Button");
+        Play.Until(() => Play.Shown<UI_UnionHelp>() != null);
+        Assert.Null(Social.Made(Play.Shown<UI_UnionHelp>().ItemParentt.transform, "NeedHelpItem(Clone)"));
+        Play.Shown<UI_UnionHelp>().CloseBtn.onClick.Invoke();
+        Play.Click(main, "root/content/back");
+        City.Leave("CHelpAll", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
 }
