@@ -346,4 +346,51 @@ public class SocialUnionTests
         Play.Click(main, "root/content/back");
         City.Leave("CHelpAll", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
+
+    [Fact]
+    public void TheUnionsTaskRewardsReachedAreClaimedAtOnce()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        // The union's sign-ins have reached the first cup (10), its helps not yet.
+        union.UnionQuest.Add(1, 15);
+        union.UnionQuest.Add(2, 3);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        Play.Server.Script("CUnionReward", (id, body) => new IMessage[] { City.Diff(id, role =>
+        {
+            role.UnionInfo = new DiffUnionInfo { UnionReward = { 1 } };
+            role.Resource.Add(106, 100);
+        }) });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Play.Click(main, "root/content/rightPart/downPart/UnionTask/Button");
+        Play.Until(() => Play.Shown<UI_UnionTask>() != null);
+        UI_UnionTask tasks = Play.Shown<UI_UnionTask>();
+        Play.Until(() => tasks.SigninLoadStr.text == "15/100");
+        Assert.Equal("3/100", tasks.HelpLoadStr.text);
+        Assert.Equal("0/100", tasks.DonateLoadStr.text);
+
+        Play.Server.ClearRequests();
+        tasks.GetAllRewardBtn.onClick.Invoke();
+        Play.Until(() => Play.Shown<UI_UnionTask>() == null && Play.Shown<UI_RewardTip>() != null);
+        Assert.NotNull(Play.Server.Last<CUnionReward>());
+        Assert.Equal(new[] { 1 }, XSingleton<UnionManager>.Singleton.addunionInfo.UnionReward);
+        Play.Until(() => Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("100", Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>().transform.Find("UI_ItemNum").GetComponent<TextMeshProUGUI>().text);
+        // The tip takes its close click a second after it opens.
+        Play.Until(() =>
+        {
+            if (Play.Shown<UI_RewardTip>() != null)
+            {
+                Play.Click(Play.Shown<UI_RewardTip>(), "blackBg");
+            }
+            return Play.Shown<UI_RewardTip>() == null;
+        });
+
+        Play.Click(main, "root/content/back");
+        City.Leave("CUnionReward", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
 }
