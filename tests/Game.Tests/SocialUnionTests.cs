@@ -393,4 +393,46 @@ public class SocialUnionTests
         Play.Click(main, "root/content/back");
         City.Leave("CUnionReward", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
+
+    [Fact]
+    public void TheLeaderRecommendsAnotherUnionTech()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        union.UnionTech.Add(1, new DiffTech { Lv = 0, Exp = 30 });
+        union.UnionTech.Add(2, new DiffTech { Lv = 1, Exp = 120 });
+        union.Tech = 1;
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        Play.Server.Script("CEditTech", (id, body) => new IMessage[] { new PUnionDiff { Reqid = id, Diff = new DiffUnionBean { Tech = CEditTech.Parser.ParseFrom(body).Id } } });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Play.Until(() => main.transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Play.Click(main, "root/content/rightPart/downPart/UnionTech/Button");
+        Play.Until(() => Play.Shown<UI_UnionMainTechnology>() != null);
+        UI_UnionMainTechnology techs = Play.Shown<UI_UnionMainTechnology>();
+        Transform top = techs.transform.Find("root/content/Tech/topPart");
+        Assert.Equal("War drums[0]", top.Find("nameText").GetComponent<TextMeshProUGUI>().text);
+        // The leader's duty offers the recommendation.
+        Play.Until(() => top.Find("betterButton").gameObject.activeSelf);
+        Play.Click(top, "betterButton");
+        Play.Until(() => Play.Shown<UI_UnionMainTechRecom>() != null);
+        UI_UnionMainTechRecom recom = Play.Shown<UI_UnionMainTechRecom>();
+        // Its rows, named by tech id, stand beside the row template (a field of the dialog).
+        Transform shields = Social.Made(recom.transform, "2");
+        Assert.Equal("Iron shields[1]", shields.Find("Text").GetComponent<Text>().text);
+        Assert.True(Social.Made(recom.transform, "1").Find("check").gameObject.activeSelf);
+        // A row's click (its listener is set in the prefab) calls Check with the row.
+        recom.Check(shields.gameObject);
+        Assert.True(shields.Find("check").gameObject.activeSelf);
+        Play.Click(recom, "root/Button");
+        Play.Until(() => Play.Shown<UI_UnionMainTechRecom>() == null && top.Find("nameText").GetComponent<TextMeshProUGUI>().text == "Iron shields[1]");
+        Assert.Equal(2, Play.Server.Last<CEditTech>().Id);
+        Play.Click(techs, "root/content/Tech/back");
+        Play.Until(() => Play.Shown<UI_UnionMainTechnology>() == null);
+        Play.Click(main, "root/content/back");
+        City.Leave("CEditTech", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
 }
