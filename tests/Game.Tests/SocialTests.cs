@@ -275,4 +275,53 @@ public class SocialTests
         Play.Click(chat, "root/close");
         City.Leave("CCreateGroup", "CGetGroupInfo", "CRoleInfoList", "CChat", "CExitGroup");
     }
+
+    [Fact]
+    public void APositionSharedFromTheMapToTheWorldChatLeadsBackThere()
+    {
+        // The server relays a chat line to every player of the channel, the sender too.
+        Social.ReplyWith("CChat", body =>
+        {
+            CChat sent = CChat.Parser.ParseFrom(body);
+            return new IMessage[] { new PChat { Chat = new DiffChat { Roleid = 10001, Nick = "Player10001", Icon = 1, Chat = sent.Chat, Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = sent.Ctype } } };
+        });
+        try
+        {
+            World.Enter();
+            World.GoTo(160, 220);
+            Play.Click(World.Tip<VacantLandHandler>().sharebtn);
+            Play.Until(() => Play.Shown<UI_SharingChannel>() != null);
+            UI_SharingChannel share = Play.Shown<UI_SharingChannel>();
+            // A channel's click (its listener is set in the prefab) calls ChooseChannel with it.
+            share.ChooseChannel(share.transform.Find("root/bg/channel/w").gameObject);
+            Play.Server.ClearRequests();
+            Play.Click(share, "root/bg/okBtn");
+            Play.Until(() => Play.Server.Last<CChat>() != null && Play.Shown<UI_SharingChannel>() == null);
+            Assert.Equal(1, Play.Server.Last<CChat>().Ctype);
+            Assert.Equal("(160,220)", Play.Server.Last<CChat>().Chat);
+            World.Leave();
+
+            Play.CityButton(UI_CityBtn.CityBtn.Chat);
+            Play.Until(() => Play.Shown<UI_Chat>() != null);
+            SuperScrollView.LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
+            UI_ChatSharingPos link = null;
+            Play.Until(() =>
+            {
+                SuperScrollView.LoopListViewItem2 last = list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
+                link = last == null ? null : last.GetComponentsInChildren<UI_ChatSharingPos>().FirstOrDefault(l => l.sharingText.text == "(160,220)");
+                return link != null;
+            });
+            Play.Server.ClearRequests();
+            // The link's click (its listener is set in the prefab) calls Go: the map opens there.
+            link.Go();
+            SceneManager scenes = XSingleton<SceneManager>.Singleton;
+            Play.Until(() => scenes.GetCurrentScene() is MapScene && scenes.GetCurrentScene().IsPostEnter() && Play.Server.Last<CJoinBroadcast>() != null);
+            Assert.Contains(200150, Play.Server.Last<CJoinBroadcast>().Channel);
+        }
+        finally
+        {
+            World.Leave();
+            Play.Server.Script("CChat", null);
+        }
+    }
 }
