@@ -324,4 +324,68 @@ public class SocialTests
             Play.Server.Script("CChat", null);
         }
     }
+
+    [Fact]
+    public void APlayerFromTheWorldChatIsInvitedIntoAGroupAndShowsAmongItsMembers()
+    {
+        PChatList history = new PChatList();
+        history.Chatlist.Add(new DiffChat { Roleid = 30003, Nick = "Hunter", Icon = 1, Chat = "Looking for a group", Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = 1 });
+        // The player leads group 501, in his first slot.
+        Social.EnterCityWith(login => { }, role => role.ChatGroups.Add(0, 501), history);
+        bool joined = false;
+        Play.Server.Script("CRoleInfo", (id, body) => new IMessage[] { new SRoleInfo { Name = "Hunter", Icon = 1, God = 1, Fight = 300, Rank = 9 } });
+        Play.Server.Script("CJoinGroup", (id, body) =>
+        {
+            joined = true;
+            return new IMessage[] { City.Diff(id, role => { }) };
+        });
+        Play.Server.Script("CGetGroupInfo", (id, body) => new IMessage[] { new SGetGroupInfo { Info = new DiffChatGroup { Groupid = 501, Leader = 10001, Member = { joined ? new long[] { 10001, 30003 } : new long[] { 10001 } } } } });
+        Play.Server.Script("CRoleInfoList", (id, body) =>
+        {
+            SRoleInfoList roles = new SRoleInfoList();
+            foreach (long asked in CRoleInfoList.Parser.ParseFrom(body).Roleids)
+            {
+                roles.RoleInfoList.Add(new RoleInfo { Roleid = asked, Name = asked == 10001 ? "Player10001" : "Hunter", Icon = 1 });
+            }
+            return new IMessage[] { roles };
+        });
+
+        Social.GroupListAsInPrefab();
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        UI_Chat chat = Play.Shown<UI_Chat>();
+        SuperScrollView.LoopListViewItem2 line = Social.LastWorldLine(chat, "Looking for a group");
+        // The head of a chat line calls PrivatePlayer (set on its button in the prefab).
+        line.GetComponent<SuperScrollView.ListItem4>().PrivatePlayer();
+        Play.Until(() => Play.Shown<UI_PlayerInfo>() != null);
+        UI_PlayerInfo info = Play.Shown<UI_PlayerInfo>();
+        Play.Until(() => info.transform.Find("root/bg/Name").GetComponent<Text>().text == "Hunter");
+        Play.Click(info, "root/bg/invite");
+        Play.Until(() => Play.Shown<UI_SharingChannel>() != null && Play.Shown<UI_PlayerInfo>() == null);
+        UI_SharingChannel invite = Play.Shown<UI_SharingChannel>();
+        Assert.False(invite.transform.Find("root/bg/channel/w").gameObject.activeSelf);
+        Assert.True(invite.transform.Find("root/bg/channel/0").gameObject.activeSelf);
+        // A group's click (its listener is set in the prefab) calls ChooseChannel with it.
+        invite.ChooseChannel(invite.transform.Find("root/bg/channel/0").gameObject);
+        Play.Click(invite, "root/bg/okBtn");
+        Play.Until(() => joined && Play.Shown<UI_SharingChannel>() == null);
+        Assert.Equal(501, Play.Server.Last<CJoinGroup>().Group);
+        Assert.Equal(30003, Play.Server.Last<CJoinGroup>().Roleid);
+
+        // The group's members are asked for when the chat window next shows the group.
+        Play.Click(chat, "root/close");
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        chat = Play.Shown<UI_Chat>();
+        Play.Click(chat, "root/tabList/tab4");
+        UI_ChatGroup group = Play.Shown<UI_ChatGroup>();
+        Transform members = group.transform.Find("Players/Scroll View/Viewport/Content");
+        Play.Until(() => Social.Made(members, "1") != null && Social.Made(members, "1").gameObject.activeSelf);
+        Assert.Equal("Hunter", Social.Made(members, "1").Find("Text").GetComponent<Text>().text);
+        Play.Click(chat, "root/close");
+        City.Leave("CRoleInfo", "CJoinGroup", "CGetGroupInfo", "CRoleInfoList");
+        // The game keeps its groups over a logout; the next login's diff takes this one out.
+        Social.EnterCityWith(login => { }, role => role.ChatGroupsRm.Add(0, 501));
+        City.Leave();
+    }
 }
