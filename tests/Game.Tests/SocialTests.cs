@@ -388,4 +388,64 @@ public class SocialTests
         Social.EnterCityWith(login => { }, role => role.ChatGroupsRm.Add(0, 501));
         City.Leave();
     }
+
+    [Fact]
+    public void ABattleReportSharedToTheWorldChatOpensFromTheChatsLink()
+    {
+        DiffBattleReportMail report = null;
+        Social.EnterCityWith(login =>
+        {
+            report = new DiffBattleReportMail { Mailid = "b1", Type = 2, Time = login.ServerTime - 30, Reportid = "r1", X = 120, Y = 80, Win = 4, Hit = 0, Team = 1, Beatname = "Wolves", Beatlv = 3, Hitlv = 1, Icon = 1, HitIcon = 1, Collect = 0, Roleid = 10001 };
+            report.Info = new DiffBattleReportMailInfo { Mailid = "b1" };
+            report.Info.LeftTeam = new DiffMailTeamBean { Name = "Player10001", Soldier = 90, SoldierMax = 100 };
+            report.Info.RightTeam = new DiffMailTeamBean { Name = "Wolves", Soldier = 0, SoldierMax = 50 };
+            login.Battlereportmails.Add(report);
+        });
+        Social.ReplyWith("CChat", body =>
+        {
+            CChat sent = CChat.Parser.ParseFrom(body);
+            return new IMessage[] { new PChat { Chat = new DiffChat { Roleid = 10001, Nick = "Player10001", Icon = 1, Chat = sent.Chat, Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = sent.Ctype } } };
+        });
+        // The server answers a shared report's link with the report's mail.
+        Play.Server.Script("CReadChatMail", (id, body) => new IMessage[] { new SReadChatMail { Mail = report } });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Mail);
+        Play.Until(() => Play.Shown<UI_Mail>() != null);
+        UI_Mail mail = Play.Shown<UI_Mail>();
+        Play.Click(mail, "root/tabList/tab2");
+        Play.Click(Social.Made(mail.transform, "b1"), "info/details");
+        Play.Until(() => Play.Shown<UI_MailBattleTip>() != null);
+        Play.Click(Play.Shown<UI_MailBattleTip>(), "root/bg/itemScroll/Viewport/Content/ItemParent/up/Button");
+        Play.Until(() => Play.Shown<UI_SharingChannel>() != null);
+        UI_SharingChannel share = Play.Shown<UI_SharingChannel>();
+        // A channel's click (its listener is set in the prefab) calls ChooseChannel with it.
+        share.ChooseChannel(share.transform.Find("root/bg/channel/w").gameObject);
+        Play.Server.ClearRequests();
+        Play.Click(share, "root/bg/okBtn");
+        Play.Until(() => Play.Server.Last<CChat>() != null && Play.Shown<UI_SharingChannel>() == null);
+        Assert.Equal("#word_b1", Play.Server.Last<CChat>().Chat);
+        Play.Click(Play.Shown<UI_MailBattleTip>(), "root/bg/close");
+        Play.Click(mail, "root/close");
+
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        SuperScrollView.LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
+        UI_ChatSharingPos link = null;
+        Play.Until(() =>
+        {
+            SuperScrollView.LoopListViewItem2 last = list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
+            link = last == null ? null : last.GetComponentsInChildren<UI_ChatSharingPos>().FirstOrDefault(l => l.sharingText.text == "[Battle report]");
+            return link != null;
+        });
+        // The link's click (its listener is set in the prefab) calls Go.
+        link.Go();
+        Play.Until(() => Play.Shown<UI_MailBattleTip>() != null);
+        Assert.Equal("b1", Play.Server.Last<CReadChatMail>().Mailid);
+        Transform team = Play.Shown<UI_MailBattleTip>().transform.Find("root/bg/itemScroll/Viewport/Content/ItemParent/team");
+        Play.Until(() => team.Find("right/up/namebg/name").GetComponent<Text>().text == "Wolves");
+        Assert.Equal("90/100", team.Find("left/up/Slider/num").GetComponent<TextMeshProUGUI>().text);
+        Play.Click(Play.Shown<UI_MailBattleTip>(), "root/bg/close");
+        Play.Click(Play.Shown<UI_Chat>(), "root/close");
+        City.Leave("CChat", "CReadChatMail");
+    }
 }
