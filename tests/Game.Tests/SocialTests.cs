@@ -448,4 +448,83 @@ public class SocialTests
         Play.Click(Play.Shown<UI_Chat>(), "root/close");
         City.Leave("CChat", "CReadChatMail");
     }
+
+    [Fact]
+    public void AMailsBattleReportIsReplayedAndSharedAndTheChatsLinkReplaysIt()
+    {
+        Social.EnterCityWith(login =>
+        {
+            DiffBattleReportMail report = new DiffBattleReportMail { Mailid = "b1", Type = 2, Time = login.ServerTime - 30, Reportid = "r1", X = 120, Y = 80, Win = 1, Hit = 0, Team = 1, Beatname = "Wolves", Beatlv = 3, Hitlv = 1, Icon = 1, HitIcon = 1, Collect = 0, Roleid = 10001 };
+            report.Info = new DiffBattleReportMailInfo { Mailid = "b1" };
+            report.Info.LeftTeam = new DiffMailTeamBean { Name = "Player10001", Soldier = 90, SoldierMax = 100 };
+            report.Info.RightTeam = new DiffMailTeamBean { Name = "Wolves", Soldier = 0, SoldierMax = 50 };
+            login.Battlereportmails.Add(report);
+        });
+        Social.ReplyWith("CChat", body =>
+        {
+            CChat sent = CChat.Parser.ParseFrom(body);
+            return new IMessage[] { new PChat { Chat = new DiffChat { Roleid = 10001, Nick = "Player10001", Icon = 1, Chat = sent.Chat, Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = sent.Ctype } } };
+        });
+        Play.Server.Script("CGetBattleReport", (id, body) => new IMessage[] { new SGetBattleReport { Report = Battle.Report(7, 102) } });
+        Play.Server.Script("CGetReport", (id, body) => new IMessage[] { new SGetReport { Report = Battle.Report(7, 102), Win = 1, Hit = 0, Hitname = "Player10001", HitIcon = 1, Beatname = "Wolves", Icon = 1 } });
+        try
+        {
+            Play.CityButton(UI_CityBtn.CityBtn.Mail);
+            Play.Until(() => Play.Shown<UI_Mail>() != null);
+            UI_Mail mail = Play.Shown<UI_Mail>();
+            Play.Click(mail, "root/tabList/tab2");
+            Play.Click(Social.Made(mail.transform, "b1"), "info/details");
+            Play.Until(() => Play.Shown<UI_MailBattleTip>() != null);
+            Play.Click(Play.Shown<UI_MailBattleTip>(), "root/bg/itemScroll/Viewport/Content/ItemParent/up/battle");
+            Play.Until(Battle.InBattle);
+            Assert.Equal("r1", Play.Server.Last<CGetBattleReport>().Reportid);
+            UI_Battle window = Play.Shown<UI_Battle>();
+            Assert.Equal("Wolves", window.transform.Find("up/righthead/name").GetComponent<Text>().text);
+
+            // Shared from the replay to the world chat.
+            Assert.True(window.transform.Find("up/sharing").gameObject.activeSelf);
+            Play.Click(window, "up/sharing");
+            Play.Until(() => Play.Shown<UI_SharingChannel>() != null);
+            UI_SharingChannel share = Play.Shown<UI_SharingChannel>();
+            // A channel's click (its listener is set in the prefab) calls ChooseChannel with it.
+            share.ChooseChannel(share.transform.Find("root/bg/channel/w").gameObject);
+            Play.Click(share, "root/bg/okBtn");
+            Play.Until(() => Play.Server.Last<CChat>() != null && Play.Shown<UI_SharingChannel>() == null);
+            Assert.Equal("#video_b1_r1", Play.Server.Last<CChat>().Chat);
+            Play.Until(() => Battle.EndScreen() != null);
+            Play.Click(window, "up/blackBtn");
+            Play.Until(() => Battle.Entered<CityScene>());
+
+            Play.CityButton(UI_CityBtn.CityBtn.Chat);
+            Play.Until(() => Play.Shown<UI_Chat>() != null);
+            SuperScrollView.LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
+            UI_ChatSharingPos link = null;
+            Play.Until(() =>
+            {
+                SuperScrollView.LoopListViewItem2 last = list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
+                link = last == null ? null : last.GetComponentsInChildren<UI_ChatSharingPos>().FirstOrDefault(l => l.sharingText.text == "[Battle replay]");
+                return link != null;
+            });
+            // The link's click (its listener is set in the prefab) calls Go: the replay plays again,
+            // with no sharing of it.
+            link.Go();
+            Play.Until(Battle.InBattle);
+            Assert.Equal("b1", Play.Server.Last<CGetReport>().Mailid);
+            Assert.Equal("r1", Play.Server.Last<CGetReport>().Reportid);
+            window = Play.Shown<UI_Battle>();
+            Assert.Equal("Player10001", window.transform.Find("up/lefthead/name").GetComponent<Text>().text);
+            Assert.Equal("Wolves", window.transform.Find("up/righthead/name").GetComponent<Text>().text);
+            Assert.False(window.transform.Find("up/sharing").gameObject.activeSelf);
+            Play.Until(() => Battle.EndScreen() != null);
+            Play.Click(window, "up/blackBtn");
+            Play.Until(() => Battle.Entered<CityScene>());
+        }
+        finally
+        {
+            Play.Server.Script("CChat", null);
+            Play.Server.Script("CGetBattleReport", null);
+            Play.Server.Script("CGetReport", null);
+            Battle.Fresh();
+        }
+    }
 }
