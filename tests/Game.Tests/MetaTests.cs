@@ -1,0 +1,260 @@
+using System;
+using Google.Protobuf;
+using Org.Star.Io.Protobuf;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+[Collection("Game")]
+public class MetaTests
+{
+    static string Text(Component root, string path)
+    {
+        return root.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
+    }
+
+    /// <summary>
+    /// The server's answer to a request: the diff of the role tied to it, then the reply message.
+    /// </summary>
+    static void Reply(string request, Action<DiffRole> change, IMessage then)
+    {
+        Play.Server.Script(request, (id, body) => new IMessage[] { City.Diff(id, change), then });
+    }
+
+    /// <summary>
+    /// The bag opened with the city UI's bag button; its prefab as the editor sets it: the list's
+    /// row of five item cells, and the four slots of an equipment's extra abilities.
+    /// </summary>
+    static UI_Bag OpenBag()
+    {
+        UI_Bag prefab = Army.Prefab("bag/UI_Bag").GetComponent<UI_Bag>();
+        Transform row = prefab.mLoopListView.transform.Find("Viewport/Content/UI_RightItemParent");
+        if (row.childCount == 0)
+        {
+            row.gameObject.AddComponent<SuperScrollView.ListItem15>();
+            for (int i = 0; i < 5; i++)
+            {
+                Transform cell = row.Find("item" + i);
+                UI_Item item = cell.gameObject.AddComponent<UI_Item>();
+                item.ParentUI_ItemInfo = cell.Find("ParentUI_ItemInfo").gameObject;
+                item.UI_ItemTimeOrAddNun = cell.Find("ParentUI_ItemInfo/UI_ItemTimeOrAddNun").gameObject.AddComponent<TextMeshProUGUI>();
+            }
+        }
+        if (prefab.AbilityItemList.Length == 0)
+        {
+            prefab.AbilityItemList = new GameObject[4];
+            for (int i = 0; i < 4; i++)
+            {
+                prefab.AbilityItemList[i] = prefab.transform.Find("root/bg/Left_ItemInfo/EquipItemInfoStr/ability" + i).gameObject;
+            }
+        }
+        Play.CityButton(UI_CityBtn.CityBtn.Bag);
+        Play.Until(() => Play.Shown<UI_Bag>() != null, 100);
+        return Play.Shown<UI_Bag>();
+    }
+
+    [Fact]
+    public void ItemsUsedFromTheBagAreSentAndWhatTheyGaveIsShown()
+    {
+        City.Enter();
+        Army.Push(role => role.Prop.Add(31001, 3), () => CodeHelper.GetPropNumByID(31001) == 3);
+        Reply("CUseProp", role =>
+        {
+            role.Prop.Add(31001, 1);
+            role.Resource.Add(101, 7000);
+        }, new SUseProp());
+        UI_Bag bag = OpenBag();
+        Play.Until(() => Text(bag, "root/bg/Left_ItemInfo/UI_LeftItemName") == "Food crate");
+        Assert.Equal("Gives 1000 food.", bag.transform.Find("root/bg/Left_ItemInfo/PropItemInfoStr/UI_LeftInfoStr").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal("1/200", Text(bag, "root/bg/Right_ItemList/BagItemHaveBG/BagItemHaveNum"));
+
+        Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/UseBtn");
+        Play.Until(() => Play.Shown<UI_ItemUse>() != null);
+        UI_ItemUse use = Play.Shown<UI_ItemUse>();
+        Assert.Equal("Use", Text(use, "bg/UI_TitleTxt"));
+        Play.Click(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_UseNumAddBtn");
+        Play.Click(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_UseNumAddBtn");
+        Assert.Equal("2", Text(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_ItemUseNum"));
+        Play.Click(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_ItemUseBtn");
+
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null);
+        CUseProp sent = Play.Server.Last<CUseProp>();
+        Assert.Equal((31001, 2), (sent.Propid, sent.Count));
+        Assert.Null(Play.Shown<UI_ItemUse>());
+        Play.Until(() => Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("2000", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+        Play.Until(() => bag.transform.Find("root/bg/Left_ItemInfo/UI_LeftItem/UI_LeftItemNum").GetComponent<TextMeshProUGUI>().text == "1");
+        Assert.Equal(7000, CodeHelper.GetResourceNumByID(101));
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        Play.Server.Script("CUseProp", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.PropRm.Add(31001, 0);
+            role.Resource.Add(101, 5000);
+        }, () => CodeHelper.GetPropNumByID(31001) == 0);
+    }
+
+    static string FloatText()
+    {
+        UI_FloatTextItem item = Play.Shown<UI_FloatTextItem>();
+        return item != null ? item.UI_ItemText.text : null;
+    }
+
+    [Fact]
+    public void AnItemSoldFromTheBagIsGoneAndItsPriceIsShown()
+    {
+        City.Enter();
+        Army.Push(role => role.Prop.Add(31002, 1), () => CodeHelper.GetPropNumByID(31002) == 1);
+        Reply("CSaleProp", role =>
+        {
+            role.PropRm.Add(31002, 0);
+            role.Resource.Add(106, 1050);
+        }, new SSaleProp());
+        UI_Bag bag = OpenBag();
+        Play.Until(() => Text(bag, "root/bg/Left_ItemInfo/UI_LeftItemName") == "Old coin");
+        Assert.Equal("50", Text(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SellBtn/SellMoneyNum"));
+
+        Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SellBtn");
+        Play.Until(() => FloatText() == "Goldx50");
+        CSaleProp sent = Play.Server.Last<CSaleProp>();
+        Assert.Equal((31002, 1), (sent.Propid, sent.Count));
+        Play.Until(() => bag.transform.Find("root/bg/Left_NotHaveItem").gameObject.activeSelf);
+        Assert.Equal("Nothing here yet", Text(bag, "root/bg/Left_NotHaveItem/NotHaveItemStr"));
+        Assert.Equal(1050, CodeHelper.GetResourceNumByID(106));
+
+        Play.Server.Script("CSaleProp", null);
+        City.CloseWindows();
+        Army.Push(role => role.Resource.Add(106, 1000), () => CodeHelper.GetResourceNumByID(106) == 1000);
+    }
+
+    [Fact]
+    public void PartsSoldFromTheBagByTheStackGoThroughTheSellDialog()
+    {
+        City.Enter();
+        Army.Push(role => role.Parts.Add(3001, 3), () => XSingleton<BagManager>.Singleton.part.ContainsKey(3001));
+        Reply("CSaleParts", role => role.Parts.Add(3001, 1), new SSaleParts());
+        UI_Bag bag = OpenBag();
+        Play.Click(bag, "root/bg/Left_TabBtnList/TabBtn3");
+        Play.Until(() => Text(bag, "root/bg/Left_ItemInfo/UI_LeftItemName") == "Gear");
+        Assert.Equal("Endurance: 100", bag.transform.Find("root/bg/Left_ItemInfo/PartItemInfoStr/UI_LeftPartNaijiu").GetComponent<UnityEngine.UI.Text>().text);
+
+        Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SellBtn");
+        Play.Until(() => Play.Shown<UI_ItemUse>() != null);
+        UI_ItemUse sell = Play.Shown<UI_ItemUse>();
+        Assert.Equal("Sell", Text(sell, "bg/UI_TitleTxt"));
+        Play.Click(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_SellNumAddBtn");
+        Play.Click(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_SellNumAddBtn");
+        Assert.Equal("60", Text(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_SellAllMoneyMoney"));
+        Play.Click(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_ItemSellBtn");
+
+        Play.Until(() => FloatText() == "Goldx60");
+        CSaleParts sent = Play.Server.Last<CSaleParts>();
+        Assert.Equal((3001, 2), (sent.Pid, sent.Count));
+        Assert.Null(Play.Shown<UI_ItemUse>());
+        Play.Until(() => bag.transform.Find("root/bg/Left_ItemInfo/UI_LeftItem/UI_LeftItemNum").GetComponent<TextMeshProUGUI>().text == "1");
+
+        Play.Server.Script("CSaleParts", null);
+        City.CloseWindows();
+        Army.Push(role => role.PartsRm.Add(3001, 0), () => !XSingleton<BagManager>.Singleton.part.ContainsKey(3001));
+    }
+
+    [Fact]
+    public void FineEquipmentIsSoldFromTheBagOnlyOnceThePlayerConfirmsThePrice()
+    {
+        City.Enter();
+        Army.Push(role => role.HeroEquip.Add(7, new DiffEquip { Equipid = 2001, Equiplv = 2, Heroid = 0 }),
+            () => XSingleton<HeroManager>.Singleton.GetBagIDEquipData(7) != null);
+        Reply("CSaleEquip", role => role.HeroEquipRm.Add(7, new DiffEquip()), new SSaleEquip());
+        UI_Bag bag = OpenBag();
+        Play.Click(bag, "root/bg/Left_TabBtnList/TabBtn2");
+        Play.Until(() => Text(bag, "root/bg/Left_ItemInfo/UI_LeftItemName") == "Iron helm");
+        Assert.Equal("+2", Text(bag, "root/bg/Left_ItemInfo/UI_LeftItem/UI_LeftItemNum"));
+        Assert.Equal("140", Text(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SellBtn/SellMoneyNum"));
+
+        Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SellBtn");
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        Assert.Null(Play.Server.Last<CSaleEquip>());
+        UI_Common2Tip confirm = Play.Shown<UI_Common2Tip>();
+        Assert.Equal("Sell it for 140Gold?", confirm.transform.Find("root/bg/infoImg/infoTxt").GetComponent<UnityEngine.UI.Text>().text);
+        Play.Click(confirm, "root/bg/okBtn");
+
+        Play.Until(() => FloatText() == "Goldx140");
+        Assert.Equal(7, Play.Server.Last<CSaleEquip>().Bagid);
+        Play.Until(() => bag.transform.Find("root/bg/Left_NotHaveItem").gameObject.activeSelf);
+        Assert.Null(XSingleton<HeroManager>.Singleton.GetBagIDEquipData(7));
+
+        Play.Server.Script("CSaleEquip", null);
+        City.CloseWindows();
+    }
+
+    [Fact]
+    public void ShardsEnoughForAWholeItemAreCombinedInTheBagAndTheItemIsShown()
+    {
+        City.Enter();
+        Army.Push(role => role.Prop.Add(31003, 12), () => CodeHelper.GetPropNumByID(31003) == 12);
+        Reply("CSynthesisProp", role =>
+        {
+            role.Prop.Add(31003, 2);
+            role.Prop.Add(31001, 1);
+        }, new SSynthesisProp());
+        UI_Bag bag = OpenBag();
+        Play.Click(bag, "root/bg/Left_TabBtnList/TabBtn4");
+        Play.Until(() => Text(bag, "root/bg/Left_ItemInfo/UI_LeftItemName") == "Crate shard");
+        Assert.Equal("<color=#ff814a>12/10</color>", Text(bag, "root/bg/Left_ItemInfo/PropItemInfoStr/PropHaveParent/UI_LeftHaveNum"));
+        Assert.True(bag.transform.Find("root/bg/Left_ItemInfo/ItemInfoBtnGrid/SynBtn").gameObject.activeSelf);
+        Assert.False(bag.transform.Find("root/bg/Left_ItemInfo/ItemInfoBtnGrid/UseBtn").gameObject.activeSelf);
+
+        Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SynBtn");
+        Play.Until(() => bag.transform.Find("root/bg/SynthesisPropEffect").gameObject.activeSelf);
+        Assert.Equal(31003, Play.Server.Last<CSynthesisProp>().Propid);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null, 200);
+        Assert.False(bag.transform.Find("root/bg/SynthesisPropEffect").gameObject.activeSelf);
+        Play.Until(() => Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("1", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+        Assert.Equal(2, CodeHelper.GetPropNumByID(31003));
+        Assert.Equal(1, CodeHelper.GetPropNumByID(31001));
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        Play.Server.Script("CSynthesisProp", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.PropRm.Add(31003, 0);
+            role.PropRm.Add(31001, 0);
+        }, () => CodeHelper.GetPropNumByID(31003) == 0);
+    }
+
+    [Fact]
+    public void StaminaBoughtWithTheCitysStaminaButtonCostsDiamondsOnceConfirmed()
+    {
+        City.Enter();
+        Army.Reply("CBuyPower", role =>
+        {
+            role.Powercount = 1;
+            role.Resource.Add(107, 50);
+            role.Attrs.Add(202, 120);
+        });
+        Play.CityButton(UI_CityBtn.CityBtn.AddStrength);
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        UI_Common2Tip confirm = Play.Shown<UI_Common2Tip>();
+        Assert.Equal("Buy 20 stamina for 50 diamonds? 6 purchases left today.", confirm.transform.Find("root/bg/infoImg/infoTxt").GetComponent<UnityEngine.UI.Text>().text);
+        Play.Click(confirm, "root/bg/okBtn");
+
+        Play.Until(() => XSingleton<LoginManager>.Singleton.powercount == 1);
+        Assert.NotNull(Play.Server.Last<CBuyPower>());
+        Assert.Equal(50, CodeHelper.GetDiamond());
+        Assert.Equal(120, CodeHelper.GetAttrsNumByType(AttrType.POWER));
+        Play.Until(() => Play.Shown<UI_Wait>() == null && Play.Shown<UI_Common2Tip>() == null);
+
+        Play.Server.Script("CBuyPower", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.Powercount = 0;
+            role.Resource.Add(107, 100);
+            role.Attrs.Add(202, 100);
+        }, () => XSingleton<LoginManager>.Singleton.powercount == 0);
+    }
+}
