@@ -257,4 +257,213 @@ public class MetaTests
             role.Attrs.Add(202, 100);
         }, () => XSingleton<LoginManager>.Singleton.powercount == 0);
     }
+
+    [Fact]
+    public void AnItemBoughtInTheShopIsShownAndCountedAgainstItsDailyLimitUntilTheShopIsRestocked()
+    {
+        City.Enter();
+        Army.Push(role => role.Attrs.Add(204, 50), () => CodeHelper.GetAttrsNumByType(204) == 50);
+        Reply("CShopBuy", role =>
+        {
+            role.Attrs.Add(204, 30);
+            role.Prop.Add(31001, 1);
+            role.Shop.Add(10001, 1);
+        }, new SShopBuy());
+        Army.Reply("CRefreshShop", role =>
+        {
+            role.ShopRm.Add(10001, 0);
+            role.Resource.Add(107, 80);
+        });
+        Play.CityButton(UI_CityBtn.CityBtn.Shop);
+        Play.Until(() => Play.Shown<UI_ShopItemCtrl>() != null);
+        UI_Shop shop = Play.Shown<UI_Shop>();
+        UI_ShopItemCtrl crate = Play.Shown<UI_ShopItemCtrl>();
+        Assert.Equal("Food crate", crate.TitleName.text);
+        Assert.Equal("20", crate.MoneyNum.text);
+        Assert.Equal("5 left today", crate.CanBuyNum.text);
+        Assert.Equal("50", shop.HaveNum.text);
+
+        Play.Click(crate.BuyBtn.gameObject);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null);
+        Assert.Equal(10001, Play.Server.Last<CShopBuy>().Commodityid);
+        Play.Until(() => crate.CanBuyNum.text == "4 left today");
+        Assert.Equal("30", shop.HaveNum.text);
+        Assert.Equal(1, CodeHelper.GetPropNumByID(31001));
+        Army.CloseTip<UI_RewardTip>("blackBg");
+
+        Play.Click(shop.ResetTimeBtn.gameObject);
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        UI_Common2Tip confirm = Play.Shown<UI_Common2Tip>();
+        Assert.Equal("Restock the shop for 20 diamonds?", confirm.transform.Find("root/bg/infoImg/infoTxt").GetComponent<UnityEngine.UI.Text>().text);
+        Play.Click(confirm, "root/bg/okBtn");
+        Play.Until(() => crate.CanBuyNum.text == "5 left today");
+        Assert.Equal(10, Play.Server.Last<CRefreshShop>().Shopid);
+        Assert.Equal(80, CodeHelper.GetDiamond());
+
+        Play.Server.Script("CShopBuy", null);
+        Play.Server.Script("CRefreshShop", null);
+        City.CloseWindows();
+        Army.Push(role =>
+        {
+            role.AttrsRm.Add(204, 0);
+            role.PropRm.Add(31001, 0);
+            role.Resource.Add(107, 100);
+        }, () => CodeHelper.GetPropNumByID(31001) == 0);
+    }
+
+    /// <summary>
+    /// The child of this name that the game made, or null (Transform.Find in a placeholder makes
+    /// a missing child).
+    /// </summary>
+    static Transform Made(Transform parent, string name)
+    {
+        foreach (Transform child in parent)
+        {
+            if (child.name == name)
+            {
+                return child;
+            }
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// The top-up window. Nothing in the code opens it (the setting window's top-up button only
+    /// tells that it is closed; its way in is set in a prefab), so it is opened as the window
+    /// manager opens any window. Its prefab as the editor sets it: the growth fund's row template,
+    /// hidden, carrying the row's script.
+    /// </summary>
+    static UI_RechargeAndGm OpenTopUp()
+    {
+        GameObject template = Army.Prefab("recharge/UI_RechargeAndGm").transform.Find("ItemList").gameObject;
+        if (template.activeSelf)
+        {
+            template.SetActive(false);
+            template.AddComponent<UI_GrowFundItem>();
+        }
+        XSingleton<WindowManager>.Singleton.OpenWindow("recharge/UI_RechargeAndGm");
+        Play.Until(() => Play.Shown<UI_RechargeAndGm>() != null);
+        return Play.Shown<UI_RechargeAndGm>();
+    }
+
+    [Fact]
+    public void TheGrowthFundStaysLockedWhileItsPaymentIsUnpaidAndOncePaidAReachedLevelClaimsItsReward()
+    {
+        City.Enter();
+        UI_RechargeAndGm topUp = OpenTopUp();
+        Play.Click(topUp, "root/bg/tabList/tab3");
+        Assert.True(topUp.transform.Find("root/bg/fundPanel").gameObject.activeSelf);
+        Play.Until(() => Made(topUp.transform, "3") != null && Made(topUp.transform, "10") != null);
+        Play.Frames(2);
+        Transform level3 = Made(topUp.transform, "3");
+        Assert.Equal("Reach level 3", level3.Find("str").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.True(level3.Find("greyBtn").gameObject.activeSelf);
+        Assert.False(level3.Find("greenBtn").gameObject.activeSelf);
+
+        Play.Click(topUp, "root/bg/fundPanel/redBtn");
+        Play.Until(() => Play.Server.Last<CPay>() != null && Play.Shown<UI_Wait>() == null);
+        Assert.Equal(8, Play.Server.Last<CPay>().Payid);
+        Play.Frames(5);
+        Assert.True(topUp.transform.Find("root/bg/fundPanel/redBtn").gameObject.activeSelf);
+        Assert.True(level3.Find("greyBtn").gameObject.activeSelf);
+        Assert.Equal(100, CodeHelper.GetDiamond());
+
+        // The fund paid, as the real server tells it once a payment has gone through.
+        Army.Push(role => role.FirstPay.Add(8), () => XSingleton<LoginManager>.Singleton.firstPay.Contains(8));
+        Assert.False(topUp.transform.Find("root/bg/fundPanel/redBtn").gameObject.activeSelf);
+        Assert.True(level3.Find("greenBtn").gameObject.activeSelf);
+        Assert.True(Made(topUp.transform, "10").Find("greyBtn").gameObject.activeSelf);
+        Army.Reply("CFundReward", role => role.FundReward.Add(3));
+        Play.Click(level3.Find("greenBtn").gameObject);
+        Play.Until(() => level3.Find("hasBtn").gameObject.activeSelf);
+        Assert.Equal(3, Play.Server.Last<CFundReward>().RewardLv);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("100", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CFundReward");
+    }
+
+    [Fact]
+    public void TheMonthCardUnpaidStaysOnSaleAndOncePaidItsDailyRewardIsClaimedOnce()
+    {
+        City.Enter();
+        UI_RechargeAndGm topUp = OpenTopUp();
+        Play.Click(topUp, "root/bg/tabList/tab2");
+        Transform week = topUp.transform.Find("root/bg/weekPanel/bg");
+        Assert.True(week.Find("powerPart").gameObject.activeSelf);
+        Assert.False(week.Find("awardPart").gameObject.activeSelf);
+        Assert.Equal("500", Text(week, "awardPart/item/counts"));
+        Assert.Equal("20", Text(week, "awardPart/item3/counts"));
+
+        Play.Click(week, "powerPart/greenBtn");
+        Play.Until(() => Play.Server.Last<CPay>() != null && Play.Shown<UI_Wait>() == null);
+        Assert.Equal(7, Play.Server.Last<CPay>().Payid);
+        Assert.Equal(0, XSingleton<LoginManager>.Singleton.monthCard);
+
+        // The card paid, as the real server tells it once a payment has gone through: it runs 30
+        // days and nothing has been claimed with it yet.
+        Army.Push(role => role.MonthCard = City.Now + 30 * 86400, () => XSingleton<LoginManager>.Singleton.monthCard > 0);
+        Assert.Equal("<size=40>30</size> days left", Text(week, "awardPart/awardTime"));
+        Assert.True(week.Find("awardPart/orangeBtn").gameObject.activeSelf);
+        Army.Reply("CMonthCardReward", role => role.MonthCardReward = City.Now);
+        Play.Click(week, "awardPart/orangeBtn");
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null);
+        Assert.NotNull(Play.Server.Last<CMonthCardReward>());
+        Play.Until(() => !week.Find("awardPart/orangeBtn").gameObject.activeSelf);
+        Assert.True(week.Find("awardPart/orangeBtn1").gameObject.activeSelf);
+        Play.Until(() => Play.Shown<UI_RewardTip>().GetComponentsInChildren<UI_RewardItem>().Length == 4);
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CMonthCardReward");
+    }
+
+    [Fact]
+    public void TheTopUpWindowsDailyGiftIsClaimedOnceADay()
+    {
+        City.Enter();
+        UI_RechargeAndGm topUp = OpenTopUp();
+        Transform day = topUp.transform.Find("root/bg/rechargePanel/reChargePanel/day");
+        Assert.Equal("Daily gift", Text(day, "Text"));
+        Assert.True(day.Find("dayBtn").gameObject.activeSelf);
+        Army.Reply("CDailyReward", role =>
+        {
+            role.DailyReward = City.Now;
+            role.Resource.Add(107, 110);
+        });
+        Play.Click(day, "dayBtn");
+
+        Play.Until(() => !day.Find("dayBtn").gameObject.activeSelf);
+        Assert.NotNull(Play.Server.Last<CDailyReward>());
+        Assert.Equal(110, CodeHelper.GetDiamond());
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("10", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CDailyReward");
+    }
+
+    [Fact]
+    public void ACommandTypedInTheGmPanelIsSentAsTyped()
+    {
+        City.Enter();
+        UI_RechargeAndGm topUp = OpenTopUp();
+        Play.Click(topUp, "root/bg/tabList/tab4");
+        Play.Until(() => Play.Shown<UI_Gm>() != null);
+        UI_Gm gm = Play.Shown<UI_Gm>();
+        Assert.Equal("RoleId: 10001", gm.transform.Find("bg/RoleID/Text").GetComponent<UnityEngine.UI.Text>().text);
+        Army.Reply("CGm", role => role.Resource.Add(107, 1100));
+
+        Play.Click(gm, "bg/gm/gmBtn");
+        Play.Frames(5);
+        Assert.Null(Play.Server.Last<CGm>());
+        gm.transform.Find("bg/gm/InputField").GetComponent<UnityEngine.UI.InputField>().text = "addres 107 1000";
+        Play.Click(gm, "bg/gm/gmBtn");
+        Play.Until(() => CodeHelper.GetDiamond() == 1100);
+        Assert.Equal("addres 107 1000", Play.Server.Last<CGm>().Gm);
+
+        Play.Click(gm, "bg/close");
+        Assert.Null(Play.Shown<UI_Gm>());
+        City.Leave("CGm");
+    }
 }
