@@ -16,6 +16,9 @@ public static class World
     const string MapMenus = "Assets/ori_make/prefabs/map/mapbuild/MapMenu.prefab";
     const string NewCityPlace = "Assets/ori_make/prefabs/map/BuildCityLand.prefab";
     const string TeamReady = "Assets/ori_make/panels/map/UI_TeamReady.prefab";
+    const string SpyReport = "Assets/ori_make/panels/watchtower/UI_WatchtowerInveInfo.prefab";
+    const string CityStateShop = "Assets/ori_make/panels/map/UI_CityStateShop.prefab";
+    const string Bubble = "Assets/ori_make/panels/bubble/UI_Bubble.prefab";
 
     /// <summary>
     /// In the world map, the scene change over. The map window's prefab holds the four team slots
@@ -25,7 +28,11 @@ public static class World
     /// the label template "pos" (a MapMenu); its own root is none, unlike the placeholder named
     /// after the script. The preview of a moved city (BuildCityLand) carries its confirm and cancel
     /// buttons' handler on a child. The march window (UI_TeamReady) holds its four team tabs, five
-    /// hero and five attribute slots and six lines of figures. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
+    /// hero and five attribute slots and six lines of figures; the spy report
+    /// (UI_WatchtowerInveInfo) its six resource lines (each a name and a number), six team cards,
+    /// four defence buildings and four defending teams; the city state's shop list
+    /// (UI_CityStateShop) its row of three goods cards; the tip bubbles' dialog (UI_Bubble) carries
+    /// UI_BubbleCtrl. The city UI's world button (a UI_CityBtn set to BigMap in the prefab) is
     /// clicked.
     /// </summary>
     public static void Enter()
@@ -51,6 +58,21 @@ public static class World
         Fill(ready.m_hero, i => ready.transform.Find("root/heros/hero" + i).gameObject);
         Fill(ready.m_att, i => ready.transform.Find("root/atts/" + (i + 1)).gameObject);
         Fill(ready.m_info, i => ready.transform.Find("root/info/info" + i).GetComponent<TMPro.TextMeshProUGUI>());
+        UI_WatchtowerInveInfo report = Prefab(SpyReport).GetComponent<UI_WatchtowerInveInfo>();
+        Fill(report.m_res, i => report.transform.Find("root/bg/res/res" + i + "/num").GetComponent<TMPro.TextMeshProUGUI>());
+        Fill(report.m_resIcon, i => report.transform.Find("root/bg/res/res" + i + "/icon").GetComponent<Image>());
+        Fill(report.m_teamObj, i => report.transform.Find("root/bg/team/team" + i).gameObject);
+        Fill(report.m_defBuild, i => report.transform.Find("root/bg/build/build" + i).gameObject);
+        Fill(report.m_defTeam, i => report.transform.Find("root/bg/defteam/defteam" + i).gameObject);
+        Prefab(Bubble).GetComponent<UI_BubbleCtrl>();
+        ListCityShopItem goods = Prefab(CityStateShop).GetComponent<UI_CityStateShop>().mLoopListView.transform.Find("UI_RightItemParent").GetComponent<ListCityShopItem>();
+        if (goods.mItemList.Count == 0)
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                goods.mItemList.Add(goods.transform.Find("card" + i).GetComponent<CityShopItemCard>());
+            }
+        }
         // Inside a placeholder GetComponent adds the missing button; its Start adds the click.
         UI_CityBtn world = UI_City.Instance().transform.Find("world").GetComponent<UI_CityBtn>();
         world.citybtn = UI_CityBtn.CityBtn.BigMap;
@@ -90,6 +112,99 @@ public static class World
         diff.Role.HeroMap.Add(101, lead);
         Play.Server.Push(diff);
         Play.Until(() => Gameplay.TeamManager.Singleton.GetCityArmyData(1).heros.Count == (hero ? 1 : 0));
+    }
+
+    /// <summary>
+    /// The watchtower's window and its march details as their prefabs hold them (set in the
+    /// editor): the window's three tabs (named by their index) over their three pages and its
+    /// list's row with one card; the details' list row with one card of six team slots.
+    /// </summary>
+    public static void Watchtower()
+    {
+        UI_Watchtower tower = Prefab("Assets/ori_make/panels/watchtower/UI_Watchtower.prefab").GetComponent<UI_Watchtower>();
+        Fill(tower.m_tabs, i => tower.transform.Find("root/tabs/" + i).gameObject);
+        Fill(tower.m_content, i => tower.transform.Find("root/content" + i).gameObject);
+        ListInfo row = tower.mLoopListView.transform.Find("UI_RightItemParent").GetComponent<ListInfo>();
+        if (row.mItemList.Count == 0)
+        {
+            row.mItemList.Add(row.transform.Find("card").GetComponent<InfoCard>());
+        }
+        UI_WatchtowerWarnInfo warn = Prefab("Assets/ori_make/panels/watchtower/UI_WatchtowerWarnInfo.prefab").GetComponent<UI_WatchtowerWarnInfo>();
+        ListWarnInfo warnRow = warn.mLoopListView.transform.Find("UI_RightItemParent").GetComponent<ListWarnInfo>();
+        if (warnRow.mItemList.Count == 0)
+        {
+            WarnInfoCard card = warnRow.transform.Find("card").GetComponent<WarnInfoCard>();
+            for (int i = 0; i < 6; i++)
+            {
+                card.m_teamcard.Add(card.transform.Find("team" + i).GetComponent<TeamCard>());
+            }
+            warnRow.mItemList.Add(card);
+        }
+    }
+
+    /// <summary>
+    /// The mass attack's window (UI_UnionGather) as its prefab holds it: its team card with six
+    /// slots of background, icon and soldier badge (set in the editor).
+    /// </summary>
+    public static void MassWindow()
+    {
+        UI_UnionGather gather = Prefab("Assets/ori_make/panels/union/UI_UnionGather.prefab").GetComponent<UI_UnionGather>();
+        UnionGatherCard card = gather.m_card.GetComponent<UnionGatherCard>();
+        if (card.m_Bg.Count == 0)
+        {
+            for (int i = 0; i < 6; i++)
+            {
+                card.m_Bg.Add(card.transform.Find("slot" + i).GetComponent<Image>());
+                card.m_Icon.Add(card.transform.Find("slot" + i + "/icon").GetComponent<Image>());
+                card.m_Hit.Add(card.transform.Find("slot" + i + "/soldier").GetComponent<Image>());
+            }
+        }
+    }
+
+    /// <summary>
+    /// The mass order window (UI_UnionGatherInfo) as its prefab holds it: its team card with six
+    /// slots of colour, icon and soldier badge (set in the editor).
+    /// </summary>
+    public static void MassOrderWindow()
+    {
+        UI_UnionGatherInfo order = Prefab("Assets/ori_make/panels/union/UI_UnionGatherInfo.prefab").GetComponent<UI_UnionGatherInfo>();
+        UI_UnionGatherInfoCard card = order.m_Card.GetComponent<UI_UnionGatherInfoCard>();
+        if (card.m_icon.Count == 0)
+        {
+            for (int i = 0; i < 6; i++)
+            {
+                card.m_iconColor.Add(card.transform.Find("slot" + i).GetComponent<Image>());
+                card.m_icon.Add(card.transform.Find("slot" + i + "/icon").GetComponent<Image>());
+                card.m_iconJob.Add(card.transform.Find("slot" + i + "/soldier").GetComponent<Image>());
+            }
+        }
+    }
+
+    /// <summary>
+    /// A mass attack on the city at 104_101 as the server describes it: its captain's team first,
+    /// then an ally's (role 20003, team 2), each with its hero.
+    /// </summary>
+    public static MassInfor Mass(long captain, int captainTeam, string captainNick)
+    {
+        DiffMassArmy mass = new DiffMassArmy { Unionid = 7, CaptionId = captain, CaptionTeamId = captainTeam, CaptionNick = captainNick, TargetNick = "Neighbour", TargetX = 104, TargetY = 101, Auto = 0, Monster = 0 };
+        MassInfor info = new MassInfor { Infos = mass };
+        mass.Member.Add(new DiffRoleArmy { Roleid = captain, Armyid = captainTeam });
+        info.Team.Add(new MassTeam { Nick = captainNick, Fight = 500, Team = { new DiffTeam { Type = 7, Unitid = 101, SoliderCount = 50 } } });
+        long other = captain == 10001 ? 20003 : 10001;
+        mass.Member.Add(new DiffRoleArmy { Roleid = other, Armyid = other == 10001 ? 1 : 2 });
+        info.Team.Add(new MassTeam { Nick = other == 10001 ? "Player10001" : "Ally", Fight = 300, Team = { new DiffTeam { Type = 7, Unitid = 102, SoliderCount = 30 } } });
+        return info;
+    }
+
+    /// <summary>
+    /// The player holds this many of a prop, as the server tells it.
+    /// </summary>
+    public static void Holds(int prop, int count)
+    {
+        SDiff diff = new SDiff { Role = new DiffRole() };
+        diff.Role.Prop.Add(prop, count);
+        Play.Server.Push(diff);
+        Play.Until(() => BagManager.Singleton.prop.TryGetValue(prop, out int held) && held == count);
     }
 
     /// <summary>
@@ -135,12 +250,23 @@ public static class World
     }
 
     /// <summary>
-    /// Team 1 home and empty again, and the game as it was at the login.
+    /// The game as it was at the login, as the server tells it: team 1 back in the city and
+    /// empty, hero 101's lead limit, the props the test gave and the spies used gone; the server's
+    /// content its own again, and logged in afresh.
     /// </summary>
-    public static void Reset()
+    public static void Reset(params int[] props)
     {
         ScriptContent();
         Leave();
+        Play.Server.Push(Armies(new DiffWorldArmy { Id = 1, State = Gameplay.TeamManager.TeamState.TeamRecle }));
+        TeamOne(false);
+        SDiff diff = new SDiff { Role = new DiffRole { Spynum = 0 } };
+        foreach (int prop in props)
+        {
+            diff.Role.PropRm.Add(prop, 0);
+        }
+        Play.Server.Push(diff);
+        Play.Until(() => Gameplay.TeamManager.Singleton.GetTeamState(1) == 1 && UI_MapModel.Singleton.spynum == 0);
         QuitModel.LogOut();
         Play.EnterCity();
     }
@@ -218,6 +344,20 @@ public static class World
                 handler.OnPointerClick(click);
             }
         }
+    }
+
+    /// <summary>
+    /// The notices shown at the moment (the floating tips of CodeHelper.SimpleTips).
+    /// </summary>
+    public static List<string> Notices()
+    {
+        BubbleWindow any = Play.Shown<BubbleWindow>();
+        if (any == null)
+        {
+            return new List<string>();
+        }
+        return any.transform.parent.GetComponentsInChildren<BubbleWindow>().Where(b => b.gameObject.activeInHierarchy)
+            .Select(b => b.transform.Find("Text").GetComponent<TMPro.TextMeshProUGUI>().text).ToList();
     }
 
     /// <summary>
