@@ -466,4 +466,125 @@ public class MetaTests
         Assert.Null(Play.Shown<UI_Gm>());
         City.Leave("CGm");
     }
+
+    /// <summary>
+    /// The task window opened with the city UI's task button, on its daily tab.
+    /// </summary>
+    static UI_TaskDailyAndAchievement OpenTasks()
+    {
+        Play.CityButton(UI_CityBtn.CityBtn.Task);
+        Play.Until(() => Play.Shown<UI_TaskDailyAndAchievement>() != null);
+        return Play.Shown<UI_TaskDailyAndAchievement>();
+    }
+
+    [Fact]
+    public void ADailyTaskDoneIsClaimedFromTheTaskWindowAndItsRewardShown()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.DailyQuest.Add(1, 3);
+            role.DailyQuest.Add(2, -2);
+        }, () => XSingleton<TaskManager>.Singleton.DailyQuestRedPoint() == 1);
+        UI_TaskDailyAndAchievement tasks = OpenTasks();
+        Transform daily = tasks.transform.Find("root/content/ParentUI_DailyPanel");
+        Play.Until(() => Made(daily, "2") != null);
+        UI_TaskDailyCard harvest = Made(daily, "2").GetComponent<UI_TaskDailyCard>();
+        UI_TaskDailyCard drill = Made(daily, "1").GetComponent<UI_TaskDailyCard>();
+        Assert.Equal(0, harvest.transform.GetSiblingIndex());
+        Assert.Equal("Harvest", Text(harvest, "titleBg/Text"));
+        Assert.Equal("(5/5)", Text(harvest, "completenessText"));
+        Assert.True(harvest.transform.Find("okBtn").gameObject.activeSelf);
+        Assert.Equal("(3/10)", Text(drill, "completenessText"));
+        Assert.False(drill.transform.Find("okBtn").gameObject.activeSelf);
+        Assert.Equal("Train 10 soldiers.", drill.transform.Find("contentText").GetComponent<UnityEngine.UI.Text>().text);
+
+        Army.Reply("CCompleteDaily", role =>
+        {
+            role.DailyQuest.Add(2, -1);
+            role.Active = 20;
+            role.Resource.Add(102, 5500);
+        });
+        Play.Click(harvest, "okBtn");
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentsInChildren<UI_RewardItem>().Length == 2);
+        Assert.Equal(2, Play.Server.Last<CCompleteDaily>().Questid);
+        Assert.True(harvest.transform.Find("completed").gameObject.activeSelf);
+        Assert.False(harvest.transform.Find("okBtn").gameObject.activeSelf);
+        Assert.Equal(1, harvest.transform.GetSiblingIndex());
+        Assert.Equal("20", Text(daily, "up/completenessIcon/Text"));
+        Assert.Equal(5500, CodeHelper.GetResourceNumByID(102));
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CCompleteDaily");
+    }
+
+    [Fact]
+    public void AnActivityChestReachedIsOpenedOnceFromTheDailyTab()
+    {
+        City.Enter();
+        Army.Push(role => role.Active = 40, () => XSingleton<TaskManager>.Singleton.active == 40);
+        UI_TaskDailyAndAchievement tasks = OpenTasks();
+        Transform chests = tasks.transform.Find("root/content/ParentUI_DailyPanel/up/pressent");
+        Assert.Equal(0.333f, tasks.transform.Find("root/content/ParentUI_DailyPanel/up/Slider").GetComponent<UnityEngine.UI.Slider>().value, 3);
+        Assert.True(chests.Find("pressent2").GetComponent<Animator>().enabled);
+        Assert.False(chests.Find("pressent3").GetComponent<Animator>().enabled);
+
+        Play.Click(chests, "pressent3");
+        Play.Frames(5);
+        Assert.Null(Play.Server.Last<CActiveAward>());
+
+        Army.Reply("CActiveAward", role => role.ActiveList.Add(2));
+        Play.Click(chests, "pressent2");
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal(2, Play.Server.Last<CActiveAward>().Awardid);
+        Assert.Equal("20", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+        Assert.True(XSingleton<TaskManager>.Singleton.GetActiveStage(2));
+        Assert.False(chests.Find("pressent2").GetComponent<Animator>().enabled);
+        Assert.Equal(1, XSingleton<TaskManager>.Singleton.DailyQuestRedPoint());
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CActiveAward");
+    }
+
+    [Fact]
+    public void AnAchievementReachedIsClaimedAndTheNextOneTakesItsPlace()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.AchieveTerm.Add(101, 5);
+            role.AchieveTerm.Add(102, 2);
+        }, () => XSingleton<TaskManager>.Singleton.AchievementQuestRedPoint() == 1);
+        UI_TaskDailyAndAchievement tasks = OpenTasks();
+        Play.Click(tasks, "root/content/tabList/tab2");
+        Transform achievements = tasks.transform.Find("root/content/ParentUI_AchievementPanel");
+        Assert.Equal("Builder", Text(achievements, "right/up/titleBg/Text"));
+        Assert.Equal("Build 5 buildings.", achievements.Find("right/up/goalText").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal("5/5", Text(achievements, "right/up/Text"));
+        Assert.True(achievements.Find("right/down/okBtn").gameObject.activeSelf);
+        Assert.Equal("1000", Text(achievements, "right/down/award/award1/num"));
+
+        Play.Click(Made(achievements.Find("taskCard").parent, "102").gameObject);
+        Assert.Equal("Hunter", Text(achievements, "right/up/titleBg/Text"));
+        Assert.Equal("2/10", Text(achievements, "right/up/Text"));
+        Assert.False(achievements.Find("right/down/okBtn").gameObject.activeSelf);
+        Play.Click(Made(achievements.Find("taskCard").parent, "101").gameObject);
+
+        Army.Reply("CCompleteAchieve", role =>
+        {
+            role.AchieveTermRm.Add(101, 0);
+            role.AchieveTerm.Add(103, 5);
+        });
+        Play.Click(achievements, "right/down/okBtn");
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentsInChildren<UI_RewardItem>().Length == 2);
+        Assert.Equal(101, Play.Server.Last<CCompleteAchieve>().Questid);
+        Assert.Null(Made(achievements.Find("taskCard").parent, "101"));
+        Assert.NotNull(Made(achievements.Find("taskCard").parent, "103"));
+        Assert.Equal("Master builder", Text(achievements, "right/up/titleBg/Text"));
+        Assert.Equal("5/10", Text(achievements, "right/up/Text"));
+        Assert.Equal(0, XSingleton<TaskManager>.Singleton.AchievementQuestRedPoint());
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CCompleteAchieve");
+    }
 }
