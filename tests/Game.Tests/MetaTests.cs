@@ -587,4 +587,244 @@ public class MetaTests
         Army.CloseTip<UI_RewardTip>("blackBg");
         City.Leave("CCompleteAchieve");
     }
+
+    [Fact]
+    public void AStoryQuestDoneIsCompletedFromTheStoryButtonAndTheNextOneOpensWithItsDialogue()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.StoryQuest = 1;
+            role.StoryTerm.Add(1, -1);
+        }, () => XSingleton<TaskManager>.Singleton.storyQuest == 1);
+        Play.CityButton(UI_CityBtn.CityBtn.Story);
+        Play.Until(() => Play.Shown<UI_TaskOnWork>() != null);
+        UI_TaskOnWork story = Play.Shown<UI_TaskOnWork>();
+        Transform content = story.transform.Find("root/anim_mask/content");
+        Assert.Equal("First walls", Text(content, "title"));
+        Assert.Equal("Build 5 buildings.", content.Find("taskText1").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal("(Complete)", content.Find("completeness1").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.Equal("Complete", Text(content, "flowerButton/Text"));
+
+        Army.Reply("CCompleteStory", role =>
+        {
+            role.StoryQuest = 2;
+            role.StoryTerm.Add(2, 0);
+        });
+        Play.Click(content, "flowerButton");
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && XSingleton<TaskManager>.Singleton.storyQuest == 2);
+        Assert.NotNull(Play.Server.Last<CCompleteStory>());
+        Play.Until(() => Play.Shown<UI_TaskOnWork>() == null, 200);
+        Assert.Null(Play.Shown<UI_TaskDialogBox>());
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        Play.Until(() => Play.Shown<UI_TaskDialogBox>() != null, 200);
+        UI_TaskDialogBox dialogue = Play.Shown<UI_TaskDialogBox>();
+        Play.Until(() => dialogue.transform.Find("root/bg/contentBg/Scroll View/Viewport/Content/Text").GetComponent<UnityEngine.UI.Text>().text == "The walls stand. Now the fields.", 200);
+        Assert.Equal("Bran", Text(dialogue, "root/bg/leftName/Text"));
+        Play.Click(dialogue, "root/bg/contentBg");
+        Play.Until(() => Play.Shown<UI_TaskDialogBox>() == null);
+
+        Play.CityButton(UI_CityBtn.CityBtn.Story);
+        Play.Until(() => Play.Shown<UI_TaskOnWork>() != null);
+        Assert.Equal("Fields", Text(Play.Shown<UI_TaskOnWork>(), "root/anim_mask/content/title"));
+        Assert.Equal("0/3", Play.Shown<UI_TaskOnWork>().transform.Find("root/anim_mask/content/completeness1").GetComponent<UnityEngine.UI.Text>().text);
+        City.Leave("CCompleteStory");
+    }
+
+    /// <summary>
+    /// The task window on its biography tab; its prefab as the editor sets it: the biography's
+    /// reward slots (the first for a skill, then one a drop).
+    /// </summary>
+    static Transform OpenBiography()
+    {
+        GameObject panel = Army.Prefab("task/UI_TaskDailyAndAchievement").transform.Find("root/content/ParentUI_BiographyPanel").gameObject;
+        UI_TaskBiography biography = panel.GetComponent<UI_TaskBiography>();
+        System.Reflection.FieldInfo slots = typeof(UI_TaskBiography).GetField("rewards", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        System.Collections.Generic.List<GameObject> rewards = (System.Collections.Generic.List<GameObject>)slots.GetValue(biography);
+        if (rewards.Count == 0)
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                rewards.Add(panel.transform.Find("content/rewards/" + i).gameObject);
+            }
+        }
+        UI_TaskDailyAndAchievement tasks = OpenTasks();
+        Play.Click(tasks, "root/content/tabList/tab3");
+        return tasks.transform.Find("root/content/ParentUI_BiographyPanel");
+    }
+
+    static string Words(Transform root, string path)
+    {
+        return root.Find(path).GetComponent<UnityEngine.UI.Text>().text;
+    }
+
+    [Fact]
+    public void ABiographyChapterDoneIsHandedInAndTheNextChapterFollowsWithItsDialogue()
+    {
+        City.Enter();
+        Army.Push(role => role.Biography = new DiffBiography { BioHero = 101, BioCount = -1 },
+            () => XSingleton<TaskManager>.Singleton.biographyID == 1101);
+        Transform biography = OpenBiography();
+        Assert.Equal("The young lord", Words(biography, "content/pagename"));
+        Assert.Equal("3/3", Words(biography, "content/pg"));
+        Assert.Equal("Goal: Win 3 battles.", Words(biography, "content/condition"));
+        Assert.True(biography.Find("content/complete").gameObject.activeSelf);
+        Assert.False(biography.Find("content/go").gameObject.activeSelf);
+        Assert.Equal("2", Text(biography, "content/rewards/1/Text"));
+
+        Army.Reply("CCompleteBiography", role =>
+        {
+            role.Biography = new DiffBiography { BioCount = 0 };
+            role.Biography.BioQuest.Add(101, 1102);
+        });
+        Play.Click(biography, "content/complete");
+        Play.Until(() => Words(biography, "content/pagename") == "The captain");
+        Assert.NotNull(Play.Server.Last<CCompleteBiography>());
+        Assert.Equal("0/5", Words(biography, "content/pg"));
+        Assert.True(biography.Find("content/go").gameObject.activeSelf);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("2", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        Play.Until(() => Play.Shown<UI_TaskDialogBox>() != null, 200);
+        Army.CloseTip<UI_TaskDialogBox>("root/bg/contentBg");
+
+        City.Leave("CCompleteBiography");
+    }
+
+    [Fact]
+    public void ABiographyGivenUpOnceConfirmedLeavesTheTabEmpty()
+    {
+        City.Enter();
+        Army.Push(role => role.Biography = new DiffBiography { BioHero = 101, BioCount = 1 },
+            () => XSingleton<TaskManager>.Singleton.biographyID == 1101);
+        Transform biography = OpenBiography();
+        Assert.Equal("1/3", Words(biography, "content/pg"));
+        Assert.True(biography.Find("content/go").gameObject.activeSelf);
+
+        Army.Reply("CGiveUpQuest", role => role.Biography = new DiffBiography { BioHero = 0, BioCount = 0 });
+        Play.Click(biography, "content/quit");
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        UI_Common2Tip confirm = Play.Shown<UI_Common2Tip>();
+        Assert.Equal("Give up this biography?", Words(confirm.transform, "root/bg/infoImg/infoTxt"));
+        Play.Click(confirm, "root/bg/okBtn");
+        Play.Until(() => biography.Find("notcontent").gameObject.activeSelf);
+        Assert.NotNull(Play.Server.Last<CGiveUpQuest>());
+        Assert.False(biography.Find("content").gameObject.activeSelf);
+        Assert.Equal("No biography under way.", Words(biography, "notcontent/Text"));
+
+        City.Leave("CGiveUpQuest");
+    }
+
+    /// <summary>
+    /// The activity window opened with the city UI's activity button; its prefab as the editor sets
+    /// it: each tab's panel carries its script and is hidden until its tab is chosen, and the
+    /// seven-day tasks have seven day buttons, each with its chosen mark and its two labels.
+    /// </summary>
+    static UI_Activity OpenActivities()
+    {
+        UI_Activity prefab = Army.Prefab("activity/UI_Activity").GetComponent<UI_Activity>();
+        UI_SevenTask tasks = prefab.ui_SevenTask;
+        if (tasks.dayBtnArray[0] == null)
+        {
+            prefab.SevenTask = tasks.gameObject;
+            prefab.SevenSignin = prefab.ui_SevenSignin.gameObject;
+            prefab.ActivityRankPanel = prefab.ui_ActivityRank.gameObject;
+            prefab.SevenTask.SetActive(false);
+            prefab.SevenSignin.SetActive(false);
+            prefab.ActivityRankPanel.SetActive(false);
+            for (int i = 0; i < 7; i++)
+            {
+                Transform day = tasks.transform.Find("days/day" + (i + 1));
+                tasks.dayBtnArray[i] = day.gameObject.AddComponent<UnityEngine.UI.Button>();
+                tasks.dayBtnImg[i] = day.Find("chosen").gameObject.AddComponent<UnityEngine.UI.Image>();
+                tasks.dayBtnStr[i] = day.Find("label").gameObject.AddComponent<UnityEngine.UI.Text>();
+                tasks.SelectdayStr[i] = day.Find("chosenLabel").gameObject.AddComponent<UnityEngine.UI.Text>();
+            }
+        }
+        Play.CityButton(UI_CityBtn.CityBtn.Activity);
+        Play.Until(() => Play.Shown<UI_Activity>() != null);
+        return Play.Shown<UI_Activity>();
+    }
+
+    [Fact]
+    public void TheFirstDaysSevenDayTaskAndChestAreClaimedFromTheActivityWindow()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.RegTime = City.Now;
+            role.SevenDayQuest.Add(101, -2);
+            role.SevenDayQuest.Add(102, 3);
+            role.SevenDayAward.Add(1, -2);
+        }, () => XSingleton<ActivityManager>.Singleton.sevenTaskReward.ContainsKey(1));
+        UI_Activity activities = OpenActivities();
+        UI_SevenTask sevenTask = activities.ui_SevenTask;
+        Assert.True(activities.SevenTask.activeSelf);
+        Assert.False(activities.SevenSignin.activeSelf);
+        Assert.True(sevenTask.dayBtnImg[0].gameObject.activeSelf);
+        Transform grid = sevenTask.TaskItemGrid.transform;
+        Play.Until(() => grid.childCount == 2);
+        Transform login = grid.GetChild(0);
+        Transform train = grid.GetChild(1);
+        Assert.Equal("Log in 1 time", Words(login, "OneTaskTitle"));
+        Assert.Equal("Train 5 soldiers", Words(train, "OneTaskTitle"));
+        Assert.Equal("<color=#99ff62>(<color=#ff3000>3</color>/5)</color>", Words(train, "OneTaskLoad"));
+        Assert.Equal("Open it", sevenTask.boxState.text);
+
+        Army.Reply("CSevenDaysQuest", role => role.SevenDayQuest.Add(101, -1));
+        Play.Click(login, "GetOneTaskReward");
+        Play.Until(() => login.Find("GetOver").gameObject.activeSelf);
+        Assert.Equal(101, Play.Server.Last<CSevenDaysQuest>().Questid);
+        Assert.False(login.Find("GetOneTaskReward").gameObject.activeSelf);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null);
+        Army.CloseTip<UI_RewardTip>("blackBg");
+
+        Army.Reply("CSevenDaysReward", role => role.SevenDayAward.Add(1, -1));
+        Play.Click(sevenTask.boxImg.gameObject);
+        Play.Until(() => sevenTask.boxState.text == "Claimed");
+        Assert.Equal(1, Play.Server.Last<CSevenDaysReward>().Day);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("20", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+        Assert.False(XSingleton<ActivityManager>.Singleton.ActiviRed());
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CSevenDaysQuest", "CSevenDaysReward");
+    }
+
+    [Fact]
+    public void ASevenDayLoginGiftIsClaimedFromItsTabInTheActivityWindow()
+    {
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.RegTime = City.Now;
+            role.SevenDayQuestFlag = 1;
+            role.SevenDays.Add(1, -2);
+        }, () => XSingleton<ActivityManager>.Singleton.CanGetSevenSigninReward());
+        UI_Activity activities = OpenActivities();
+        Assert.True(activities.SevenSignin.activeSelf);
+        Assert.Null(Made(activities.activityBtnGrid.transform, "sevenTask"));
+        Transform tab = Made(activities.activityBtnGrid.transform, "sevenSigin");
+        Assert.Equal("Seven-day login", Text(tab, "UI_LeftBtnLabel"));
+        Transform days = activities.ui_SevenSignin.OneDayItemGrid.transform;
+        Play.Until(() => days.childCount == 7);
+        Transform first = days.GetChild(0);
+        Assert.Equal("Day 1", Text(first, "OneDayTime"));
+        Assert.Equal("Welcome gift", Words(first, "OneDayTitle"));
+        Assert.Equal("Claim", Text(first, "GetOneDayReward/BtnText"));
+
+        Play.Click(days.GetChild(1), "GetOneDayReward");
+        Play.Frames(5);
+        Assert.Null(Play.Server.Last<CSevenDays>());
+        Army.Reply("CSevenDays", role => role.SevenDays.Add(1, -1));
+        Play.Click(first, "GetOneDayReward");
+        Play.Until(() => Text(first, "GetOneDayReward/BtnText") == "Claimed");
+        Assert.Equal(1, Play.Server.Last<CSevenDays>().Day);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("10", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CSevenDays");
+    }
 }
