@@ -827,4 +827,125 @@ public class MetaTests
         Army.CloseTip<UI_RewardTip>("blackBg");
         City.Leave("CSevenDays");
     }
+
+    /// <summary>
+    /// 10 March 2026, 10:00 UTC: the sign-in table holds the days of that month.
+    /// </summary>
+    const int March10 = 1773136800;
+
+    /// <summary>
+    /// The server's clock set to this time, as its heartbeat tells it (and answers it while the
+    /// test lasts).
+    /// </summary>
+    static void ServerTime(int time)
+    {
+        Play.Server.Script("CHeart", (id, body) => new IMessage[] { new SHeart { ServerTime = time } });
+        Play.Server.Push(new SHeart { ServerTime = time });
+        Play.Until(() => XSingleton<LoginManager>.Singleton.serverTime >= time && XSingleton<LoginManager>.Singleton.serverTime < time + 5);
+    }
+
+    [Fact]
+    public void TheDaysSignInOpensByItselfIsSignedAndTheNextDayIsMadeUpWithDiamonds()
+    {
+        City.Enter();
+        ServerTime(March10);
+        Army.Push(role =>
+        {
+            role.Sign = 8;
+            role.Signbuy = 0;
+            role.Signtime = March10 - 2 * 86400;
+        }, () => Play.Shown<UI_SignIn>() != null);
+        UI_SignIn signIn = Play.Shown<UI_SignIn>();
+        Play.Until(() => signIn.itemList.Count == 10);
+        Assert.Equal("8/10", signIn.SigninOverNum.text);
+        Assert.Equal("1", signIn.CanBuySigninNum.text);
+        UI_SigninItemCtrl day8 = signIn.itemList[7].GetComponent<UI_SigninItemCtrl>();
+        UI_SigninItemCtrl day9 = signIn.itemList[8].GetComponent<UI_SigninItemCtrl>();
+        Assert.Equal("Day 9", day9.TitleDayStr.text);
+        Assert.True(day8.SigninOver.activeSelf);
+        Assert.True(day9.NeedSignin.activeSelf);
+
+        Army.Reply("CSign", role =>
+        {
+            role.Sign = 9;
+            role.Signtime = March10;
+            role.Prop.Add(31001, 1);
+        });
+        Play.Click(day9.GetSignin.gameObject);
+        Play.Until(() => signIn.SigninOverNum.text == "9/10");
+        Assert.NotNull(Play.Server.Last<CSign>());
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null);
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        UI_SigninItemCtrl day10 = signIn.itemList[9].GetComponent<UI_SigninItemCtrl>();
+        Assert.True(day10.NeedBuySigin.activeSelf);
+        Assert.True(signIn.itemList[8].GetComponent<UI_SigninItemCtrl>().SigninOver.activeSelf);
+
+        Army.Reply("CBuySign", role =>
+        {
+            role.Sign = 10;
+            role.Signbuy = 1;
+            role.Resource.Add(107, 50);
+        });
+        Play.Click(day10.GetSignin.gameObject);
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        UI_Common2Tip confirm = Play.Shown<UI_Common2Tip>();
+        Assert.Equal("Make up this day for 50 diamonds?", Words(confirm.transform, "root/bg/infoImg/infoTxt"));
+        Play.Click(confirm, "root/bg/okBtn");
+        Play.Until(() => signIn.SigninOverNum.text == "10/10");
+        Assert.NotNull(Play.Server.Last<CBuySign>());
+        Assert.Equal(50, CodeHelper.GetDiamond());
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null);
+        Army.CloseTip<UI_RewardTip>("blackBg");
+
+        Play.Click(signIn.backBtn.gameObject);
+        Assert.Null(Play.Shown<UI_SignIn>());
+        City.Leave("CSign", "CBuySign", "CHeart");
+    }
+
+    [Fact]
+    public void TheOnlineGiftIsClaimedFromTheCityAndTheNextOneCountsDown()
+    {
+        // The city UI as its prefab is set in the editor: its online gift button carries the
+        // script that runs it. The city is entered again to build its UI from the prefab.
+        City.Enter();
+        GameObject cityPrefab = (GameObject)LoadManager.GetResource((CodeHelper.pUIWindowPath + "city/UI_City.prefab").ToLower());
+        Transform giftButton = cityPrefab.transform.Find("edit/onlineAward");
+        if (giftButton.GetComponentsInChildren<OnlineAwardBtnSys>(true).Length == 0)
+        {
+            giftButton.gameObject.AddComponent<OnlineAwardBtnSys>();
+            QuitModel.LogOut();
+            City.Enter();
+        }
+        Army.Push(role =>
+        {
+            role.OnlineReward = 0;
+            role.OnlineRewardTime = City.Now - 10;
+        }, () => XSingleton<OnlineAwardManager>.Singleton.onlineRewardTime > 0);
+        OnlineAwardBtnSys gift = UI_City.Instance().transform.Find("edit/onlineAward").GetComponent<OnlineAwardBtnSys>();
+        Play.Until(() => gift.TimeText.text == "Claim");
+
+        Play.Click(gift.gameObject);
+        Play.Until(() => Play.Shown<UI_OnlineAward>() != null);
+        UI_OnlineAward award = Play.Shown<UI_OnlineAward>();
+        Assert.Equal("5", award.num.text);
+        Army.Reply("CGetOnlineGift", role =>
+        {
+            role.OnlineReward = 1;
+            role.OnlineRewardTime = City.Now;
+            role.Resource.Add(107, 105);
+        });
+        Play.Click(award.GetAward.gameObject);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.NotNull(Play.Server.Last<CGetOnlineGift>());
+        Assert.Null(Play.Shown<UI_OnlineAward>());
+        Assert.Equal("5", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+        Assert.StartsWith("00:", gift.TimeText.text);
+        Assert.Equal(105, CodeHelper.GetDiamond());
+
+        Play.Click(gift.gameObject);
+        Play.Frames(5);
+        Assert.Null(Play.Shown<UI_OnlineAward>());
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.Leave("CGetOnlineGift");
+    }
 }
