@@ -663,7 +663,11 @@ public class MetaTests
     public void ABiographyChapterDoneIsHandedInAndTheNextChapterFollowsWithItsDialogue()
     {
         City.Enter();
-        Army.Push(role => role.Biography = new DiffBiography { BioHero = 101, BioCount = -1 },
+        Army.Push(role =>
+        {
+            role.Biography = new DiffBiography { BioHero = 101, BioCount = -1 };
+            role.Biography.BioQuest.Add(101, 1101);
+        },
             () => XSingleton<TaskManager>.Singleton.biographyID == 1101);
         Transform biography = OpenBiography();
         Assert.Equal("The young lord", Words(biography, "content/pagename"));
@@ -696,7 +700,11 @@ public class MetaTests
     public void ABiographyGivenUpOnceConfirmedLeavesTheTabEmpty()
     {
         City.Enter();
-        Army.Push(role => role.Biography = new DiffBiography { BioHero = 101, BioCount = 1 },
+        Army.Push(role =>
+        {
+            role.Biography = new DiffBiography { BioHero = 101, BioCount = 1 };
+            role.Biography.BioQuest.Add(101, 1101);
+        },
             () => XSingleton<TaskManager>.Singleton.biographyID == 1101);
         Transform biography = OpenBiography();
         Assert.Equal("1/3", Words(biography, "content/pg"));
