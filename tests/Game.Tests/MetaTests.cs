@@ -956,4 +956,108 @@ public class MetaTests
         Army.CloseTip<UI_RewardTip>("blackBg");
         City.Leave("CGetOnlineGift");
     }
+
+    /// <summary>
+    /// A template the settings window clones (a serialized field of UI_Setting).
+    /// </summary>
+    static GameObject Template(UI_Setting settings, string field)
+    {
+        return (GameObject)typeof(UI_Setting).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(settings);
+    }
+
+    /// <summary>
+    /// The settings window opened with the city UI's head button; its prefab as the editor sets it:
+    /// the templates of the setting switches and of the notice rows sit in their lists on their
+    /// panels, hidden, and carry their scripts.
+    /// </summary>
+    static UI_Setting OpenSettings()
+    {
+        UI_Setting prefab = Army.Prefab("setting/UI_Setting").GetComponent<UI_Setting>();
+        GameObject down = Template(prefab, "downItem");
+        if (down.transform.parent == prefab.transform)
+        {
+            down.AddComponent<UI_SettingSettingDown>();
+            string[][] lists = { new[] { "upItem", "settingPanel/up" }, new[] { "downItem", "settingPanel/down" }, new[] { "noticeItem", "noticePanel/list" } };
+            foreach (string[] list in lists)
+            {
+                GameObject item = Template(prefab, list[0]);
+                item.SetActive(false);
+                item.transform.SetParent(prefab.transform.Find("root/bg/" + list[1]), false);
+            }
+        }
+        Play.CityButton(UI_CityBtn.CityBtn.Head);
+        Play.Until(() => Play.Shown<UI_Setting>() != null);
+        return Play.Shown<UI_Setting>();
+    }
+
+    /// <summary>
+    /// The sound last started (each is played on a source of its own).
+    /// </summary>
+    static AudioSource LastSound()
+    {
+        AudioSource[] sources = GameObject.Find("NGUITools.PlaySound").GetComponentsInChildren<AudioSource>(true);
+        return sources[sources.Length - 1];
+    }
+
+    [Fact]
+    public void MusicTurnedOffInTheSettingsStopsTheCitysMusicAndTurnedOnStartsItAgain()
+    {
+        City.Enter();
+        // The music plays quietly; other sounds at full volume.
+        AudioSource music = LastSound();
+        Assert.Equal(0.2f, music.volume);
+        UI_Setting settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab2");
+        Assert.True(settings.transform.Find("root/bg/settingPanel").gameObject.activeSelf);
+        Transform musicSwitch = Template(settings, "downItem").transform.parent.Find("0");
+        Play.Until(() => musicSwitch.Find("name").GetComponent<TextMeshProUGUI>().text == "Music");
+        Assert.True(musicSwitch.Find("settingGreenBtn").gameObject.activeSelf);
+
+        Play.Click(musicSwitch, "settingGreenBtn");
+        Assert.True(musicSwitch.Find("settingRedBtn").gameObject.activeSelf);
+        Assert.False(XSingleton<SettingManager>.Singleton.SettingOpenByType(Enum_SettingType.SoundBG));
+        Assert.Same(music, LastSound());
+
+        Play.Click(musicSwitch, "settingRedBtn");
+        Assert.True(musicSwitch.Find("settingGreenBtn").gameObject.activeSelf);
+        Assert.True(XSingleton<SettingManager>.Singleton.SettingOpenByType(Enum_SettingType.SoundBG));
+        Assert.NotSame(music, LastSound());
+        Assert.Equal(0.2f, LastSound().volume);
+
+        Play.Click(settings, "root/blackBtn");
+        Assert.Null(Play.Shown<UI_Setting>());
+        City.Leave();
+    }
+
+    [Fact]
+    public void ANoticeTurnedOffInTheSettingsIsSentAsThePushMaskAndShownOffWhenOpenedAgain()
+    {
+        City.Enter();
+        UI_Setting settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab3");
+        Transform rows = Template(settings, "noticeItem").transform.parent;
+        UI_SettingNotice attacks = rows.Find("1").GetComponent<UI_SettingNotice>();
+        Assert.Equal("Attacks", attacks.title.text);
+        Assert.Equal("Tell me when my city is attacked.", attacks.des.text);
+        Assert.True(attacks.gbtn.activeSelf);
+        Assert.True(rows.Find("0").GetComponent<UI_SettingNotice>().rbtn.activeSelf);
+
+        Army.Reply("CClosePush", role => role.Push = 3);
+        Play.Click(attacks.clickBtn.gameObject);
+        Assert.True(attacks.rbtn.activeSelf);
+        Play.Until(() => XSingleton<SettingManager>.Singleton.setpush == 3);
+        Assert.Equal(3, Play.Server.Last<CClosePush>().Push);
+
+        Play.Click(settings, "root/blackBtn");
+        settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab3");
+        attacks = Template(settings, "noticeItem").transform.parent.Find("1").GetComponent<UI_SettingNotice>();
+        Assert.True(attacks.rbtn.activeSelf);
+
+        Army.Reply("CClosePush", role => role.Push = 1);
+        Play.Click(attacks.clickBtn.gameObject);
+        Play.Until(() => XSingleton<SettingManager>.Singleton.setpush == 1);
+        Assert.Equal(1, Play.Server.Last<CClosePush>().Push);
+        City.Leave("CClosePush");
+    }
 }
