@@ -1060,4 +1060,41 @@ public class MetaTests
         Assert.Equal(1, Play.Server.Last<CClosePush>().Push);
         City.Leave("CClosePush");
     }
+
+    [Fact]
+    public void TheGuidesStepsAreToldToTheServerItsDialogueAndItsButtonLeadOnAndTheLastStepEndsIt()
+    {
+        // The guide on, as the setting OPEN_GUIDE turns it on, for a player at its start (step 0).
+        AppConfig.OPEN_GUIDE = true;
+        try
+        {
+            Battle.LogInWith(new DiffRole { Guide = 0 });
+            Play.Until(() => Play.Shown<UI_Guide>() != null && Play.Server.Last<CGuide>() != null);
+            Assert.Equal(1, Play.Server.Last<CGuide>().Guide);
+            Play.Until(() => Play.Shown<UI_TaskDialogBox>() != null, 200);
+            UI_TaskDialogBox dialogue = Play.Shown<UI_TaskDialogBox>();
+            Play.Until(() => dialogue.transform.Find("root/bg/contentBg/Scroll View/Viewport/Content/Text").GetComponent<UnityEngine.UI.Text>().text == "The walls stand. Now the fields.", 200);
+
+            // Step 2 opens the GM panel and points at its close button.
+            Play.Click(dialogue, "root/bg/contentBg");
+            Play.Until(() => Play.Server.Last<CGuide>().Guide == 2 && Play.Shown<UI_Gm>() != null);
+            UI_Guide guide = Play.Shown<UI_Guide>();
+            Transform frame = guide.transform.Find("root/guideBtn");
+            Play.Until(() => frame.gameObject.activeSelf);
+            Assert.True(frame.GetComponentInChildren<GuideEffect>().transform.Find("leftdown").gameObject.activeSelf);
+
+            // The guide's frame over the button: its click (set on it in the editor) clicks the
+            // button and leads on; there is no step 3, so the guide ends.
+            Army.Reply("CGuide", role => role.Guide = -1);
+            guide.ExcuteBtnOnClick();
+            Play.Until(() => Play.Shown<UI_Gm>() == null && !GuideManager.isGuide);
+            Assert.Equal(-1, Play.Server.Last<CGuide>().Guide);
+            Assert.Null(Play.Shown<UI_Guide>());
+        }
+        finally
+        {
+            AppConfig.OPEN_GUIDE = false;
+            City.Leave("CGuide");
+        }
+    }
 }
