@@ -139,14 +139,15 @@ public class UI_ActivityRank : MonoBehaviour
     {
         // While the cooldown flag is set, a request is sent only if the cached entry for this role
         // disagrees with the cached own rank or score. Otherwise the panel is redrawn from the
-        // cache. If this role is not in the list, nothing is requested and the cache is shown.
+        // cache. If this role is not in the list, or the list of the request under way has not
+        // come yet, nothing is requested and the cache is shown.
         if (XSingleton<RankManager>.Singleton.ActivityrequestCD == true)
         {            
             bool IsNeedGetRankList = false;
 
             List<RankInfo> RankInfoList = XSingleton<ActivityManager>.Singleton.GetRankInfoListByRankType(thisRankTypeID);
 
-            for (int j = 0; j < RankInfoList.Count; j++)
+            for (int j = 0; RankInfoList != null && j < RankInfoList.Count; j++)
             {
                 if (RankInfoList[j].Id == XSingleton<LoginManager>.Singleton.roleId.ToString())
                 {

@@ -1097,4 +1097,167 @@ public class MetaTests
             City.Leave("CGuide");
         }
     }
+
+    [Fact]
+    public void TheRankingActivityOpensAsTheOnlyActivityAndShowsTheLeadersItAskedForAndThePlayersPlaceAndScore()
+    {
+        // The harvest race runs from 10 to 17 March; its panel as the editor sets it: the names
+        // over the first three places, and the three places their heroes stand on.
+        City.Enter();
+        ServerTime(March10);
+        UI_ActivityRank panel = Army.Prefab("activity/UI_Activity").GetComponent<UI_Activity>().ui_ActivityRank;
+        if (panel.RankNameArray[0] == null)
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                panel.RankNameArray[i] = panel.transform.Find("podium/name" + i).gameObject.AddComponent<UnityEngine.UI.Text>();
+                panel.playerModelParent.Add(panel.transform.Find("podium/hero" + i).gameObject);
+            }
+        }
+        // The seven-day events are over: the ranking is the activity window's only tab.
+        Army.Push(role =>
+        {
+            role.SevenDaysFlag = 1;
+            role.SevenDayQuestFlag = 1;
+            role.RankActivity.Add(1, new DiffRankActivity { Score = 150 });
+        }, () => XSingleton<ActivityManager>.Singleton.GetMyRankInfoByRankType(1) == 150);
+        Play.Server.Script("CGetRankList", (id, body) => new IMessage[] { new SGetRankList
+        {
+            Kind = 5,
+            Id = 1,
+            Me = 3,
+            Info =
+            {
+                new RankInfo { Index = 0, Name = "Ava", Id = "20001", Score = 900 },
+                new RankInfo { Index = 1, Name = "Bo", Id = "20002", Score = 500 },
+                new RankInfo { Index = 2, Name = "Cy", Id = "20003", Score = 400 },
+                new RankInfo { Index = 3, Name = XSingleton<LoginManager>.Singleton.nick, Id = "10001", Score = 150 },
+            },
+        } });
+        UI_Activity activity = OpenActivities();
+        ActivityBtn tab = System.Linq.Enumerable.First(activity.activityBtnGrid.GetComponentsInChildren<ActivityBtn>(), b => b.enumActivity == Enum_ActivityBtn.ActivityRank);
+        Assert.Equal("Ranking", Text(tab, "UI_LeftBtnLabel"));
+
+        UI_ActivityRank rank = activity.ui_ActivityRank;
+        Assert.True(activity.ActivityRankPanel.activeSelf);
+        Play.Until(() => rank.RankPlayerInfoGrid.transform.childCount == 4);
+        Assert.Equal(5, Play.Server.Last<CGetRankList>().Kind);
+        Assert.Equal(1, Play.Server.Last<CGetRankList>().Id);
+        Assert.Equal("Harvest race", rank.Title.text);
+        Assert.Equal(new[] { "Ava", "Bo", "Cy" }, System.Linq.Enumerable.Select(rank.RankNameArray, name => name.text));
+        Transform fourth = rank.RankPlayerInfoGrid.transform.GetChild(3);
+        Assert.Equal("4", fourth.Find("RankStr").GetComponent<UnityEngine.UI.Text>().text);
+        Assert.False(fourth.Find("RankImg").gameObject.activeSelf);
+        Assert.Equal("4", rank.myRank.text);
+        Assert.Equal("150", rank.myInfoNum.text);
+
+        // The rewards at 100, 200 and 300 harvested: the first reached, half the way to the second.
+        Assert.Equal(3, rank.RightDownRewardParent.transform.childCount);
+        Assert.Equal("200", Text(rank.RightDownRewardParent.transform.GetChild(1), "RewardNum"));
+        Assert.Equal(210 * 1.5f - 4, rank.RightDownRewardBar.GetComponent<RectTransform>().sizeDelta.x);
+        City.Leave("CGetRankList", "CHeart");
+    }
+
+    /// <summary>
+    /// The hot update's resource server on this machine: serves the files of a folder, as any
+    /// static file server does, at RES_R_PATH while it lasts.
+    /// </summary>
+    sealed class ResourceServer : IDisposable
+    {
+        readonly System.Net.HttpListener listener = new System.Net.HttpListener();
+        readonly string folder;
+        readonly string setting = AppConfig.RES_R_PATH;
+
+        public ResourceServer(string folder)
+        {
+            this.folder = folder;
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            AppConfig.RES_R_PATH = "http://127.0.0.1:" + port + "/";
+            listener.Prefixes.Add(AppConfig.RES_R_PATH);
+            listener.Start();
+            new System.Threading.Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        void Serve()
+        {
+            try
+            {
+                while (true)
+                {
+                    System.Net.HttpListenerContext context = listener.GetContext();
+                    string file = System.IO.Path.Combine(folder, context.Request.Url.AbsolutePath.TrimStart('/'));
+                    if (System.IO.File.Exists(file))
+                    {
+                        byte[] body = System.IO.File.ReadAllBytes(file);
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                    }
+                    else
+                    {
+                        context.Response.StatusCode = 404;
+                    }
+                    context.Response.Close();
+                }
+            }
+            catch (System.Net.HttpListenerException)
+            {
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+
+        public void Dispose()
+        {
+            AppConfig.RES_R_PATH = setting;
+            listener.Close();
+        }
+    }
+
+    [Fact]
+    public void AHotUpdateAtTheStartDownloadsTheNewBundleUnderItsLoadingBarAndThenTheGameStarts()
+    {
+        // The resource server's version 1_0_1 adds one bundle of 2 MB to the application's 1_0_0.
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hotres-" + Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(folder + "/ad/bundles");
+        string version = "{\"version\":\"1_0_1\",\"b\":[{\"n\":\"bnew_1.assetsb\",\"t\":0,\"s\":2048}]}";
+        System.IO.File.WriteAllText(folder + "/ad/appversion.json.txt", version);
+        System.IO.File.WriteAllBytes(folder + "/ad/bundles/bnew_1.assetsb", new byte[] { 1, 2, 3 });
+        System.IO.File.Copy(Application.streamingAssetsPath + "/bundles/bundle_json.json.txt", folder + "/ad/bundles/bundle_json.json.txt");
+        string store = LoadManager.GetApplicationStoreageDir();
+        SceneManager scenes = XSingleton<SceneManager>.Singleton;
+
+        Play.EnterCity();
+        QuitModel.LogOut();
+        AppConfig.RES_HOT = true;
+        try
+        {
+            using (new ResourceServer(folder))
+            {
+                // The start's last step, as after Engine.Start.
+                PrineLia.RES.HotResManager.Instance.Init();
+                Play.Until(() => Play.Shown<UI_HotLoading>() != null);
+                UI_HotLoading loading = Play.Shown<UI_HotLoading>();
+                UnityEngine.UI.Slider bar = loading.transform.Find("progress").GetComponent<UnityEngine.UI.Slider>();
+                UnityEngine.UI.Text ratio = loading.transform.Find("ratio").GetComponent<UnityEngine.UI.Text>();
+                Play.Until(() => scenes.IsLoginScene() && scenes.GetCurrentScene().IsPostEnter() && Play.Shown<UI_HotLoading>() == null);
+                Assert.Equal(1f, bar.value);
+                Assert.StartsWith("Downloading 2/2MB", ratio.text);
+            }
+            Assert.Equal(new byte[] { 1, 2, 3 }, System.IO.File.ReadAllBytes(store + "bundles/bnew_1.assetsb"));
+            Assert.Equal(version, System.IO.File.ReadAllText(store + PrineLia.RES.HotResManager.RES_C_NAME));
+            Assert.True(System.IO.File.Exists(store + "bundles/" + LoadManager.BundleJson));
+        }
+        finally
+        {
+            AppConfig.RES_HOT = false;
+            System.IO.File.Delete(store + "bundles/bnew_1.assetsb");
+            System.IO.File.Delete(store + "bundles/" + LoadManager.BundleJson);
+            System.IO.File.Delete(store + PrineLia.RES.HotResManager.RES_C_NAME);
+            System.IO.Directory.Delete(folder, true);
+            Play.EnterCity();
+        }
+    }
 }
