@@ -1062,6 +1062,38 @@ public class MetaTests
     }
 
     [Fact]
+    public void TheRanksDailyGiftIsClaimedFromTheSettingsOnceADay()
+    {
+        City.Enter();
+        UI_Setting settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab4");
+        Transform daily = settings.transform.Find("root/bg/officePanel/down/dailyAwardPart");
+        Transform claim = daily.Find("content/getDailyAwardBtn");
+        Assert.True(daily.gameObject.activeSelf);
+        Assert.True(claim.gameObject.activeSelf);
+        Assert.Equal("20", Text(daily, "content/awardGrid/107/count"));
+
+        Army.Reply("CGetVipGift", role =>
+        {
+            role.VipGiftTime = City.Now;
+            role.Resource.Add(107, 20);
+        });
+        Play.Click(claim.gameObject);
+        Assert.False(claim.gameObject.activeSelf);
+        Assert.True(daily.Find("content/Text").gameObject.activeSelf);
+        Play.Until(() => Play.Server.Last<CGetVipGift>() != null && CodeHelper.GetDiamond() == 20);
+        Play.Until(() => Play.Shown<UI_RewardTip>() != null && Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("20", Text(Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>(), "UI_ItemNum"));
+        Army.CloseTip<UI_RewardTip>("blackBg");
+
+        Play.Click(settings, "root/blackBtn");
+        settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab4");
+        Assert.False(settings.transform.Find("root/bg/officePanel/down/dailyAwardPart/content/getDailyAwardBtn").gameObject.activeSelf);
+        City.Leave("CGetVipGift");
+    }
+
+    [Fact]
     public void TheGuidesStepsAreToldToTheServerItsDialogueAndItsButtonLeadOnAndTheLastStepEndsIt()
     {
         // The guide on, as the setting OPEN_GUIDE turns it on, for a player at its start (step 0).
