@@ -206,9 +206,13 @@ public class MetaTests
         Assert.True(bag.transform.Find("root/bg/Left_ItemInfo/ItemInfoBtnGrid/SynBtn").gameObject.activeSelf);
         Assert.False(bag.transform.Find("root/bg/Left_ItemInfo/ItemInfoBtnGrid/UseBtn").gameObject.activeSelf);
 
+        AudioSource before = LastSound();
         Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SynBtn");
         Play.Until(() => bag.transform.Find("root/bg/SynthesisPropEffect").gameObject.activeSelf);
         Assert.Equal(31003, Play.Server.Last<CSynthesisProp>().Propid);
+        // The combine's sound, at full volume.
+        Assert.NotSame(before, LastSound());
+        Assert.Equal(1f, LastSound().volume);
         Play.Until(() => Play.Shown<UI_RewardTip>() != null, 200);
         Assert.False(bag.transform.Find("root/bg/SynthesisPropEffect").gameObject.activeSelf);
         Play.Until(() => Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
@@ -256,6 +260,47 @@ public class MetaTests
             role.Resource.Add(107, 100);
             role.Attrs.Add(202, 100);
         }, () => XSingleton<LoginManager>.Singleton.powercount == 0);
+    }
+
+    [Fact]
+    public void APartMissingForAMachineIsBoughtWithTheBuildDialogsQuickBuyAndTheDialogSeesIt()
+    {
+        City.Enter();
+        Army.Push(role => role.Resource.Add(107, 100), () => CodeHelper.GetDiamond() == 100);
+        UI_Machine workshop = Army.OpenWorkshop();
+        Transform machine = workshop.transform.Find("root/bg/ParentUI_Operation");
+        Play.Click(machine, "ParentUI_MachineList/Scroll/Viewport/MachineItemParent/501/OnClick");
+        Play.Click(machine, "BuildBtn");
+        Play.Until(() => Play.Shown<UI_CreateMachinePanel>() != null);
+        UI_CreateMachinePanel create = Play.Shown<UI_CreateMachinePanel>();
+        Assert.True(create.QuickBuyBtn.gameObject.activeSelf);
+
+        Play.Click(create.QuickBuyBtn.gameObject);
+        Play.Until(() => Play.Shown<UI_QuickBuy>() != null);
+        Transform buy = Play.Shown<UI_QuickBuy>().transform.Find("bg/ParentUI_ItemInfo");
+        Assert.Equal("Integrator", Text(buy, "ParentUI_Item/UI_ItemName"));
+        Assert.Equal("30", Text(buy, "ParentUI_ItemSell/UI_OnePriceMoney"));
+        // No more than the one part missing.
+        Play.Click(buy, "ParentUI_ItemSell/UI_SellNumAddBtn");
+        Assert.Equal("1", Text(buy, "ParentUI_ItemSell/UI_SellNumAll"));
+        Assert.Equal("30", Text(buy, "ParentUI_ItemSell/UI_SellAllMoneyMoney"));
+
+        Army.Reply("CShopBuy", role =>
+        {
+            role.Prop.Add(70001, 1);
+            role.Resource.Add(107, 70);
+        });
+        Play.Click(buy, "ParentUI_ItemSell/UI_ItemSellBtn");
+        Play.Until(() => Play.Shown<UI_QuickBuy>() == null);
+        Assert.Equal(70001, Play.Server.Last<CShopBuy>().Commodityid);
+        Assert.Equal(1, Play.Server.Last<CShopBuy>().Num);
+        Assert.Equal(70, CodeHelper.GetDiamond());
+        Play.Until(() => !create.QuickBuyBtn.gameObject.activeSelf);
+
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.Leave("CShopBuy");
+        City.Enter();
+        Army.Push(role => role.PropRm.Add(70001, 0), () => CodeHelper.GetPropNumByID(70001) == 0);
     }
 
     [Fact]
