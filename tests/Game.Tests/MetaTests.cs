@@ -1244,6 +1244,12 @@ public class MetaTests
         readonly System.Net.HttpListener listener = new System.Net.HttpListener();
         readonly string folder;
         readonly string setting = AppConfig.RES_R_PATH;
+        readonly System.Collections.Concurrent.ConcurrentQueue<string> asked = new System.Collections.Concurrent.ConcurrentQueue<string>();
+
+        /// <summary>
+        /// The paths asked for, in order.
+        /// </summary>
+        public string[] Asked => asked.ToArray();
 
         public ResourceServer(string folder)
         {
@@ -1265,6 +1271,7 @@ public class MetaTests
                 while (true)
                 {
                     System.Net.HttpListenerContext context = listener.GetContext();
+                    asked.Enqueue(context.Request.Url.AbsolutePath);
                     string file = System.IO.Path.Combine(folder, context.Request.Url.AbsolutePath.TrimStart('/'));
                     if (System.IO.File.Exists(file))
                     {
@@ -1334,6 +1341,45 @@ public class MetaTests
             System.IO.File.Delete(store + "bundles/" + LoadManager.BundleJson);
             System.IO.File.Delete(store + PrineLia.RES.HotResManager.RES_C_NAME);
             System.IO.Directory.Delete(folder, true);
+            Play.EnterCity();
+        }
+    }
+
+    [Fact]
+    public void AResourceServerOfANewerPackageAsksForTheNewPackageWhoseButtonFetchesIt()
+    {
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hotres-" + Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(folder + "/ad");
+        System.IO.File.WriteAllText(folder + "/ad/appversion.json.txt", "{\"version\":\"1_1_0\",\"b\":[]}");
+        string package = AppConfig.DOWNLOADPACKAGE_PATH;
+
+        Play.EnterCity();
+        QuitModel.LogOut();
+        AppConfig.RES_HOT = true;
+        try
+        {
+            using (ResourceServer server = new ResourceServer(folder))
+            {
+                AppConfig.DOWNLOADPACKAGE_PATH = AppConfig.RES_R_PATH + "package";
+                PrineLia.RES.HotResManager.Instance.Init();
+                Play.Until(() => Play.Shown<UI_HotCommonTip>() != null);
+                UI_HotCommonTip tip = Play.Shown<UI_HotCommonTip>();
+                Assert.Equal("A new version is out. Please install the new package.", tip.transform.Find("root/bg/infoTxt").GetComponent<UnityEngine.UI.Text>().text);
+                Assert.NotNull(Play.Shown<UI_HotLoading>());
+
+                Play.Click(tip, "root/bg/okBtn");
+                Play.Until(() => Array.IndexOf(server.Asked, "/package") >= 0);
+                Assert.Null(Play.Shown<UI_HotCommonTip>());
+                Assert.Null(XSingleton<SceneManager>.Singleton.GetCurrentScene());
+            }
+        }
+        finally
+        {
+            AppConfig.RES_HOT = false;
+            AppConfig.DOWNLOADPACKAGE_PATH = package;
+            System.IO.Directory.Delete(folder, true);
+            // Without the hot update the start goes on to the login.
+            PrineLia.RES.HotResManager.Instance.Init();
             Play.EnterCity();
         }
     }
