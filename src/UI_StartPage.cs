@@ -59,10 +59,11 @@ public class UI_StartPage : BaseActivity
         {
             CIsNewUid cIsNewUid = new CIsNewUid();
             cIsNewUid.UserId = userId;
-            NetWorkEventMgr.GetInstance().SendMessage(cIsNewUid);
 
             // If no reply arrives within 15 units of the timeout, a tip is shown whose button
-            // quits the game; ReceiveSIsNewUid, or the page's end, clears this timer.
+            // quits the game; ReceiveSIsNewUid, or the page's end, clears this timer. It is armed
+            // before the request goes: this runs on the connect thread, and the reply may be
+            // handled on the main thread before a timer armed after the send.
             tt = Util.SetTimeout(() =>
             {
                 if (tt != null)
@@ -76,6 +77,7 @@ public class UI_StartPage : BaseActivity
                 }, false);
 
             }, 15);
+            NetWorkEventMgr.GetInstance().SendMessage(cIsNewUid);
 
             
         }

@@ -113,9 +113,9 @@ public class StartTests
             Engine.ReStartGame();
             Play.Until(() => Play.Server.Last<CIsNewUid>() != null);
 
-            // No answer for 15 seconds of game time. The timer is armed on the connect thread
-            // after the request has gone, so the frames keep the player's pace.
-            Play.Until(() => Play.Shown<UI_CommonTip>() != null, 60 * 16);
+            // No answer for 15 seconds of game time: the timer is armed before the request goes
+            // and nothing comes from the network, so the frames need not wait for it.
+            Assert.True(PlayerLoop.RunUntil(() => Play.Shown<UI_CommonTip>() != null, 60 * 20));
             UI_CommonTip tip = Play.Shown<UI_CommonTip>();
             Assert.Equal("The server does not answer. The game will close.", Text(tip, "root/bg/infoImg/infoTxt"));
 
