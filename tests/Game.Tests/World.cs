@@ -81,11 +81,13 @@ public static class World
         Play.Until(() => scenes.GetCurrentScene() is MapScene && scenes.GetCurrentScene().IsPostEnter() && !scenes.IsLocked());
     }
 
+    // Each slot is the prefab's own, even where the placeholder gave the array blank elements
+    // (all under one child, so that one row shown would show them all).
     static void Fill<T>(T[] slots, System.Func<int, T> make) where T : class
     {
         for (int i = 0; i < slots.Length; i++)
         {
-            slots[i] = slots[i] ?? make(i);
+            slots[i] = make(i);
         }
     }
 

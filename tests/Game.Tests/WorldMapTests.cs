@@ -507,6 +507,10 @@ public class WorldMapTests
             World.MassWindow();
             World.Enter();
             World.TeamOne(true);
+            // The player is in union 7, whose mass this is (the seed's player is in none; the
+            // login of World.Reset gives that back).
+            Play.Server.Push(new SDiff { Role = new DiffRole { UnionInfo = new DiffUnionInfo { Unionid = 7 } } });
+            Play.Until(() => XSingleton<UnionManager>.Singleton.addunionInfo.Unionid == 7);
             World.GoTo(104, 101);
             CityBrandHandler tip = World.Tip<CityBrandHandler>();
             Play.Click(tip.iconbg2Btn);
