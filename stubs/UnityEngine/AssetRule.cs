@@ -15,7 +15,9 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider); such a field that is an array or List gets an empty one.
+//     BoxCollider for a Collider), and one of an art type (atlas, sprite, material, texture,
+//     sound, clip, shader, font) a blank object; such a field that is an array or List of
+//     GameObjects or components gets an empty one.
 //   - Any other Object type asked for (Sprite, Texture, AudioClip, Material ...) is a blank
 //     object named after the asset: made by the factory registered for its type (or a base
 //     type) with RegisterBlank, else by the type's parameterless constructor (any access).
@@ -299,6 +301,8 @@ namespace UnityEngine
                     if (ft.IsAbstract) continue;
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject.GetComponent(ft));
                 }
+                else if (IsArt(ft))
+                    f.SetValue(c, Blank(ft, f.Name, null));
                 else if (ft.IsArray && IsPart(ft.GetElementType()))
                     f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
                 else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsPart(ft.GetGenericArguments()[0]))
@@ -307,6 +311,11 @@ namespace UnityEngine
         }
 
         static bool IsPart(Type t) => t == typeof(GameObject) || typeof(Component).IsAssignableFrom(t);
+
+        // Art a prefab refers to (an atlas, a sprite, a material ...): missing art is a blank object.
+        static bool IsArt(Type t) => typeof(Sprite).IsAssignableFrom(t) || typeof(U2D.SpriteAtlas).IsAssignableFrom(t)
+            || typeof(Material).IsAssignableFrom(t) || typeof(Texture).IsAssignableFrom(t) || typeof(AudioClip).IsAssignableFrom(t)
+            || typeof(AnimationClip).IsAssignableFrom(t) || typeof(Shader).IsAssignableFrom(t) || typeof(Font).IsAssignableFrom(t);
 
         static Transform ChildNamed(Transform parent, string name)
         {

@@ -1,0 +1,95 @@
+using Gameplay;
+using Org.Star.Io.Protobuf;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+[Collection("Game")]
+public class CityEconomyTests
+{
+    [Fact]
+    public void CollectingTheTaxFromTheCastleSendsCTaxationAndItsDiffCountsItDown()
+    {
+        City.Enter();
+        UI_MainCity castle = City.OpenBuilding<UI_MainCity>(BuildManager.Singleton.GetOneBuild(1));
+        Assert.Equal("+3", Text(castle, "root/content/ParentUI_Infomation/crnum"));
+
+        City.Reply("CTaxation", id => City.Diff(id, role =>
+        {
+            role.Taxation = new DiffTaxation { TaxationCount = 1, NextTime = City.Now + 3600 };
+            role.Resource.Add(106, 1100);
+        }));
+        Play.Click(castle, "root/content/ParentUI_Infomation/cbtn");
+        Play.Until(() => XSingleton<LoginManager>.Singleton.CtiyCollection.TaxationCount == 1 && Play.Shown<UI_Wait>() == null);
+
+        Assert.NotNull(Play.Server.Last<CTaxation>());
+        Assert.Equal("+2", Text(castle, "root/content/ParentUI_Infomation/crnum"));
+        Assert.True(castle.transform.Find("root/content/ParentUI_Infomation/dtime").gameObject.activeSelf);
+        Assert.Equal(1100 + 500, CodeHelper.GetResNumByID(106));
+
+        Play.Server.ClearRequests();
+        Play.Click(castle, "root/content/ParentUI_Infomation/cbtn");
+        Play.Frames(2);
+        Assert.Null(Play.Server.Last<CTaxation>());
+        City.Leave("CTaxation");
+    }
+
+    [Fact]
+    public void ForcingTheTaxWithDiamondsSendsCForceTaxationAndItsDiffCountsTheDiamondTaxes()
+    {
+        City.Enter();
+        UI_MainCity castle = City.OpenBuilding<UI_MainCity>(BuildManager.Singleton.GetOneBuild(1));
+        Assert.Equal("10", Text(castle, "root/content/ParentUI_Infomation/dnum"));
+        Assert.Equal("+5", Text(castle, "root/content/ParentUI_Infomation/frnum"));
+
+        City.Reply("CForceTaxation", id => City.Diff(id, role =>
+        {
+            role.Taxation = new DiffTaxation { DiamondCount = 1 };
+            role.Resource.Add(106, 1100);
+            role.Resource.Add(107, 90);
+        }));
+        Play.Click(castle, "root/content/ParentUI_Infomation/fbtn");
+        Play.Until(() => XSingleton<LoginManager>.Singleton.CtiyCollection.DiamondCount == 1 && Play.Shown<UI_Wait>() == null);
+
+        Assert.NotNull(Play.Server.Last<CForceTaxation>());
+        Assert.Equal("+4", Text(castle, "root/content/ParentUI_Infomation/frnum"));
+        Assert.Equal(90, CodeHelper.GetDiamond());
+        City.Leave("CForceTaxation");
+    }
+
+    [Fact]
+    public void TheFarmlandShowsItsYieldAndItsHarvestButtonSendsCHarvest()
+    {
+        City.Enter();
+        Build farmland = BuildManager.Singleton.GetOneBuild(4);
+        UI_Farmland window = City.OpenBuilding<UI_Farmland>(farmland);
+        Play.Click(window, "root/content/tabList/tab2");
+        Assert.Equal("60/h", Text(window, "root/content/main/bg/right/up/hour"));
+        Assert.Equal("100", Text(window, "root/content/main/bg/right/up/total"));
+        Play.Click(window, "root/content/back");
+        City.Free();
+
+        CityMenu menu = farmland.instance.menu;
+        Assert.True(menu.Rewardbtn.activeSelf);
+        City.Reply("CHarvest", id => City.Diff(id, role =>
+        {
+            DiffFarmType farms = new DiffFarmType();
+            farms.Farms.Add(4, new DiffFarm { Warehouse = 0 });
+            role.FarmMessage.Add(1020, farms);
+            role.Resource.Add(101, 5080);
+        }));
+        // The menu's harvest button has its listener set in the prefab: it calls Reward.
+        menu.Reward();
+        Play.Until(() => CodeHelper.GetResNumByID(101) == 5080 + 2000 && !menu.Rewardbtn.activeSelf);
+
+        Assert.Equal(1020, Play.Server.Last<CHarvest>().Modelid);
+        Assert.Equal(0, XSingleton<UI_FarmlandModel>.Singleton.GetOneFarm(1020, 4).warehouse);
+        Play.Until(() => Play.Shown<UI_FlyAnimationDialog>() == null);
+        City.Leave("CHarvest");
+    }
+
+    static string Text(Component window, string path)
+    {
+        return window.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
+    }
+}
