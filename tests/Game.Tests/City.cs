@@ -109,7 +109,7 @@ public static class City
     /// </summary>
     public static void Leave(params string[] scripted)
     {
-        CloseWindows();
+        XSingleton<WindowManager>.Singleton.DestroyAllWindow();
         foreach (string request in scripted)
         {
             Play.Server.Script(request, null);
