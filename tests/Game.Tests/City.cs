@@ -109,6 +109,10 @@ public static class City
     /// </summary>
     public static void Leave(params string[] scripted)
     {
+        // What the city was still loading (a scaffold, an effect) lands first, as it would while
+        // the player looks on.
+        Play.Until(() => LoadManager.LoadQueue.Count == 0);
+        Play.Frames(3);
         XSingleton<WindowManager>.Singleton.DestroyAllWindow();
         foreach (string request in scripted)
         {

@@ -31,6 +31,7 @@ public class CityBuildTests
         Assert.Equal(new IntVector2(create.X, create.Y), placed.gridPosition);
         Assert.Equal(PlacementFitState.Overlaps, BuildManager.Singleton.PlacementGrid.Fits(create.X, create.Y, 2, 2));
         Assert.Equal(PlacementObjectBasicsState.BuildIng, placed.basicsState);
+        Play.Until(() => BuildManager.Singleton.cityBuildResParent.transform.Find("jianzaozhongdejiazi(Clone)") != null);
         Assert.Equal("1/1", UI_City.Instance().transform.Find("edit/queue/Image/Text").GetComponent<UnityEngine.UI.Text>().text);
         Assert.Equal(4900 + 2000, CodeHelper.GetResNumByID(102));
         City.Leave("CCreateBuild");
