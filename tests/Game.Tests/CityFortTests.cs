@@ -63,6 +63,41 @@ public class CityFortTests
         City.Leave("CGetEmbassyInfo", "CCancelDefend");
     }
 
+    [Fact]
+    public void SolvingTheCityEventFromTheCastleSendsCSolveEventAndItsDiffEndsIt()
+    {
+        City.Enter();
+        UIEventsManager events = UIEventsManager.Instance();
+        Assert.Equal(40, (int)events.GetSatisfactionValue());
+        UI_MainCity castle = City.OpenBuilding<UI_MainCity>(BuildManager.Singleton.GetOneBuild(1));
+        MainCityEventItem item = null;
+        foreach (Transform child in castle.transform.Find("root/content/ParentUI_Infomation/EScroll/Viewport/Content"))
+        {
+            if (child.gameObject.activeSelf && child.GetComponent<MainCityEventItem>() != null)
+            {
+                item = child.GetComponent<MainCityEventItem>();
+            }
+        }
+        Play.Click(item.gameObject);
+        Play.Until(() => Play.Shown<UI_CityEventTip>() != null);
+        UI_CityEventTip tip = Play.Shown<UI_CityEventTip>();
+        Assert.Equal("1/1", tip.transform.Find("root/bg/count").GetComponent<TextMeshProUGUI>().text);
+
+        City.Reply("CSolveEvent", id => City.Diff(id, role =>
+        {
+            role.CityEvent = new DiffCityEvent();
+            role.CityEvent.EvtRm.Add(20, new DiffEventBean { Eventid = 20 });
+            role.PropRm.Add(40001, 1);
+        }));
+        Play.Click(tip, "root/bg/okBtn");
+        Play.Until(() => events.GetSatisfactionValue() == 50 && Play.Shown<UI_Wait>() == null);
+
+        Assert.Equal(20, Play.Server.Last<CSolveEvent>().Eventid);
+        Assert.Null(Play.Shown<UI_CityEventTip>());
+        Assert.Equal(0, CodeHelper.GetBagNumByIdAndType(40001, 3));
+        City.Leave("CSolveEvent");
+    }
+
     static SDiffAllies Allies(bool home)
     {
         SDiffAllies allies = new SDiffAllies { Allies = new DiffAlliesBean() };
