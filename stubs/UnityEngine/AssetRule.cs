@@ -10,7 +10,9 @@
 //     there is one. It is an asset (outside the scene: no messages) until it is instantiated.
 //     A component type asked for is that component on the placeholder.
 //   - Inside a placeholder (and in its Instantiate copies) Transform.Find makes a missing child
-//     (and the rest of its path) as a blank placeholder child; GetComponent<T> (and
+//     (and the rest of its path) as a blank placeholder child, but not a child named by a
+//     number beside a template that a script refers to (the code's own clones of it, which it
+//     looks for before making one); GetComponent<T> (and
 //     GetComponentInChildren<T>, when no child has one) adds a missing T to the object;
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
@@ -256,8 +258,13 @@ namespace UnityEngine
         }
 
         // Transform.Find inside a placeholder: the missing part of the path is made of blank children.
+        // Not a child named by a number beside a template (a child a script of its parent refers to
+        // by a serialized field): those are the clones the code makes of the template and looks for
+        // first, which no prefab holds.
         internal static Transform MakeMissingPath(Transform from, string[] parts)
         {
+            if (parts.Length == 1 && long.TryParse(parts[0], out _) && HoldsTemplate(from))
+                return null;
             Transform t = from;
             foreach (string part in parts)
             {
@@ -267,6 +274,21 @@ namespace UnityEngine
                 t = next ?? MakeChild(t, part);
             }
             return t;
+        }
+
+        static bool HoldsTemplate(Transform parent)
+        {
+            foreach (Component c in parent.m_GameObject.m_Components)
+            {
+                if (c == null || c.GetType().Assembly == typeof(Component).Assembly) continue;
+                foreach (FieldInfo f in ObjectCopier.SerializedFields(c.GetType()))
+                {
+                    Object value = f.GetValue(c) as Object;
+                    Transform held = value is GameObject go ? go.m_Transform : (value as Component)?.m_GameObject?.m_Transform;
+                    if (held != null && held.m_Parent == parent) return true;
+                }
+            }
+            return false;
         }
 
         static Transform MakeChild(Transform parent, string name)

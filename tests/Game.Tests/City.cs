@@ -23,7 +23,19 @@ public static class City
     /// </summary>
     public static void Enter()
     {
+        if (XSingleton<SceneManager>.Singleton.GetCurrentScene() is CityScene && XSingleton<WindowManager>.Singleton.isUI)
+        {
+            // A window left open over the city by a test that failed: start again from the login.
+            QuitModel.LogOut();
+        }
         Play.EnterCity();
+        if (UI_City.Instance() == null)
+        {
+            // The city was entered under another start (a restart during the change of scene):
+            // start again from the login.
+            QuitModel.LogOut();
+            Play.EnterCity();
+        }
         if (((List<UI_CityQueue>)QueueSlots.GetValue(UI_City.Instance())).Count > 0)
         {
             return;

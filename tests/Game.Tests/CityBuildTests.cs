@@ -16,17 +16,17 @@ public class CityBuildTests
         City.Reply("CCreateBuild", id => City.Diff(id, role =>
         {
             CCreateBuild sent = Play.Server.Last<CCreateBuild>();
-            role.Build.Add(6, new DiffBuild { Buildid = 6, X = sent.X, Y = sent.Y, Modelid = 1020, Lv = 1, Queueid = 1 });
-            role.Queue.Add(1, new DiffCityQueue { State = (int)BuildState.BBuild, Buildid = 6, Starttime = City.Now, Finishtime = City.Now + 60 });
+            role.Build.Add(7, new DiffBuild { Buildid = 7, X = sent.X, Y = sent.Y, Modelid = 1020, Lv = 1, Queueid = 1 });
+            role.Queue.Add(1, new DiffCityQueue { State = (int)BuildState.BBuild, Buildid = 7, Starttime = City.Now, Finishtime = City.Now + 60 });
             role.Resource.Add(102, 4900);
         }));
         City.Free();
         Play.Click(UI_City.Instance(), "confirm/confirm/grid/sure");
-        Play.Until(() => BuildManager.Singleton.GetOneBuild(6) != null && Play.Shown<UI_Wait>() == null);
+        Play.Until(() => BuildManager.Singleton.GetOneBuild(7) != null && Play.Shown<UI_Wait>() == null);
 
         CCreateBuild create = Play.Server.Last<CCreateBuild>();
         Assert.Equal(1020, create.Modelid);
-        Build built = BuildManager.Singleton.GetOneBuild(6);
+        Build built = BuildManager.Singleton.GetOneBuild(7);
         Assert.Same(placed, built.instance);
         Assert.Equal(new IntVector2(create.X, create.Y), placed.gridPosition);
         Assert.Equal(PlacementFitState.Overlaps, BuildManager.Singleton.PlacementGrid.Fits(create.X, create.Y, 2, 2));
@@ -50,7 +50,7 @@ public class CityBuildTests
         Assert.False(placed);
         Assert.Null(BuildManager.Singleton.PlacementController.currentlyDraggedPickableNotPlace);
         Assert.Null(Play.Server.Last<CCreateBuild>());
-        Assert.Equal(5, BuildManager.Singleton.BuildInfoCaches.Count);
+        Assert.Equal(6, BuildManager.Singleton.BuildInfoCaches.Count);
     }
 
     [Fact]
