@@ -302,7 +302,7 @@ namespace UnityEngine
         }
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
-        // children named after them (not again for a script of a class already filled above it).
+        // children named after them, and its SpriteAtlas fields with blank atlases (not again for a script of a class already filled above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();

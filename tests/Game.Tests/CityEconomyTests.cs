@@ -61,7 +61,7 @@ public class CityEconomyTests
     public void TheFarmlandShowsItsYieldAndItsHarvestButtonSendsCHarvest()
     {
         City.Enter();
-        Build farmland = BuildManager.Singleton.GetOneBuild(4);
+        Build farmland = BuildManager.Singleton.GetOneBuild(8);
         UI_Farmland window = City.OpenBuilding<UI_Farmland>(farmland);
         Play.Click(window, "root/content/tabList/tab2");
         Assert.Equal("60/h", Text(window, "root/content/main/bg/right/up/hour"));
@@ -74,7 +74,7 @@ public class CityEconomyTests
         City.Reply("CHarvest", id => City.Diff(id, role =>
         {
             DiffFarmType farms = new DiffFarmType();
-            farms.Farms.Add(4, new DiffFarm { Warehouse = 0 });
+            farms.Farms.Add(8, new DiffFarm { Warehouse = 0 });
             role.FarmMessage.Add(1020, farms);
             role.Resource.Add(101, 5080);
         }));
@@ -83,7 +83,7 @@ public class CityEconomyTests
         Play.Until(() => CodeHelper.GetResNumByID(101) == 5080 + 2000 && !menu.Rewardbtn.activeSelf);
 
         Assert.Equal(1020, Play.Server.Last<CHarvest>().Modelid);
-        Assert.Equal(0, XSingleton<UI_FarmlandModel>.Singleton.GetOneFarm(1020, 4).warehouse);
+        Assert.Equal(0, XSingleton<UI_FarmlandModel>.Singleton.GetOneFarm(1020, 8).warehouse);
         Play.Until(() => Play.Shown<UI_FlyAnimationDialog>() == null);
         City.Leave("CHarvest");
     }

@@ -35,7 +35,7 @@ public class CityFortTests
             replies.Add(info);
             return replies;
         });
-        UI_Embassy embassy = City.OpenBuilding<UI_Embassy>(BuildManager.Singleton.GetOneBuild(5));
+        UI_Embassy embassy = City.OpenBuilding<UI_Embassy>(BuildManager.Singleton.GetOneBuild(9));
         Play.Until(() => asked == 2 && Play.Shown<UI_Wait>() == null);
         Play.Frames(2);
 
@@ -87,14 +87,14 @@ public class CityFortTests
         {
             role.CityEvent = new DiffCityEvent();
             role.CityEvent.EvtRm.Add(20, new DiffEventBean { Eventid = 20 });
-            role.PropRm.Add(40001, 1);
+            role.PropRm.Add(41001, 1);
         }));
         Play.Click(tip, "root/bg/okBtn");
         Play.Until(() => events.GetSatisfactionValue() == 50 && Play.Shown<UI_Wait>() == null);
 
         Assert.Equal(20, Play.Server.Last<CSolveEvent>().Eventid);
         Assert.Null(Play.Shown<UI_CityEventTip>());
-        Assert.Equal(0, CodeHelper.GetBagNumByIdAndType(40001, 3));
+        Assert.Equal(0, CodeHelper.GetBagNumByIdAndType(41001, 3));
         City.Leave("CSolveEvent");
     }
 

@@ -19,15 +19,15 @@ public class CityTradeTests
             SGetList list = new SGetList();
             if (!sold)
             {
-                list.Id.Add(new DiffTrade { Boxid = 3, Roleid = 20002, Tradeid = 40002, Price = 12, Count = 4 });
+                list.Id.Add(new DiffTrade { Boxid = 3, Roleid = 20002, Tradeid = 41002, Price = 12, Count = 4 });
             }
             return new IMessage[] { list };
         });
-        UI_Trade market = City.OpenBuilding<UI_Trade>(BuildManager.Singleton.GetOneBuild(6));
+        UI_Trade market = City.OpenBuilding<UI_Trade>(BuildManager.Singleton.GetOneBuild(10));
         Play.Click(Shown(market, "typeCard(Clone)"));
         Play.Until(() => Object.FindObjectOfType<UI_TradeItemCard>() != null && Play.Shown<UI_Wait>() == null);
         CGetList asked = Play.Server.Last<CGetList>();
-        Assert.Equal(40002, asked.Id);
+        Assert.Equal(41002, asked.Id);
         Assert.Equal(2, asked.Kind);
         UI_TradeItemCard offer = Object.FindObjectOfType<UI_TradeItemCard>();
         Assert.Equal("48", Text(offer, "have/moneyTxt"));
@@ -37,7 +37,7 @@ public class CityTradeTests
         Play.Server.Script("CBuy", (id, body) =>
         {
             sold = true;
-            return new IMessage[] { City.Diff(id, role => { role.Resource.Add(106, 1000 - 53); role.Prop.Add(40002, 9); }) };
+            return new IMessage[] { City.Diff(id, role => { role.Resource.Add(106, 1000 - 53); role.Prop.Add(41002, 9); }) };
         });
         Play.Click(Play.Shown<UI_BuyGoodsTip>(), "root/bg/okBtn");
         Play.Until(() => Play.Shown<UI_BuyGoodsTip>() == null && Play.Shown<UI_Wait>() == null && market.transform.Find("root/content/noTrade").gameObject.activeSelf);
@@ -47,7 +47,7 @@ public class CityTradeTests
         Assert.Equal(3, bought.Boxid);
         Assert.Equal(12, bought.Price);
         Assert.Equal(4, bought.Count);
-        Assert.Equal(9, CodeHelper.GetBagNumByIdAndType(40002, 3));
+        Assert.Equal(9, CodeHelper.GetBagNumByIdAndType(41002, 3));
         City.Leave("CGetList", "CBuy");
     }
 
@@ -55,7 +55,7 @@ public class CityTradeTests
     public void PuttingGoodsInASaleBoxSendsCPutInBoxAndTakingThemBackSendsCPutOutBox()
     {
         City.Enter();
-        UI_Trade market = City.OpenBuilding<UI_Trade>(BuildManager.Singleton.GetOneBuild(6));
+        UI_Trade market = City.OpenBuilding<UI_Trade>(BuildManager.Singleton.GetOneBuild(10));
         Play.Click(market, "root/content/tabList/tab3");
         UI_TradeItemCard box = Card(market, "no");
         Play.Click(box.gameObject);
@@ -66,8 +66,8 @@ public class CityTradeTests
 
         City.Reply("CPutInBox", id => City.Diff(id, role =>
         {
-            role.SaleBox.Add(1, new DiffTrade { Boxid = 1, Roleid = 10001, Tradeid = 40002, Price = 10, Count = 5 });
-            role.PropRm.Add(40002, 5);
+            role.SaleBox.Add(1, new DiffTrade { Boxid = 1, Roleid = 10001, Tradeid = 41002, Price = 10, Count = 5 });
+            role.PropRm.Add(41002, 5);
             role.Resource.Add(106, 995);
         }));
         Play.Click(sell, "root/bg/okBtn");
@@ -75,7 +75,7 @@ public class CityTradeTests
         CPutInBox put = Play.Server.Last<CPutInBox>();
         Assert.Equal(2, put.Kind);
         Assert.Equal(1, put.Boxid);
-        Assert.Equal(40002, put.Tradeid);
+        Assert.Equal(41002, put.Tradeid);
         Assert.Equal(10, put.Price);
         Assert.Equal(5, put.Count);
         UI_TradeItemCard goods = Card(market, "have");
@@ -84,7 +84,7 @@ public class CityTradeTests
         City.Reply("CPutOutBox", id => City.Diff(id, role =>
         {
             role.SaleBox.Add(1, new DiffTrade { Tradeid = 0 });
-            role.Prop.Add(40002, 5);
+            role.Prop.Add(41002, 5);
         }));
         Play.Click(goods.gameObject);
         Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
@@ -94,7 +94,7 @@ public class CityTradeTests
 
         Assert.Equal(1, Play.Server.Last<CPutOutBox>().Boxid);
         Assert.NotNull(Card(market, "no"));
-        Assert.Equal(5, CodeHelper.GetBagNumByIdAndType(40002, 3));
+        Assert.Equal(5, CodeHelper.GetBagNumByIdAndType(41002, 3));
         City.Leave("CPutInBox", "CPutOutBox");
     }
 
@@ -102,7 +102,7 @@ public class CityTradeTests
     public void BuyingASecondSaleBoxWithDiamondsSendsCBuyBox()
     {
         City.Enter();
-        UI_Trade market = City.OpenBuilding<UI_Trade>(BuildManager.Singleton.GetOneBuild(6));
+        UI_Trade market = City.OpenBuilding<UI_Trade>(BuildManager.Singleton.GetOneBuild(10));
         Play.Click(market, "root/content/tabList/tab3");
         UI_TradeItemCard locked = Card(market, "lock");
         Assert.Equal("50", Text(locked, "lock/moneyTxt"));
@@ -135,11 +135,11 @@ public class CityTradeTests
             SGetList list = new SGetList();
             if (!sold)
             {
-                list.Id.Add(new DiffTrade { Boxid = 2, Roleid = 20003, Tradeid = 40002, Price = 15, Count = 3 });
+                list.Id.Add(new DiffTrade { Boxid = 2, Roleid = 20003, Tradeid = 41002, Price = 15, Count = 3 });
             }
             return new IMessage[] { list };
         });
-        UI_Trade market = City.OpenBuilding<UI_Trade>(BuildManager.Singleton.GetOneBuild(6));
+        UI_Trade market = City.OpenBuilding<UI_Trade>(BuildManager.Singleton.GetOneBuild(10));
         Play.Click(market, "root/content/tabList/tab2");
         Play.Click(Shown(market, "typeCard(Clone)"));
         Play.Until(() => Object.FindObjectOfType<UI_TradeItemCard>() != null && Play.Shown<UI_Wait>() == null);
@@ -152,7 +152,7 @@ public class CityTradeTests
         Play.Server.Script("CSale", (id, body) =>
         {
             sold = true;
-            return new IMessage[] { City.Diff(id, role => { role.Resource.Add(106, 1040); role.Prop.Add(40002, 2); }) };
+            return new IMessage[] { City.Diff(id, role => { role.Resource.Add(106, 1040); role.Prop.Add(41002, 2); }) };
         });
         Play.Click(Play.Shown<UI_OrderTip>(), "root/bg/okBtn");
         Play.Until(() => Play.Shown<UI_OrderTip>() == null && Play.Shown<UI_Wait>() == null && market.transform.Find("root/content/noTrade").gameObject.activeSelf);
@@ -161,7 +161,7 @@ public class CityTradeTests
         Assert.Equal(20003, sale.Roleid);
         Assert.Equal(2, sale.Boxid);
         Assert.Equal(3, sale.Count);
-        Assert.Equal(2, CodeHelper.GetBagNumByIdAndType(40002, 3));
+        Assert.Equal(2, CodeHelper.GetBagNumByIdAndType(41002, 3));
         City.Leave("CGetList", "CSale");
     }
 
