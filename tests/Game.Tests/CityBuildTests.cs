@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Gameplay;
 using Org.Star.Io.Protobuf;
 using UnityEngine;
@@ -10,23 +12,24 @@ public class CityBuildTests
     public void BuildingAFarmlandFromTheBuildListSendsCCreateBuildAndItsDiffStartsTheQueue()
     {
         City.Enter();
+        int newId = new List<int>(BuildManager.Singleton.BuildInfoCaches.Keys).Max() + 1;
         PlacementObject placed = PlaceFromTheBuildList();
         Assert.Equal(1020, placed.modelid);
 
         City.Reply("CCreateBuild", id => City.Diff(id, role =>
         {
             CCreateBuild sent = Play.Server.Last<CCreateBuild>();
-            role.Build.Add(11, new DiffBuild { Buildid = 11, X = sent.X, Y = sent.Y, Modelid = 1020, Lv = 1, Queueid = 1 });
-            role.Queue.Add(1, new DiffCityQueue { State = (int)BuildState.BBuild, Buildid = 11, Starttime = City.Now, Finishtime = City.Now + 60 });
+            role.Build.Add(newId, new DiffBuild { Buildid = newId, X = sent.X, Y = sent.Y, Modelid = 1020, Lv = 1, Queueid = 1 });
+            role.Queue.Add(1, new DiffCityQueue { State = (int)BuildState.BBuild, Buildid = newId, Starttime = City.Now, Finishtime = City.Now + 60 });
             role.Resource.Add(102, 4900);
         }));
         City.Free();
         Play.Click(UI_City.Instance(), "confirm/confirm/grid/sure");
-        Play.Until(() => BuildManager.Singleton.GetOneBuild(11) != null && Play.Shown<UI_Wait>() == null);
+        Play.Until(() => BuildManager.Singleton.GetOneBuild(newId) != null && Play.Shown<UI_Wait>() == null);
 
         CCreateBuild create = Play.Server.Last<CCreateBuild>();
         Assert.Equal(1020, create.Modelid);
-        Build built = BuildManager.Singleton.GetOneBuild(11);
+        Build built = BuildManager.Singleton.GetOneBuild(newId);
         Assert.Same(placed, built.instance);
         Assert.Equal(new IntVector2(create.X, create.Y), placed.gridPosition);
         Assert.Equal(PlacementFitState.Overlaps, BuildManager.Singleton.PlacementGrid.Fits(create.X, create.Y, 2, 2));

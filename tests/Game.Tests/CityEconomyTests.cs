@@ -88,6 +88,39 @@ public class CityEconomyTests
         City.Leave("CHarvest");
     }
 
+    [Fact]
+    public void TheWarehouseShowsWhatItsCapacityProtectsOfEachResource()
+    {
+        City.Enter();
+        UI_Store store = City.OpenBuilding<UI_Store>(BuildManager.Singleton.GetOneBuild(11));
+        Transform main = store.transform.Find("root/content/main");
+        UI_StoreMainCard food = main.Find("0").GetComponent<UI_StoreMainCard>();
+        UI_StoreMainCard gold = main.Find("5").GetComponent<UI_StoreMainCard>();
+
+        Assert.Equal("Food", Text(food, "name"));
+        Assert.Equal("Protected: 1000", Text(food, "protect"));
+        Assert.Equal("Unprotected: 4000", Text(food, "notProtect"));
+        Assert.Equal("Capacity: 500", Text(gold, "limit"));
+        Assert.Equal("Unprotected: 500", Text(gold, "notProtect"));
+        Play.Click(store, "root/content/back");
+        Play.Until(() => Play.Shown<UI_Store>() == null);
+    }
+
+    [Fact]
+    public void ADecorationShowsHowManyOfItTheCityHasAndWhatTheyAdd()
+    {
+        City.Enter();
+        UI_Decorate statue = City.OpenBuilding<UI_Decorate>(BuildManager.Singleton.GetOneBuild(12));
+        Transform info = statue.transform.Find("root/content/main/bg");
+
+        Assert.Equal("Statue", Text(statue, "root/content/title"));
+        Assert.Equal("1/3", Text(info, "value1"));
+        Assert.Equal("Safety+5", Text(info, "value2"));
+        Assert.Equal("Up to 3 in the city", Text(info, "info/1/Text"));
+        Play.Click(statue, "root/content/back");
+        Play.Until(() => Play.Shown<UI_Decorate>() == null);
+    }
+
     static string Text(Component window, string path)
     {
         return window.transform.Find(path).GetComponent<TextMeshProUGUI>().text;
