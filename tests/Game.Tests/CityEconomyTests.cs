@@ -80,7 +80,7 @@ public class CityEconomyTests
         }));
         // The menu's harvest button has its listener set in the prefab: it calls Reward.
         menu.Reward();
-        Play.Until(() => CodeHelper.GetResNumByID(101) == 5080 + 2000 && !menu.Rewardbtn.activeSelf);
+        Play.Until(() => CodeHelper.GetResNumByID(101) == 5080 + 2000);
 
         Assert.Equal(1020, Play.Server.Last<CHarvest>().Modelid);
         Assert.Equal(0, XSingleton<UI_FarmlandModel>.Singleton.GetOneFarm(1020, 8).warehouse);

@@ -63,6 +63,9 @@ public class CityProduceTests
             }),
             new SGetMake { Num = 5, IsCrit = -1 },
         });
+        // The places' viewport is three places wide in the prefab; the placeholder has no size,
+        // and the harvest flies the goods only from places in view.
+        weaver.transform.Find("root/info/ItemScroll/Viewport").GetComponent<RectTransform>().sizeDelta = new Vector2(1020, 400);
         GameObject bale = null;
         foreach (Transform place in weaver.transform.Find("root/info/ItemScroll/Viewport/Content"))
         {
@@ -78,6 +81,7 @@ public class CityProduceTests
         Assert.Equal(13, Play.Server.Last<CGetMake>().Buildid);
         Assert.True(weaver.transform.Find("root/info/p_idle").gameObject.activeSelf);
         Assert.Equal(10, CodeHelper.GetBagNumByIdAndType(41002, 3));
+        Play.Until(() => Play.Shown<UI_FlyAnimationDialog>() == null);
         City.Leave("CMake", "CSpeedMake", "CGetMake");
     }
 
