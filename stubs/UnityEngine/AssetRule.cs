@@ -17,9 +17,12 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider), and one of an art type (atlas, sprite, material, texture,
-//     sound, clip, shader, font) a blank object; such a field that is an array or List of
-//     GameObjects or components gets an empty one.
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one; such
+//     a field of another Object type (art the prefab refers to: a Material, a SpriteAtlas ...)
+//     gets a blank object named after the field.
+//     A field of a game script type named as a prefab (its name holds "prefab") refers, as in
+//     the editor, to a prefab: a blank placeholder prefab named after the field, outside the
+//     scene (its script runs only in the copies the game makes of it).
 //   - Any other Object type asked for (Sprite, Texture, AudioClip, Material ...) is a blank
 //     object named after the asset: made by the factory registered for its type (or a base
 //     type) with RegisterBlank, else by the type's parameterless constructor (any access).
@@ -302,7 +305,10 @@ namespace UnityEngine
         }
 
         // Fills a game script's serialized GameObject and component fields that are null with blank
-        // children named after them, and its SpriteAtlas fields with blank atlases (not again for a script of a class already filled above it).
+        // children named after them, or with a placeholder prefab when the field of a game script
+        // type is named as one, and its fields of other Object types (art: a Material, a
+        // SpriteAtlas ...) with blank objects (not again for a script of a class already filled
+        // above it).
         internal static void FillFields(Component c)
         {
             Type type = c.GetType();
@@ -315,7 +321,10 @@ namespace UnityEngine
             {
                 if (f.GetValue(c) != null) continue;
                 Type ft = f.FieldType;
-                if (ft == typeof(GameObject))
+                if (typeof(MonoBehaviour).IsAssignableFrom(ft) && ft.Assembly != typeof(Component).Assembly && !ft.IsAbstract
+                    && f.Name.IndexOf("prefab", StringComparison.OrdinalIgnoreCase) >= 0)
+                    f.SetValue(c, Placeholder(f.Name).GetComponent(ft));
+                else if (ft == typeof(GameObject))
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject);
                 else if (typeof(Component).IsAssignableFrom(ft))
                 {
@@ -323,7 +332,7 @@ namespace UnityEngine
                     if (ft.IsAbstract) continue;
                     f.SetValue(c, ChildNamed(c.transform, f.Name).m_GameObject.GetComponent(ft));
                 }
-                else if (IsArt(ft))
+                else if (typeof(Object).IsAssignableFrom(ft) && !ft.IsAbstract)
                     f.SetValue(c, Blank(ft, f.Name, null));
                 else if (ft.IsArray && IsPart(ft.GetElementType()))
                     f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
@@ -333,11 +342,6 @@ namespace UnityEngine
         }
 
         static bool IsPart(Type t) => t == typeof(GameObject) || typeof(Component).IsAssignableFrom(t);
-
-        // Art a prefab refers to (an atlas, a sprite, a material ...): missing art is a blank object.
-        static bool IsArt(Type t) => typeof(Sprite).IsAssignableFrom(t) || typeof(U2D.SpriteAtlas).IsAssignableFrom(t)
-            || typeof(Material).IsAssignableFrom(t) || typeof(Texture).IsAssignableFrom(t) || typeof(AudioClip).IsAssignableFrom(t)
-            || typeof(AnimationClip).IsAssignableFrom(t) || typeof(Shader).IsAssignableFrom(t) || typeof(Font).IsAssignableFrom(t);
 
         static Transform ChildNamed(Transform parent, string name)
         {
