@@ -20,6 +20,8 @@ namespace Gameplay
         private int pathAddIndex = 1;
         private int pathRandom;
         private int preDir;
+        // Taken from the city menu pool while the reward shows; the prefab sets none.
+        [System.NonSerialized]
         public CityMenu cityMenu;
         private bool isInit;
         private List<CityMenuType> types = new List<CityMenuType>();

@@ -16,10 +16,11 @@ public static class City
     static readonly FieldInfo QueueSlots = typeof(UI_City).GetField("queues", BindingFlags.Instance | BindingFlags.NonPublic);
 
     /// <summary>
-    /// In the city, with its UI built as the game's prefab builds it: the prefab's queue bar holds
-    /// the slots of the build queues (1 to 3) and of the tech queue (4), set on UI_City in the
-    /// editor. The placeholder prefab has none, so the loaded prefab is given them, and the city is
-    /// entered again to build its UI from it.
+    /// In the city, with its prefabs as the game's hold them: the city UI's queue bar holds the
+    /// slots of the build queues (1 to 3) and of the tech queue (4), set on UI_City in the editor,
+    /// and the city camera carries the roads' edit controller beside the placement controller. The
+    /// placeholder prefabs have neither, so the loaded prefabs are given them, and the city is
+    /// entered again to be built from them.
     /// </summary>
     public static void Enter()
     {
@@ -36,7 +37,11 @@ public static class City
             QuitModel.LogOut();
             Play.EnterCity();
         }
-        if (((List<UI_CityQueue>)QueueSlots.GetValue(UI_City.Instance())).Count > 0)
+        GameObject camera = (GameObject)LoadManager.GetResource((CodeHelper.pCameraPath + "citycamera.prefab").ToLower());
+        // (GetComponent on a placeholder would add what it asks for: the camera's components are
+        // looked for without.)
+        bool hasEditor = camera.GetComponentsInChildren<PlacementEditController>(true).Length > 0;
+        if (((List<UI_CityQueue>)QueueSlots.GetValue(UI_City.Instance())).Count > 0 && hasEditor)
         {
             return;
         }
@@ -47,6 +52,10 @@ public static class City
             slots.Add(prefab.transform.Find("edit/queue/grid/queue" + i).gameObject.AddComponent<UI_CityQueue>());
         }
         QueueSlots.SetValue(prefab.GetComponent<UI_City>(), slots);
+        if (!hasEditor)
+        {
+            camera.AddComponent<PlacementEditController>();
+        }
         QuitModel.LogOut();
         Play.EnterCity();
     }

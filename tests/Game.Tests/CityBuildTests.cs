@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Gameplay;
 using Org.Star.Io.Protobuf;
 using UnityEngine;
@@ -130,6 +131,74 @@ public class CityBuildTests
         City.Leave("COpenArea");
     }
 
+    [Fact]
+    public void EditingTheRoadsFromTheBuildListEndsWithCRoadSendingTheLinkedRoads()
+    {
+        City.Enter();
+        Assert.Equal(PlacementFitState.Overlaps, BuildManager.Singleton.PlacementGrid.Fits(24, 21, 1, 1));
+        Play.CityButton(UI_CityBtn.CityBtn.Build);
+        Play.Until(() => Play.Shown<UI_CityBuild>() != null);
+        Play.Click(Play.Shown<UI_CityBuild>(), "root/road");
+        Play.Until(() => PlacementRoadManager.isEditRoad && Play.Shown<UI_CityBuild>() == null);
+
+        City.Reply("CRoad", id => City.Diff(id, role =>
+        {
+            role.Road.Add(new[] { 24020, 24021, 24022 });
+            role.RoadBuild.Add(1);
+        }));
+        City.Free();
+        Play.Click(UI_City.Instance(), "confirm/confirm/grid/roadback");
+        Play.Until(() => Play.Server.Last<CRoad>() != null && !PlacementRoadManager.isEditRoad);
+        Play.Frames(3);
+
+        CRoad road = Play.Server.Last<CRoad>();
+        Assert.Equal(new[] { 24020, 24021, 24022 }, road.Road.OrderBy(key => key).ToArray());
+        Assert.Equal(PlacementFitState.Overlaps, BuildManager.Singleton.PlacementGrid.Fits(24, 21, 1, 1));
+        City.Leave("CRoad");
+    }
+
+    [Fact]
+    public void TheMerchantOnTheRoadsGivesHisGoldWithCMerchant()
+    {
+        City.Enter();
+        PlacementMerchant merchant = Object.FindObjectOfType<PlacementMerchant>();
+        Play.Until(() => merchant.cityMenu != null);
+        Assert.True(merchant.cityMenu.Merchantbtn.activeSelf);
+        Assert.True(PlacementRoadManager.Singleton.isMerchantHarvestable);
+
+        // The menu's merchant button has its listener set in the prefab: it calls Merchant.
+        merchant.cityMenu.Merchant();
+        Play.Until(() => Play.Server.Last<CMerchant>() != null);
+
+        Assert.False(PlacementRoadManager.Singleton.isMerchantHarvestable);
+        Play.Until(() => Play.Shown<UI_FlyAnimationDialog>() == null);
+        City.Leave();
+    }
+
+    [Fact]
+    public void MovingTheStatueWithItsMoveButtonSendsCMoveBuildAndItsDiffPutsItAtTheNewCell()
+    {
+        City.Enter();
+        PlacementGrid grid = BuildManager.Singleton.PlacementGrid;
+        Build statue = BuildManager.Singleton.GetOneBuild(12);
+        City.Select(statue);
+        Play.Click(UI_City.Instance(), "confirm/confirm/grid/move");
+        Play.Until(() => statue.instance.basicsState == PlacementObjectBasicsState.Moveing);
+        City.Free();
+        Drag(statue.instance, new IntVector2(30, 30));
+
+        Play.Click(UI_City.Instance(), "confirm/confirm/grid/sure");
+        Play.Until(() => statue.instance.basicsState == PlacementObjectBasicsState.Normal && Play.Shown<UI_Wait>() == null);
+
+        CMoveBuild sent = Play.Server.Last<CMoveBuild>();
+        Assert.Equal(12, sent.Buildid);
+        Assert.Equal(new IntVector2(30, 30), new IntVector2(sent.X, sent.Y));
+        Assert.Equal(new IntVector2(30, 30), statue.instance.gridPosition);
+        Assert.Equal(PlacementFitState.Overlaps, grid.Fits(30, 30, 1, 1));
+        Assert.Equal(PlacementFitState.Fits, grid.Fits(38, 20, 1, 1));
+        City.Leave();
+    }
+
     /// <summary>
     /// The farmland chosen in the build list's production tab, its model put on the grid to be
     /// confirmed.
@@ -168,5 +237,28 @@ public class CityBuildTests
         Play.Until(() => BuildManager.Singleton.CityBuildQueue[1].state == 3 && Play.Shown<UI_Wait>() == null);
         City.Free();
         return temple;
+    }
+
+    /// <summary>
+    /// The building being moved dragged to a cell, as the touch controller reports a drag from the
+    /// building to that cell (the stand-in's pointer presses nothing): the drag, the lift, the drag's
+    /// end. The press that starts it is left out: it picks up the building under the finger, which
+    /// the move button has picked up already, and the placeholder model has no shape for the ray.
+    /// </summary>
+    static void Drag(PlacementObject moved, IntVector2 cell)
+    {
+        TouchInputController touch = BuildManager.Singleton.PlacementController.GetComponent<TouchInputController>();
+        Camera camera = BuildManager.Singleton.PlacementTouchCamera.Cam;
+        Vector3 from = camera.WorldToScreenPoint(moved.transform.position);
+        Vector3 to = camera.WorldToScreenPoint(BuildManager.Singleton.PlacementGrid.GridToWorld(cell, moved.placementSize));
+        Raise(touch, "OnDragUpdate", from, to, to - from);
+        Raise(touch, "OnFingerUp");
+        Raise(touch, "OnDragStop", to, Vector3.zero);
+    }
+
+    static void Raise(TouchInputController touch, string name, params object[] args)
+    {
+        System.Delegate handlers = (System.Delegate)typeof(TouchInputController).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(touch);
+        handlers?.DynamicInvoke(args);
     }
 }
