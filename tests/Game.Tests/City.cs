@@ -108,10 +108,13 @@ public static class City
 
     /// <summary>
     /// Every window and dialog opened over the city closed again, and the city shown again as a
-    /// window's back button shows it.
+    /// window's back button shows it. A reply the game still waits for (UI_Wait shown) lands first:
+    /// the window that asked for it handles it and closes the wait; once that window is gone, no
+    /// handler is left for the reply and the wait, with the city's UI flag, stays until it times out.
     /// </summary>
     public static void CloseWindows()
     {
+        Play.Until(() => Play.Shown<UI_Wait>() == null);
         XSingleton<WindowManager>.Singleton.DestroyAllWindow();
         CodeHelper.OpenOrCloseCity(true);
         Free();

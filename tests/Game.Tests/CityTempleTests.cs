@@ -61,6 +61,30 @@ public class CityTempleTests
         City.Leave("CPray", "CGiveUp");
     }
 
+    [Fact]
+    public void ResettingTheGodsBlessingsAsksFirstThenSendsCResetAndItsDiffGivesTheBlessingsBack()
+    {
+        City.Enter();
+        UI_Temple temple = City.OpenBuilding<UI_Temple>(BuildManager.Singleton.GetOneBuild(2));
+        Play.Click(temple, "root/content/tabList/tab3");
+        Assert.Equal("100", temple.transform.Find("root/content/techtree/diamondnum").GetComponent<TextMeshProUGUI>().text);
+        Play.Click(temple, "root/content/techtree/resetBtn");
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        Assert.Null(Play.Server.Last<CReset>());
+
+        City.Reply("CReset", id => City.Diff(id, role =>
+        {
+            role.Attrs.Add(AttrType.BLESS, 5);
+            role.Resource.Add(107, 0);
+        }));
+        Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+        Play.Until(() => CodeHelper.GetDiamond() == 0 && Play.Shown<UI_Wait>() == null);
+
+        Assert.NotNull(Play.Server.Last<CReset>());
+        Assert.Equal(5, CodeHelper.GetAttrsNumByType(AttrType.BLESS));
+        City.Leave("CReset");
+    }
+
     /// <summary>
     /// The temple's window opened on its offering tab and the god prayed to: the server's diff
     /// asks for offering 1 or 2 within the hour and uses the day's pray.
