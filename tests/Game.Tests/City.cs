@@ -14,6 +14,7 @@ using Xunit;
 public static class City
 {
     static readonly FieldInfo QueueSlots = typeof(UI_City).GetField("queues", BindingFlags.Instance | BindingFlags.NonPublic);
+    static readonly FieldInfo Loading = typeof(LoadGeneralManager).GetField("isloading", BindingFlags.Static | BindingFlags.NonPublic);
 
     /// <summary>
     /// In the city, with its prefabs as the game's hold them: the city UI's queue bar holds the
@@ -135,9 +136,10 @@ public static class City
     /// </summary>
     public static void Leave(params string[] scripted)
     {
-        // What the city was still loading (a scaffold, an effect) lands first, as it would while
-        // the player looks on.
-        Play.Until(() => LoadManager.LoadQueue.Count == 0);
+        // What the city was still loading (a scaffold, an effect, a reward's flight) lands first,
+        // as it would while the player looks on: the queue empty and the file being loaded in.
+        // Left behind, its callback would land in the next login's city.
+        Play.Until(() => LoadManager.LoadQueue.Count == 0 && !(bool)Loading.GetValue(null));
         Play.Frames(3);
         XSingleton<WindowManager>.Singleton.DestroyAllWindow();
         foreach (string request in scripted)

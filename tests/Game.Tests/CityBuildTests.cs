@@ -171,7 +171,6 @@ public class CityBuildTests
         Play.Until(() => Play.Server.Last<CMerchant>() != null);
 
         Assert.False(PlacementRoadManager.Singleton.isMerchantHarvestable);
-        Play.Until(() => Play.Shown<UI_FlyAnimationDialog>() == null);
         City.Leave();
     }
 

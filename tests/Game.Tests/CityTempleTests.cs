@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using System.Reflection;
 using Gameplay;
 using Org.Star.Io.Protobuf;
+using SuperScrollView;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -65,8 +68,7 @@ public class CityTempleTests
     public void ResettingTheGodsBlessingsAsksFirstThenSendsCResetAndItsDiffGivesTheBlessingsBack()
     {
         City.Enter();
-        UI_Temple temple = City.OpenBuilding<UI_Temple>(BuildManager.Singleton.GetOneBuild(2));
-        Play.Click(temple, "root/content/tabList/tab3");
+        UI_Temple temple = OpenBlessings();
         Assert.Equal("100", temple.transform.Find("root/content/techtree/diamondnum").GetComponent<TextMeshProUGUI>().text);
         Play.Click(temple, "root/content/techtree/resetBtn");
         Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
@@ -83,6 +85,66 @@ public class CityTempleTests
         Assert.NotNull(Play.Server.Last<CReset>());
         Assert.Equal(5, CodeHelper.GetAttrsNumByType(AttrType.BLESS));
         City.Leave("CReset");
+    }
+
+    [Fact]
+    public void RaisingABlessingFromTheTemplesBlessingTabSendsCUpBlessAndItsDiffShowsItsLevel()
+    {
+        City.Enter();
+        UI_Temple temple = OpenBlessings();
+        Play.Until(() => temple.GetComponentsInChildren<UI_TechInfo>().Length > 0);
+        UI_TechInfo grace = temple.GetComponentsInChildren<UI_TechInfo>()[0];
+        Assert.Equal("0/3", grace.transform.Find("level").GetComponent<TextMeshProUGUI>().text);
+        // The blessing's button calls OpenLevelUpWin, as set in the prefab.
+        grace.OpenLevelUpWin();
+        Play.Until(() => Play.Shown<UI_TechLevelUp>() != null);
+        UI_TechLevelUp levelUp = Play.Shown<UI_TechLevelUp>();
+        Assert.True(levelUp.transform.Find("root/bg/notmax/templeDown").gameObject.activeSelf);
+
+        City.Reply("CUpBless", id => City.Diff(id, role =>
+        {
+            role.Bless.Add(1101, 1);
+            role.Attrs.Add(AttrType.BLESS, 0);
+        }));
+        Play.Click(levelUp, "root/bg/notmax/templeDown/greenBtn");
+        Play.Until(() => XSingleton<TechManager>.Singleton.GetLevelByTechid(1101) == 1 && Play.Shown<UI_Wait>() == null);
+
+        Assert.Equal(1101, Play.Server.Last<CUpBless>().Blessid);
+        Assert.Equal("1/3", grace.transform.Find("level").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("0", temple.transform.Find("root/content/techtree/blessCount").GetComponent<TextMeshProUGUI>().text);
+        XSingleton<WindowManager>.Singleton.DestroyAllDialogs();
+        City.Leave("CUpBless");
+    }
+
+    /// <summary>
+    /// The temple's window opened on its blessing tab (the god's tree of blessings), its prefab as
+    /// the editor sets it: the tree's list, whose column item holds a blessing on each of its three
+    /// rows. The placeholder prefab's column has none, so the loaded prefab is given them.
+    /// </summary>
+    static UI_Temple OpenBlessings()
+    {
+        string url = CodeHelper.pUIWindowPath + "temple/UI_Temple.prefab";
+        if (LoadManager.GetResource(url.ToLower()) == null)
+        {
+            Util.LoadOneResource(url, null);
+            Play.Until(() => LoadManager.GetResource(url.ToLower()) != null);
+        }
+        GameObject prefab = (GameObject)LoadManager.GetResource(url.ToLower());
+        Transform list = prefab.transform.Find("techTreeLoopListView");
+        Transform content = list.Find("Viewport/Content");
+        ListItem6 column = content.Find("item").GetComponent<ListItem6>();
+        List<UI_TechInfo> rows = (List<UI_TechInfo>)typeof(ListItem6).GetField("techInfos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(column);
+        if (rows.Count == 0)
+        {
+            list.GetComponent<UnityEngine.UI.ScrollRect>().content = (RectTransform)content;
+            for (int i = 1; i <= 3; i++)
+            {
+                rows.Add(content.Find("item/" + i).gameObject.AddComponent<UI_TechInfo>());
+            }
+        }
+        UI_Temple temple = City.OpenBuilding<UI_Temple>(BuildManager.Singleton.GetOneBuild(2));
+        Play.Click(temple, "root/content/tabList/tab3");
+        return temple;
     }
 
     /// <summary>
