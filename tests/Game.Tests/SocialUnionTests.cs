@@ -1,0 +1,438 @@
+using Org.Star.Io.Protobuf;
+using Google.Protobuf;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+[Collection("Game")]
+public class SocialUnionTests
+{
+    static readonly string[] Served = { "CGetUnion", "CRoleInfo", "CUnionMember" };
+
+    [Fact]
+    public void AUnionCreatedFromTheUnionWindowOpensItsMainWindowWhereItsNoticeIsEdited()
+    {
+        Play.EnterCity();
+        Social.ServeUnion(Social.Union(10001, 10001), new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = XSingleton<LoginManager>.Singleton.serverTime });
+        Play.Server.Script("CCreateUnion", (id, body) => new IMessage[] { City.Diff(id, role =>
+        {
+            role.UnionInfo = new DiffUnionInfo { Unionid = 301 };
+            role.Resource.Add(107, 50);
+        }) });
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_Union>() != null && Play.Shown<UI_UnionFirst>() != null);
+        Play.Click(Play.Shown<UI_UnionFirst>(), "root/Image/close");
+        UI_Union join = Play.Shown<UI_Union>();
+        Transform create = join.transform.Find("root/ParentUI_CreatePanel/Right");
+        Assert.Equal("50", create.Find("diomandCounts").GetComponent<TextMeshProUGUI>().text);
+        create.Find("UnionCreateNameInput").GetComponent<InputField>().text = "Iron Wolves";
+        create.Find("UnionNickNameInput").GetComponent<InputField>().text = "IRW";
+        Play.Server.ClearRequests();
+        Play.Click(create, "CreateBtn");
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        CCreateUnion sent = Play.Server.Last<CCreateUnion>();
+        Assert.Equal("Iron Wolves", sent.Name);
+        Assert.Equal("IRW", sent.Nick);
+        Assert.Equal(4, sent.Language);
+        Assert.Equal(2, sent.Flag.Left);
+        Assert.Null(Play.Shown<UI_Union>());
+
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Transform top = main.transform.Find("root/content/leftPart/topPart");
+        Play.Until(() => top.Find("second/willInputText").GetComponent<Text>().text == "Player10001");
+        Assert.Equal("[IRW]Iron Wolves", top.Find("first/willInputText").GetComponent<Text>().text);
+        Assert.Equal("1/20", top.Find("third/willInputText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("Spanish", top.Find("sixth/willInputText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal(50, CodeHelper.GetResNumByID(107) - XSingleton<CacheMapHelper>.Singleton.get(XSingleton<LoginManager>.Singleton.resourceProtect, 107));
+
+        // The leader edits the notice; the server's union diff carries it.
+        Play.Server.Script("CEditNotice", (id, body) => new IMessage[] { new PUnionDiff { Reqid = id, Diff = new DiffUnionBean { Notice = CEditNotice.Parser.ParseFrom(body).Notice } } });
+        Transform notice = main.transform.Find("root/content/leftPart/downPart");
+        notice.Find("InputField").GetComponent<InputField>().text = "Gather at dawn";
+        Play.Click(notice, "HintIconBg");
+        Play.Until(() => XSingleton<UnionManager>.Singleton.unionInfo.notice == "Gather at dawn");
+        Assert.Equal("Gather at dawn", Play.Server.Last<CEditNotice>().Notice);
+        Assert.Equal("Gather at dawn", notice.Find("InputField").GetComponent<InputField>().text);
+        Play.Click(main, "root/content/back");
+        City.Leave("CCreateUnion", "CEditNotice", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void AUnionJoinedFromTheUnionListShowsItsMembersUntilThePlayerQuitsIt()
+    {
+        Play.EnterCity();
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean listed = Social.Union(20002, 20002);
+        listed.Setting = 0;
+        listed.Vipexp = 5400;
+        Play.Server.Script("CUnionList", (id, body) => new IMessage[] { new SUnionList { UnionList = { new ApplyUnionInfo { Diff = listed, Name = "Neighbour" } } } });
+        // The union takes players at once: the server's diff makes the player a member.
+        Play.Server.Script("CApplyUnion", (id, body) => new IMessage[] { City.Diff(id, role => role.UnionInfo = new DiffUnionInfo { Unionid = CApplyUnion.Parser.ParseFrom(body).Unionid }) });
+        Social.ServeUnion(Social.Union(20002, 20002, 10001),
+            new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now - 3600 },
+            new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_Union>() != null && Play.Shown<UI_UnionFirst>() != null);
+        Play.Click(Play.Shown<UI_UnionFirst>(), "root/Image/close");
+        UI_Union join = Play.Shown<UI_Union>();
+        Play.Click(join, "root/content/tabList/tab1");
+        Transform list = join.transform.Find("root/ParentUI_JionPanel/JionItemScroll/Viewport/ParentUI_UnionListItem");
+        Play.Until(() => Social.Made(list, "UI_UnionListItem(Clone)") != null);
+        UI_UnionListItemCtrl row = Social.Made(list, "UI_UnionListItem(Clone)").GetComponent<UI_UnionListItemCtrl>();
+        Assert.Equal(1, Play.Server.Last<CUnionList>().Page);
+        Assert.Equal("Iron Wolves", row.UnionName.text);
+        Assert.Equal("Neighbour", row.BossName.text);
+        Assert.Equal("1/20", row.PeopleNum.text);
+        Play.Click(row.JoinBtn.gameObject);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        Assert.Equal(301, Play.Server.Last<CApplyUnion>().Unionid);
+
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Transform top = main.transform.Find("root/content/leftPart/topPart");
+        Play.Until(() => top.Find("second/willInputText").GetComponent<Text>().text == "Neighbour");
+        Assert.Equal("2/20", top.Find("third/willInputText").GetComponent<TextMeshProUGUI>().text);
+        Assert.False(top.Find("first/rightHintBg").gameObject.activeSelf);
+
+        Play.Click(main, "root/content/rightPart/downPart/UnionMember/Button");
+        Play.Until(() => Play.Shown<UI_UnionMember>() != null);
+        UI_UnionMember members = Play.Shown<UI_UnionMember>();
+        Play.Until(() => Social.Made(members.transform, "5") != null);
+        Assert.Equal("Neighbour", Social.Made(members.transform, "0").Find("name").GetComponent<Text>().text);
+        Assert.Equal("----", Social.Made(members.transform, "1").Find("name").GetComponent<Text>().text);
+        Assert.Equal("Player10001", Social.Made(members.transform, "5").Find("name").GetComponent<Text>().text);
+
+        // The player's own row is chosen, which offers quitting; the server's diff takes him out.
+        Play.Server.Script("CQuitUnion", (id, body) => new IMessage[] { City.Diff(id, role => role.UnionInfo = new DiffUnionInfo { Unionid = 0 }) });
+        Assert.True(members.transform.Find("root/bg/downPart/quit").gameObject.activeSelf);
+        Play.Click(members, "root/bg/downPart/quit");
+        Play.Until(() => Play.Shown<UI_UnionMain>() == null && Play.Shown<UI_UnionMember>() == null);
+        Assert.Equal(10001, Play.Server.Last<CQuitUnion>().Roleid);
+        Assert.Equal(0, XSingleton<UnionManager>.Singleton.addunionInfo.Unionid);
+        City.Leave("CUnionList", "CApplyUnion", "CQuitUnion", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void TheLeaderRefusesOneApplicantAcceptsAnotherAndGivesHimADuty()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        Play.Server.Script("CUnionApply", (id, body) => new IMessage[] { new SUnionApply() });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        Play.Until(() => Play.Shown<UI_UnionMain>().transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/rightPart/downPart/UnionMember/Button");
+        Play.Until(() => Play.Shown<UI_UnionMember>() != null && Social.Made(Play.Shown<UI_UnionMember>().transform, "0") != null);
+        UI_UnionMember members = Play.Shown<UI_UnionMember>();
+        Assert.True(members.transform.Find("root/bg/downPart/apply").gameObject.activeSelf);
+        Play.Click(members, "root/bg/downPart/apply");
+        Play.Until(() => Play.Shown<UI_UnionApplyList>() != null && Play.Server.Last<CUnionApply>() != null);
+
+        // The list's rows are the list item of the prefab, a ListUnionApply holding its card.
+        UI_UnionApplyList applicants = Play.Shown<UI_UnionApplyList>();
+        Transform item = applicants.transform.Find("mLoopListView/Viewport/Content/UI_RightItemParent");
+        item.GetComponent<ListUnionApply>().mItemList.Add(item.Find("card").GetComponent<UI_UnionApplyListCard>());
+        // Neighbour and Hunter apply meanwhile; the list's tab asks for it again, and so does each
+        // answer the server gives to an accept or a refuse.
+        bool accepted = false, refused = false;
+        ApplyInfo neighbour = new ApplyInfo { Roleid = 20002, Name = "Neighbour", Icon = 1, Vip = 0, Fight = 900, Area = 4 };
+        ApplyInfo hunter = new ApplyInfo { Roleid = 30003, Name = "Hunter", Icon = 1, Vip = 0, Fight = 300, Area = 4 };
+        Play.Server.Script("CUnionApply", (id, body) =>
+        {
+            SUnionApply applying = new SUnionApply();
+            if (!accepted) applying.ApplyList.Add(neighbour);
+            if (!refused) applying.ApplyList.Add(hunter);
+            return new IMessage[] { applying };
+        });
+        Play.Server.Script("CRefuse", (id, body) =>
+        {
+            refused = true;
+            return new IMessage[] { new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() } };
+        });
+        Play.Server.Script("CAccept", (id, body) =>
+        {
+            accepted = true;
+            PUnionDiff joined = new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() };
+            joined.Diff.Member.Add(20002, 1);
+            return new IMessage[] { joined, new PMemberInfo { Member = new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now } } };
+        });
+        Play.Click(applicants, "m_Tabs/0");
+        SuperScrollView.LoopListView2 list = applicants.transform.Find("mLoopListView").GetComponent<SuperScrollView.LoopListView2>();
+        Play.Until(() => list.GetShownItemByIndex(0) != null);
+        // The list scrolled down to the second row.
+        list.MovePanelToItemIndex(1, 0);
+        Play.Until(() => list.GetShownItemByIndex(1) != null);
+        UI_UnionApplyListCard second = list.GetShownItemByIndex(1).GetComponent<ListUnionApply>().mItemList[0];
+        Assert.Equal("Hunter", second.m_name.text);
+        second.m_refuse.onClick.Invoke();
+        Play.Until(() => list.ItemTotalCount == 1 && list.GetShownItemByIndex(0) != null);
+        Assert.Equal(30003, Play.Server.Last<CRefuse>().Roleid);
+
+        UI_UnionApplyListCard card = list.GetShownItemByIndex(0).GetComponent<ListUnionApply>().mItemList[0];
+        Assert.Equal("Neighbour", card.m_name.text);
+        Assert.Equal("Spanish", card.m_area.text);
+        card.m_agree.onClick.Invoke();
+        Play.Until(() => XSingleton<UnionManager>.Singleton.UnionMember.ContainsKey(20002) && !card.gameObject.activeInHierarchy);
+        Assert.Equal(20002, Play.Server.Last<CAccept>().Roleid);
+        Play.Click(applicants, "m_closeBtn");
+
+        // His row (the sixth, after the five duties) is chosen as the row's click does, then the
+        // second duty is given to him.
+        Play.Until(() => Social.Made(members.transform, "5") != null && Social.Made(members.transform, "5").Find("name").GetComponent<Text>().text == "Neighbour");
+        members.ClickMember(Social.Made(members.transform, "5").GetComponent<UI_UnionMemberBtn>());
+        Play.Server.Script("CSetDuty", (id, body) =>
+        {
+            CSetDuty set = CSetDuty.Parser.ParseFrom(body);
+            PUnionDiff duty = new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() };
+            duty.Diff.Duty.Add(set.Duty, set.Roleid);
+            return new IMessage[] { duty };
+        });
+        Play.Click(members, "root/bg/downPart/duty");
+        Play.Click(members, "duty/bg/grid/jtz");
+        Play.Click(members, "duty/bg/sure");
+        Play.Until(() => Social.Made(members.transform, "1").Find("name").GetComponent<Text>().text == "Neighbour");
+        Assert.Equal(2, Play.Server.Last<CSetDuty>().Duty);
+        Assert.Equal(20002, Play.Server.Last<CSetDuty>().Roleid);
+        Assert.Equal(20002, XSingleton<UnionManager>.Singleton.UnionDuty[2]);
+        Play.Click(members, "root/bg/close");
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
+        City.Leave("CUnionApply", "CRefuse", "CAccept", "CSetDuty", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void TheLeaderRenamesTheUnionAndGivesItsFlagAnotherColour()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        Play.Server.Script("CChangeUnionName", (id, body) =>
+        {
+            CChangeUnionName asked = CChangeUnionName.Parser.ParseFrom(body);
+            return new IMessage[] { new PUnionDiff { Diff = new DiffUnionBean { Name = asked.Name, Nick = asked.Nick, Language = asked.Language } }, City.Diff(id, role => role.Resource.Add(107, 0)) };
+        });
+        Play.Server.Script("CEditFlag", (id, body) => new IMessage[] { new PUnionDiff { Diff = new DiffUnionBean { Flag = CEditFlag.Parser.ParseFrom(body).Flag } }, City.Diff(id, role => { }) });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Transform top = main.transform.Find("root/content/leftPart/topPart");
+        Play.Until(() => top.Find("second/willInputText").GetComponent<Text>().text == "Player10001");
+        Play.Click(top, "first/rightHintBg");
+        Play.Until(() => Play.Shown<UI_UnionChangeName>() != null);
+        UI_UnionChangeName rename = Play.Shown<UI_UnionChangeName>();
+        Play.Until(() => rename.UnionCreateNameInput.text == "Iron Wolves");
+        Assert.Equal("100", rename.diamondCount.text);
+        rename.UnionCreateNameInput.text = "Steel Wolves";
+        rename.ChangeBtn.onClick.Invoke();
+        Play.Until(() => Play.Shown<UI_UnionChangeName>() == null);
+        Assert.Equal("Steel Wolves", Play.Server.Last<CChangeUnionName>().Name);
+        Assert.Equal(4, Play.Server.Last<CChangeUnionName>().Language);
+        Assert.Equal("[IRW]Steel Wolves", top.Find("first/willInputText").GetComponent<Text>().text);
+
+        Social.FlagDialogAsInPrefab(main);
+        Play.Click(top, "Icon/changeFlagImage");
+        Play.Until(() => Play.Shown<UI_UnionFlag>() != null);
+        UI_UnionFlag flag = Play.Shown<UI_UnionFlag>();
+        Slider colours = flag.transform.Find("root/Slider").GetComponent<Slider>();
+        Play.Until(() => colours.value == 4);
+        Assert.Equal("20", flag.diamondRequiredText.text);
+        // The player drags the colour slider to its first colour.
+        colours.value = 1;
+        flag.SendSelectFlagBtn.onClick.Invoke();
+        Play.Until(() => Play.Shown<UI_UnionFlag>() == null);
+        Assert.Equal(36, Play.Server.Last<CEditFlag>().Flag.Color);
+        Assert.Equal(2, Play.Server.Last<CEditFlag>().Flag.Left);
+        Assert.Equal(36, XSingleton<UnionManager>.Singleton.unionInfo.flag.Color);
+        Play.Click(main, "root/content/back");
+        City.Leave("CChangeUnionName", "CEditFlag", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void AMemberDonatesFoodToAUnionTechAndItsExperienceGrows()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        union.UnionTech.Add(1, new DiffTech { Lv = 0, Exp = 30 });
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301, Donatenum = 0 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        // The server adds the tech's experience for the food, and counts the day's donation.
+        Play.Server.Script("CDonateTech", (id, body) =>
+        {
+            PUnionDiff grown = new PUnionDiff { Diff = new DiffUnionBean() };
+            grown.Diff.UnionTech.Add(CDonateTech.Parser.ParseFrom(body).Techid, new DiffTech { Lv = 0, Exp = 40 });
+            return new IMessage[] { grown, City.Diff(id, role =>
+            {
+                role.UnionInfo = new DiffUnionInfo { Donatenum = 1 };
+                role.Resource.Add(101, 4500);
+            }) };
+        });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Play.Until(() => main.transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Play.Click(main, "root/content/rightPart/downPart/UnionTech/Button");
+        Play.Until(() => Play.Shown<UI_UnionMainTechnology>() != null);
+        UI_UnionMainTechnology techs = Play.Shown<UI_UnionMainTechnology>();
+        Transform item = Social.Made(techs.transform.Find("root/content/Tech/midPart/Viewport/Content"), "id1");
+        Assert.Equal("War drums[0]", item.Find("nameText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("30/100", item.Find("Slider/rata").GetComponent<TextMeshProUGUI>().text);
+
+        Play.Click(item, "Button");
+        Transform info = techs.transform.Find("root/content/TechInfo");
+        Assert.True(info.gameObject.activeSelf);
+        Assert.Equal("500", info.Find("open/bottomPart/lownum").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("3/3", info.Find("open/bottomPart/num").GetComponent<Text>().text);
+        Play.Click(info, "open/bottomPart/lowBtn");
+        Play.Until(() => info.Find("topPart/Slider/rata").GetComponent<TextMeshProUGUI>().text == "40/100");
+        Assert.Equal(1, Play.Server.Last<CDonateTech>().Techid);
+        Assert.Equal(0, Play.Server.Last<CDonateTech>().Diamond);
+        Play.Until(() => info.Find("open/bottomPart/num").GetComponent<Text>().text == "2/3");
+        Assert.Equal("40/100", item.Find("Slider/rata").GetComponent<TextMeshProUGUI>().text);
+        Play.Click(info, "back");
+        Play.Click(techs, "root/content/Tech/back");
+        Play.Until(() => Play.Shown<UI_UnionMainTechnology>() == null);
+        Play.Click(main, "root/content/back");
+        Play.Until(() => Play.Shown<UI_UnionMain>() == null && Play.Shown<UI_Wait>() == null);
+        City.Leave("CDonateTech", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void AMemberHelpsAllTheUnionsRequestsFromItsHelpList()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(20002, 20002, 10001);
+        // Neighbour asks for help upgrading his castle to level 2 (building queue 1); Hunter has helped.
+        union.UnionHelp.Add("20002_1", new DiffHelpList { Unitid = 1001, Lv = 2, Max = 5, List = { 30003 } });
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union,
+            new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now },
+            new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        // The server adds the player to every request's helpers.
+        Play.Server.Script("CHelpAll", (id, body) =>
+        {
+            PUnionDiff helped = new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() };
+            helped.Diff.UnionHelp.Add("20002_1", new DiffHelpList { List = { 10001 } });
+            return new IMessage[] { helped };
+        });
+        Assert.True(XSingleton<UnionManager>.Singleton.redHelp);
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Play.Until(() => XSingleton<UnionManager>.Singleton.UnionMember.ContainsKey(20002));
+        Play.Click(main, "root/content/rightPart/downPart/UnionHelp/Button");
+        Play.Until(() => Play.Shown<UI_UnionHelp>() != null);
+        UI_UnionHelp help = Play.Shown<UI_UnionHelp>();
+        UI_NeedHelpItemCtrl asked = Social.Made(help.ItemParentt.transform, "NeedHelpItem(Clone)").GetComponent<UI_NeedHelpItemCtrl>();
+        Assert.Equal("Neighbour", asked.roleName.text);
+        Assert.Equal("Help upgrade Castle to Lv.2", asked.HelpInfo.text);
+        Assert.Equal("1/5", asked.HelpNum.text);
+
+        help.SendHelpAllBtn.onClick.Invoke();
+        Play.Until(() => Play.Shown<UI_UnionHelp>() == null && !XSingleton<UnionManager>.Singleton.redHelp);
+        Assert.NotNull(Play.Server.Last<CHelpAll>());
+        Assert.Equal(new long[] { 30003, 10001 }, XSingleton<UnionManager>.Singleton.unionInfo.unionHelpMap["20002_1"].List);
+        // Opened again, the list holds no request the player has not helped.
+        Play.Click(main, "root/content/rightPart/downPart/UnionHelp/Button");
+        Play.Until(() => Play.Shown<UI_UnionHelp>() != null);
+        Assert.Null(Social.Made(Play.Shown<UI_UnionHelp>().ItemParentt.transform, "NeedHelpItem(Clone)"));
+        Play.Shown<UI_UnionHelp>().CloseBtn.onClick.Invoke();
+        Play.Click(main, "root/content/back");
+        City.Leave("CHelpAll", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void TheUnionsTaskRewardsReachedAreClaimedAtOnce()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        // The union's sign-ins have reached the first cup (10), its helps not yet.
+        union.UnionQuest.Add(1, 15);
+        union.UnionQuest.Add(2, 3);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        Play.Server.Script("CUnionReward", (id, body) => new IMessage[] { City.Diff(id, role =>
+        {
+            role.UnionInfo = new DiffUnionInfo { UnionReward = { 1 } };
+            role.Resource.Add(106, 100);
+        }) });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Play.Click(main, "root/content/rightPart/downPart/UnionTask/Button");
+        Play.Until(() => Play.Shown<UI_UnionTask>() != null);
+        UI_UnionTask tasks = Play.Shown<UI_UnionTask>();
+        Play.Until(() => tasks.SigninLoadStr.text == "15/100");
+        Assert.Equal("3/100", tasks.HelpLoadStr.text);
+        Assert.Equal("0/100", tasks.DonateLoadStr.text);
+
+        Play.Server.ClearRequests();
+        tasks.GetAllRewardBtn.onClick.Invoke();
+        Play.Until(() => Play.Shown<UI_UnionTask>() == null && Play.Shown<UI_RewardTip>() != null);
+        Assert.NotNull(Play.Server.Last<CUnionReward>());
+        Assert.Equal(new[] { 1 }, XSingleton<UnionManager>.Singleton.addunionInfo.UnionReward);
+        Play.Until(() => Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>() != null);
+        Assert.Equal("100", Play.Shown<UI_RewardTip>().GetComponentInChildren<UI_RewardItem>().transform.Find("UI_ItemNum").GetComponent<TextMeshProUGUI>().text);
+        // The tip takes its close click a second after it opens.
+        Play.Until(() =>
+        {
+            if (Play.Shown<UI_RewardTip>() != null)
+            {
+                Play.Click(Play.Shown<UI_RewardTip>(), "blackBg");
+            }
+            return Play.Shown<UI_RewardTip>() == null;
+        });
+
+        Play.Click(main, "root/content/back");
+        City.Leave("CUnionReward", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void TheLeaderRecommendsAnotherUnionTech()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001);
+        union.UnionTech.Add(1, new DiffTech { Lv = 0, Exp = 30 });
+        union.UnionTech.Add(2, new DiffTech { Lv = 1, Exp = 120 });
+        union.Tech = 1;
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        Play.Server.Script("CEditTech", (id, body) => new IMessage[] { new PUnionDiff { Reqid = id, Diff = new DiffUnionBean { Tech = CEditTech.Parser.ParseFrom(body).Id } } });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        UI_UnionMain main = Play.Shown<UI_UnionMain>();
+        Play.Until(() => main.transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Play.Click(main, "root/content/rightPart/downPart/UnionTech/Button");
+        Play.Until(() => Play.Shown<UI_UnionMainTechnology>() != null);
+        UI_UnionMainTechnology techs = Play.Shown<UI_UnionMainTechnology>();
+        Transform top = techs.transform.Find("root/content/Tech/topPart");
+        Assert.Equal("War drums[0]", top.Find("nameText").GetComponent<TextMeshProUGUI>().text);
+        // The leader's duty offers the recommendation.
+        Play.Until(() => top.Find("betterButton").gameObject.activeSelf);
+        Play.Click(top, "betterButton");
+        Play.Until(() => Play.Shown<UI_UnionMainTechRecom>() != null);
+        UI_UnionMainTechRecom recom = Play.Shown<UI_UnionMainTechRecom>();
+        // Its rows, named by tech id, stand beside the row template (a field of the dialog).
+        Transform shields = Social.Made(recom.transform, "2");
+        Assert.Equal("Iron shields[1]", shields.Find("Text").GetComponent<Text>().text);
+        Assert.True(Social.Made(recom.transform, "1").Find("check").gameObject.activeSelf);
+        // A row's click (its listener is set in the prefab) calls Check with the row.
+        recom.Check(shields.gameObject);
+        Assert.True(shields.Find("check").gameObject.activeSelf);
+        Play.Click(recom, "root/Button");
+        Play.Until(() => Play.Shown<UI_UnionMainTechRecom>() == null && top.Find("nameText").GetComponent<TextMeshProUGUI>().text == "Iron shields[1]");
+        Assert.Equal(2, Play.Server.Last<CEditTech>().Id);
+        Play.Click(techs, "root/content/Tech/back");
+        Play.Until(() => Play.Shown<UI_UnionMainTechnology>() == null);
+        Play.Click(main, "root/content/back");
+        City.Leave("CEditTech", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+}
