@@ -14,17 +14,35 @@ using Xunit;
 public static class City
 {
     static readonly FieldInfo QueueSlots = typeof(UI_City).GetField("queues", BindingFlags.Instance | BindingFlags.NonPublic);
+    static readonly FieldInfo Loading = typeof(LoadGeneralManager).GetField("isloading", BindingFlags.Static | BindingFlags.NonPublic);
 
     /// <summary>
-    /// In the city, with its UI built as the game's prefab builds it: the prefab's queue bar holds
-    /// the slots of the build queues (1 to 3) and of the tech queue (4), set on UI_City in the
-    /// editor. The placeholder prefab has none, so the loaded prefab is given them, and the city is
-    /// entered again to build its UI from it.
+    /// In the city, with its prefabs as the game's hold them: the city UI's queue bar holds the
+    /// slots of the build queues (1 to 3) and of the tech queue (4), set on UI_City in the editor,
+    /// and the city camera carries the roads' edit controller beside the placement controller. The
+    /// placeholder prefabs have neither, so the loaded prefabs are given them, and the city is
+    /// entered again to be built from them.
     /// </summary>
     public static void Enter()
     {
+        if (XSingleton<SceneManager>.Singleton.GetCurrentScene() is CityScene && XSingleton<WindowManager>.Singleton.isUI)
+        {
+            // A window left open over the city by a test that failed: start again from the login.
+            QuitModel.LogOut();
+        }
         Play.EnterCity();
-        if (((List<UI_CityQueue>)QueueSlots.GetValue(UI_City.Instance())).Count > 0)
+        if (UI_City.Instance() == null)
+        {
+            // The city was entered under another start (a restart during the change of scene):
+            // start again from the login.
+            QuitModel.LogOut();
+            Play.EnterCity();
+        }
+        GameObject camera = (GameObject)LoadManager.GetResource((CodeHelper.pCameraPath + "citycamera.prefab").ToLower());
+        // (GetComponent on a placeholder would add what it asks for: the camera's components are
+        // looked for without.)
+        bool hasEditor = camera.GetComponentsInChildren<PlacementEditController>(true).Length > 0;
+        if (((List<UI_CityQueue>)QueueSlots.GetValue(UI_City.Instance())).Count > 0 && hasEditor)
         {
             return;
         }
@@ -35,6 +53,10 @@ public static class City
             slots.Add(prefab.transform.Find("edit/queue/grid/queue" + i).gameObject.AddComponent<UI_CityQueue>());
         }
         QueueSlots.SetValue(prefab.GetComponent<UI_City>(), slots);
+        if (!hasEditor)
+        {
+            camera.AddComponent<PlacementEditController>();
+        }
         QuitModel.LogOut();
         Play.EnterCity();
     }
@@ -87,10 +109,13 @@ public static class City
 
     /// <summary>
     /// Every window and dialog opened over the city closed again, and the city shown again as a
-    /// window's back button shows it.
+    /// window's back button shows it. A reply the game still waits for (UI_Wait shown) lands first:
+    /// the window that asked for it handles it and closes the wait; once that window is gone, no
+    /// handler is left for the reply and the wait, with the city's UI flag, stays until it times out.
     /// </summary>
     public static void CloseWindows()
     {
+        Play.Until(() => Play.Shown<UI_Wait>() == null);
         XSingleton<WindowManager>.Singleton.DestroyAllWindow();
         CodeHelper.OpenOrCloseCity(true);
         Free();
@@ -111,7 +136,12 @@ public static class City
     /// </summary>
     public static void Leave(params string[] scripted)
     {
-        CloseWindows();
+        // What the city was still loading (a scaffold, an effect, a reward's flight) lands first,
+        // as it would while the player looks on: the queue empty and the file being loaded in.
+        // Left behind, its callback would land in the next login's city.
+        Play.Until(() => LoadManager.LoadQueue.Count == 0 && !(bool)Loading.GetValue(null));
+        Play.Frames(3);
+        XSingleton<WindowManager>.Singleton.DestroyAllWindow();
         foreach (string request in scripted)
         {
             Play.Server.Script(request, null);
