@@ -15,11 +15,9 @@
 //     and when a game script is added, each of its fields that the engine would serialize
 //     (public or [SerializeField]) of a GameObject or component type that is still null gets a
 //     blank child named after the field (a GameObject, or one carrying that component: a
-//     BoxCollider for a Collider); such a field that is an array or List gets an empty one, and
-//     an array the script makes with its length gets each empty element as a blank child named
-//     by its index, under one named after the field; such a field of another Object type (art
-//     the prefab refers to: a Material, a SpriteAtlas ...) gets a blank object named after the
-//     field.
+//     BoxCollider for a Collider); such a field that is an array or List gets an empty one; such
+//     a field of another Object type (art the prefab refers to: a Material, a SpriteAtlas ...)
+//     gets a blank object named after the field.
 //     A field of a game script type named as a prefab (its name holds "prefab") refers, as in
 //     the editor, to a prefab: a blank placeholder prefab named after the field, outside the
 //     scene (its script runs only in the copies the game makes of it).
@@ -299,13 +297,8 @@ namespace UnityEngine
 
             foreach (FieldInfo f in ObjectCopier.SerializedFields(type))
             {
-                Type ft = f.FieldType;
-                if (f.GetValue(c) is Array sized && IsPart(ft.GetElementType()))
-                {
-                    FillElements(c.transform, f.Name, sized);
-                    continue;
-                }
                 if (f.GetValue(c) != null) continue;
+                Type ft = f.FieldType;
                 if (typeof(MonoBehaviour).IsAssignableFrom(ft) && ft.Assembly != typeof(Component).Assembly && !ft.IsAbstract
                     && f.Name.IndexOf("prefab", StringComparison.OrdinalIgnoreCase) >= 0)
                     f.SetValue(c, Placeholder(f.Name).GetComponent(ft));
@@ -327,21 +320,6 @@ namespace UnityEngine
         }
 
         static bool IsPart(Type t) => t == typeof(GameObject) || typeof(Component).IsAssignableFrom(t);
-
-        // An array the script's class makes with its length: each empty element is a blank child
-        // named by its index, under one named after the field.
-        static void FillElements(Transform owner, string field, Array array)
-        {
-            Type et = array.GetType().GetElementType();
-            if (et == typeof(Collider)) et = typeof(BoxCollider);
-            if (et.IsAbstract) return;
-            for (int i = 0; i < array.Length; i++)
-            {
-                if (array.GetValue(i) != null) continue;
-                GameObject element = ChildNamed(ChildNamed(owner, field), i.ToString()).m_GameObject;
-                array.SetValue(et == typeof(GameObject) ? element : (object)element.GetComponent(et), i);
-            }
-        }
 
         static Transform ChildNamed(Transform parent, string name)
         {

@@ -189,4 +189,33 @@ public static class Social
             zoom.parent = carousel;
         }
     }
+
+    /// <summary>
+    /// The union's apply list dialog's prefab as the prefab has it: each slot of its tab, content,
+    /// title and setting arrays (which its class makes with their length) holds a child named by
+    /// its index, which the clicks parse. The prefab is loaded before the dialog first opens.
+    /// </summary>
+    public static void ApplyListAsInPrefab()
+    {
+        string path = CodeHelper.pUIWindowPath + "union/UI_UnionApplyList.prefab";
+        bool loaded = false;
+        Util.LoadOneResource(path, file => loaded = true);
+        Play.Until(() => loaded);
+        UI_UnionApplyList prefab = ((GameObject)LoadManager.GetResource(path.ToLower())).GetComponent<UI_UnionApplyList>();
+        foreach (System.Reflection.FieldInfo field in typeof(UI_UnionApplyList).GetFields())
+        {
+            if (field.GetValue(prefab) is Array slots)
+            {
+                Type kind = slots.GetType().GetElementType();
+                for (int i = 0; i < slots.Length; i++)
+                {
+                    if (slots.GetValue(i) == null)
+                    {
+                        GameObject slot = prefab.transform.Find(field.Name + "/" + i).gameObject;
+                        slots.SetValue(kind == typeof(GameObject) ? slot : (object)slot.GetComponent(kind), i);
+                    }
+                }
+            }
+        }
+    }
 }

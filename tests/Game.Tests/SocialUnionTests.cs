@@ -121,6 +121,7 @@ public class SocialUnionTests
         Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
         Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
         Play.Server.Script("CUnionApply", (id, body) => new IMessage[] { new SUnionApply() });
+        Social.ApplyListAsInPrefab();
 
         Play.CityButton(UI_CityBtn.CityBtn.Union);
         Play.Until(() => Play.Shown<UI_UnionMain>() != null);
