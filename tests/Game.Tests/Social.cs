@@ -197,11 +197,7 @@ public static class Social
     /// </summary>
     public static void ApplyListAsInPrefab()
     {
-        string path = CodeHelper.pUIWindowPath + "union/UI_UnionApplyList.prefab";
-        bool loaded = false;
-        Util.LoadOneResource(path, file => loaded = true);
-        Play.Until(() => loaded);
-        UI_UnionApplyList prefab = ((GameObject)LoadManager.GetResource(path.ToLower())).GetComponent<UI_UnionApplyList>();
+        UI_UnionApplyList prefab = Prefab("union/UI_UnionApplyList").GetComponent<UI_UnionApplyList>();
         foreach (System.Reflection.FieldInfo field in typeof(UI_UnionApplyList).GetFields())
         {
             if (field.GetValue(prefab) is Array slots)
@@ -217,5 +213,18 @@ public static class Social
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// The window's prefab (its path under the windows' folder, less the extension), loaded as the
+    /// game loads it.
+    /// </summary>
+    public static GameObject Prefab(string window)
+    {
+        string path = CodeHelper.pUIWindowPath + window + ".prefab";
+        bool loaded = false;
+        Util.LoadOneResource(path, file => loaded = true);
+        Play.Until(() => loaded);
+        return (GameObject)LoadManager.GetResource(path.ToLower());
     }
 }

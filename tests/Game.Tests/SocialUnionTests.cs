@@ -436,4 +436,54 @@ public class SocialUnionTests
         Play.Click(main, "root/content/back");
         City.Leave("CEditTech", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
+
+    [Fact]
+    public void TheUnionsBattleInfoListsTheMembersAskingForDefence()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(20002, 20002, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union,
+            new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now },
+            new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        // Neighbour's city at (120,130) is under attack; one defender of five has come.
+        Play.Server.Script("CUnionDefInfo", (id, body) => new IMessage[] { new SUnionDefInfo { Uniondef = { new HelpDef { Roleid = 20002, Icon = 1, Name = "Neighbour", Lv = 7, Time = now - 60, Pos = "120_130", Defnum = 1 } } } });
+
+        // The list's rows are the list item of the prefab, a ListUnionBattleInfo holding its card,
+        // whose three texts are set in the prefab.
+        UI_UnionBattle prefab = Social.Prefab("union/UI_UnionBattle").GetComponent<UI_UnionBattle>();
+        Transform item = prefab.mLoopListView.transform.Find("Viewport/Content/ItemParent");
+        ListUnionBattleInfo row = item.GetComponent<ListUnionBattleInfo>();
+        if (row.mItemList.Count == 0)
+        {
+            UnionBattleCard card = item.Find("card").GetComponent<UnionBattleCard>();
+            for (int i = 0; i < 3; i++)
+            {
+                card.m_Texts.Add(card.transform.Find("text" + i).gameObject);
+            }
+            row.mItemList.Add(card);
+        }
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/rightPart/downPart/UnionWar/Button");
+        Play.Until(() => Play.Shown<UI_UnionBattle>() != null && Play.Shown<UI_UnionMain>() == null);
+        UI_UnionBattle battle = Play.Shown<UI_UnionBattle>();
+        Play.Server.ClearRequests();
+        Play.Click(battle, "root/bg/tabList/tab2");
+        Play.Until(() => battle.mLoopListView.GetShownItemByIndex(0) != null);
+        Assert.NotNull(Play.Server.Last<CUnionDefInfo>());
+        UnionBattleCard shown = battle.mLoopListView.GetShownItemByIndex(0).GetComponent<ListUnionBattleInfo>().mItemList[0];
+        Assert.Equal("Neighbour", shown.m_MyHeroName.text);
+        Assert.Equal("7", shown.m_MyHeroLv.text);
+        Assert.Equal("(120,130)", shown.m_PositionText.text);
+        Assert.EndsWith("1/5", shown.m_DefNumTxt.text);
+        Assert.True(shown.m_GBtn.activeSelf);
+
+        // Back to the union's main window.
+        Play.Click(battle, "root/blackBtn");
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null && Play.Shown<UI_UnionBattle>() == null);
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
+        City.Leave("CUnionDefInfo", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
 }
