@@ -486,4 +486,39 @@ public class SocialUnionTests
         Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
         City.Leave("CUnionDefInfo", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
+
+    [Fact]
+    public void TheSmallMapShowsTheUnionsMembersWhenItsUnionIsChosen()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(20002, 20002, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        // Neighbour leads from (120,130); the player's city is at (100,100).
+        Play.Server.Script("CUnionMemberPos", (id, body) => new IMessage[] { new SUnionMemberPos { Leader = "120_130", Member = { "120_130", "100_100" } } });
+        try
+        {
+            World.Enter();
+            UI_WorldMapInfo small = World.Open<UI_WorldMapInfo>(MapBtn.SmallMap);
+            Transform wmap = small.transform.Find("root/ScrollView/Viewport/wmap");
+            Play.Until(() => Social.Made(wmap, "100_100") != null);
+            Assert.NotNull(Play.Server.Last<CUnionMemberPos>());
+            // The leader's marker is the map's one union head, named after his place.
+            Transform leader = Social.Made(wmap, "120_130");
+            Transform member = Social.Made(wmap, "100_100");
+            Assert.False(member.gameObject.activeSelf);
+
+            Play.Click(small, "root/posbox/Img2");
+            Assert.True(member.gameObject.activeSelf);
+            Assert.True(leader.gameObject.activeSelf);
+            Assert.NotEqual(((RectTransform)member).anchoredPosition, ((RectTransform)leader).anchoredPosition);
+            Play.Click(small, "root/blackBtn");
+            Play.Until(() => Play.Shown<UI_WorldMapInfo>() == null);
+        }
+        finally
+        {
+            Play.Server.Script("CUnionMemberPos", null);
+            World.Leave();
+            City.Leave("CGetUnion", "CRoleInfo", "CUnionMember");
+        }
+    }
 }
