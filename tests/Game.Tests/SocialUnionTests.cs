@@ -521,4 +521,53 @@ public class SocialUnionTests
             City.Leave("CGetUnion", "CRoleInfo", "CUnionMember");
         }
     }
+
+    [Fact]
+    public void AMemberUnderAttackAsksTheUnionForHelpFromTheWatchtowerOnce()
+    {
+        DiffUnionBean union = Social.Union(20002, 20002, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        AlertInfo raid = new AlertInfo { X = 110, Y = 110, Roleid = 30003, Armyid = 1, Spylv = 7, Name = "Raider", Fight = 999, Mass = 0 };
+        raid.Team.Add(new AlertTeam { Type = 7, Unitid = 101, SoliderNum = 300, Lv = 3, Soldier = 101, Seat = 1 });
+        try
+        {
+            World.Watchtower();
+            // A march on the player's city is coming, and his city has a watchtower.
+            raid.Time = XSingleton<LoginManager>.Singleton.serverTime;
+            raid.Reachtime = raid.Time + 120;
+            Play.Server.Push(new PAlert { Alert = raid });
+            SDiff tower = new SDiff { Role = new DiffRole() };
+            tower.Role.Build.Add(4, new DiffBuild { Buildid = 4, X = 30, Y = 20, Modelid = 1038, Lv = 1 });
+            Play.Server.Push(tower);
+            Play.Until(() => Gameplay.BuildManager.Singleton.GetCityMaxLevelBuildByMap(1038) != null && XSingleton<UI_MapModel>.Singleton.m_vigilanceInfo.Count == 1);
+            UI_CityBtn button = UI_City.Instance().transform.Find("watchtower").GetComponent<UI_CityBtn>();
+            button.citybtn = UI_CityBtn.CityBtn.WatchTower;
+            Play.Frames(1);
+            Play.Click(button.gameObject);
+            Play.Until(() => Play.Shown<UI_Watchtower>() != null);
+            UI_Watchtower watch = Play.Shown<UI_Watchtower>();
+            Play.Until(() => watch.m_vigilanceNum.text == "Marches on us：1");
+
+            Play.Server.ClearRequests();
+            Play.Click(watch.m_helpBtn);
+            Play.Until(() => Play.Server.Last<CAskHelp>() != null);
+            Assert.True(XSingleton<WorldMap.MapManager>.Singleton.m_WatchHelpOpen);
+            // While the help runs, a second ask only tells so.
+            Play.Server.ClearRequests();
+            Play.Click(watch.m_helpBtn);
+            Play.Until(() => Battle.Tips().Contains("Your union has been asked for help."));
+            Assert.Null(Play.Server.Last<CAskHelp>());
+        }
+        finally
+        {
+            Play.Server.Push(new PDeleteAlert { Roleid = -1 });
+            Play.Until(() => XSingleton<UI_MapModel>.Singleton.m_vigilanceInfo.Count == 0);
+            XSingleton<WindowManager>.Singleton.DestroyAllWindow();
+            // The client keeps every building it was told of, so the watchtower is taken out of
+            // its caches here.
+            Gameplay.BuildManager.Singleton.RemoveBuildCache(4);
+            Play.Until(() => XSingleton<WindowManager>.Singleton.GetWindowCacheByName("common/UI_TopTips") == null);
+            City.Leave();
+        }
+    }
 }
