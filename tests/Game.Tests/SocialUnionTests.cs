@@ -570,4 +570,29 @@ public class SocialUnionTests
             City.Leave();
         }
     }
+
+    [Fact]
+    public void LookingAtTheUnionsFulfilsTheStoryQuestThatAsksForIt()
+    {
+        // The story quest 1 asks the player to look at the unions (event 38); it is not done yet.
+        Social.EnterCityWith(login => { }, role =>
+        {
+            role.StoryQuest = 1;
+            role.StoryTerm.Add(1, 0);
+        });
+        TMPro.TextMeshProUGUI story = UI_City.Instance().transform.Find("edit/task/task/name").GetComponent<TextMeshProUGUI>();
+        Play.Until(() => story.text == "Look at the unions  (0/1)");
+        // The server counts the look and marks the quest's term done.
+        Play.Server.Script("CUnionQuest", (id, body) => new IMessage[] { City.Diff(id, role => role.StoryTerm.Add(1, -1)) });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_Union>() != null && Play.Server.Last<CUnionQuest>() != null);
+        Play.Until(() => story.text == "Look at the unions  (Done)");
+        Assert.Equal(-1, XSingleton<TaskManager>.Singleton.storyTerm[1]);
+        Play.Until(() => Play.Shown<UI_UnionFirst>() != null);
+        Play.Click(Play.Shown<UI_UnionFirst>(), "root/Image/close");
+        Play.Click(Play.Shown<UI_Union>(), "root/content/back");
+        Play.Until(() => Play.Shown<UI_Union>() == null);
+        City.Leave("CUnionQuest");
+    }
 }
