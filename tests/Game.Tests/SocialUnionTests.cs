@@ -595,4 +595,35 @@ public class SocialUnionTests
         Play.Until(() => Play.Shown<UI_Union>() == null);
         City.Leave("CUnionQuest");
     }
+
+    [Fact]
+    public void NoUnionIsCreatedWithAShortNameATagNotThreeLongOrTooFewDiamonds()
+    {
+        // The player has 40 diamonds; a union costs 50.
+        Social.EnterCityWith(login => { }, role => role.Resource[107] = 40);
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_Union>() != null && Play.Shown<UI_UnionFirst>() != null);
+        Play.Click(Play.Shown<UI_UnionFirst>(), "root/Image/close");
+        UI_Union join = Play.Shown<UI_Union>();
+        Transform create = join.transform.Find("root/ParentUI_CreatePanel/Right");
+        InputField name = create.Find("UnionCreateNameInput").GetComponent<InputField>();
+        InputField tag = create.Find("UnionNickNameInput").GetComponent<InputField>();
+        Play.Server.ClearRequests();
+
+        name.text = "IW";
+        tag.text = "IRW";
+        Play.Click(create, "CreateBtn");
+        Play.Until(() => Battle.Tips().Contains("The union name takes 3 to 14 letters."));
+        name.text = "Iron Wolves";
+        tag.text = "IR";
+        Play.Click(create, "CreateBtn");
+        Play.Until(() => Battle.Tips().Contains("The union tag takes 3 letters."));
+        tag.text = "IRW";
+        Play.Click(create, "CreateBtn");
+        Play.Until(() => Battle.Tips().Contains("Not enough diamonds."));
+        Assert.Null(Play.Server.Last<CCreateUnion>());
+        Play.Click(join, "root/content/back");
+        Play.Until(() => Play.Shown<UI_Union>() == null);
+        City.Leave();
+    }
 }
