@@ -528,4 +528,47 @@ public class SocialTests
             Battle.Fresh();
         }
     }
+
+    [Fact]
+    public void AMutedPlayerHasNoWorldChatInputAndASecondLineWaitsForTheCooldown()
+    {
+        Play.EnterCity();
+        Social.ReplyWith("CChat", body =>
+        {
+            CChat sent = CChat.Parser.ParseFrom(body);
+            return new IMessage[] { new PChat { Chat = new DiffChat { Roleid = 10001, Nick = "Player10001", Icon = 1, Chat = sent.Chat, Time = XSingleton<LoginManager>.Singleton.serverTime, Ctype = sent.Ctype } } };
+        });
+        // The server mutes the player for an hour.
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        Play.Server.Push(new SDiff { Role = new DiffRole { ForbidTalkTime = now + 3600 } });
+        Play.Until(() => XSingleton<ChatManager>.Singleton.forbidTalkTime == now + 3600);
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        UI_ChatWorld world = Play.Shown<UI_Chat>().GetComponentInChildren<UI_ChatWorld>();
+        Assert.True(world.transform.Find("Banned").gameObject.activeSelf);
+        Assert.False(world.transform.Find("InputField").gameObject.activeSelf);
+        Assert.False(world.transform.Find("Send").gameObject.activeSelf);
+        Play.Click(Play.Shown<UI_Chat>(), "root/close");
+
+        // Unmuted, he speaks, and at once again: the second line waits.
+        Play.Server.Push(new SDiff { Role = new DiffRole { ForbidTalkTime = 0 } });
+        Play.Until(() => XSingleton<ChatManager>.Singleton.forbidTalkTime == 0);
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        UI_Chat chat = Play.Shown<UI_Chat>();
+        world = chat.GetComponentInChildren<UI_ChatWorld>();
+        Assert.True(world.transform.Find("InputField").gameObject.activeSelf);
+        world.transform.Find("InputField").GetComponent<InputField>().text = "Hello";
+        Play.Server.ClearRequests();
+        Play.Click(world, "Send");
+        Play.Until(() => Play.Server.Last<CChat>() != null);
+        Play.Server.ClearRequests();
+        world.transform.Find("InputField").GetComponent<InputField>().text = "Again";
+        Play.Click(world, "Send");
+        Play.Until(() => Battle.Tips().Exists(tip => tip.StartsWith("Wait ") && tip.EndsWith(" seconds to speak again.")));
+        Assert.Null(Play.Server.Last<CChat>());
+        Assert.Equal("Again", world.transform.Find("InputField").GetComponent<InputField>().text);
+        Play.Click(chat, "root/close");
+        City.Leave("CChat");
+    }
 }
