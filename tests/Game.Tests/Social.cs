@@ -227,4 +227,29 @@ public static class Social
         Play.Until(() => loaded);
         return (GameObject)LoadManager.GetResource(path.ToLower());
     }
+
+    /// <summary>
+    /// The union members' window's prefab as the prefab has it: its row template in a list that
+    /// holds it alone, where the window looks for the rows it made by their index (the
+    /// placeholder would make any row asked for). The prefab is loaded before the window opens.
+    /// </summary>
+    public static void MemberListAsInPrefab()
+    {
+        UI_UnionMember prefab = Prefab("union/UI_UnionMember").GetComponent<UI_UnionMember>();
+        GameObject row = (GameObject)typeof(UI_UnionMember).GetField("itemPrefab", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(prefab);
+        if (row.transform.parent.name != "members")
+        {
+            Transform list = new GameObject("members", typeof(RectTransform)).transform;
+            list.SetParent(prefab.transform, false);
+            row.transform.SetParent(list, false);
+        }
+    }
+
+    /// <summary>
+    /// The row of the union members' window at this index, or null.
+    /// </summary>
+    public static Transform MemberRow(UI_UnionMember window, int index)
+    {
+        return Made(window.transform.Find("members"), index.ToString());
+    }
 }

@@ -95,13 +95,14 @@ public class SocialUnionTests
         Assert.Equal("2/20", top.Find("third/willInputText").GetComponent<TextMeshProUGUI>().text);
         Assert.False(top.Find("first/rightHintBg").gameObject.activeSelf);
 
+        Social.MemberListAsInPrefab();
         Play.Click(main, "root/content/rightPart/downPart/UnionMember/Button");
         Play.Until(() => Play.Shown<UI_UnionMember>() != null);
         UI_UnionMember members = Play.Shown<UI_UnionMember>();
-        Play.Until(() => Social.Made(members.transform, "5") != null);
-        Assert.Equal("Neighbour", Social.Made(members.transform, "0").Find("name").GetComponent<Text>().text);
-        Assert.Equal("----", Social.Made(members.transform, "1").Find("name").GetComponent<Text>().text);
-        Assert.Equal("Player10001", Social.Made(members.transform, "5").Find("name").GetComponent<Text>().text);
+        Play.Until(() => Social.MemberRow(members, 5) != null);
+        Assert.Equal("Neighbour", Social.MemberRow(members, 0).Find("name").GetComponent<Text>().text);
+        Assert.Equal("----", Social.MemberRow(members, 1).Find("name").GetComponent<Text>().text);
+        Assert.Equal("Player10001", Social.MemberRow(members, 5).Find("name").GetComponent<Text>().text);
 
         // The player's own row is chosen, which offers quitting; the server's diff takes him out.
         Play.Server.Script("CQuitUnion", (id, body) => new IMessage[] { City.Diff(id, role => role.UnionInfo = new DiffUnionInfo { Unionid = 0 }) });
@@ -126,8 +127,9 @@ public class SocialUnionTests
         Play.CityButton(UI_CityBtn.CityBtn.Union);
         Play.Until(() => Play.Shown<UI_UnionMain>() != null);
         Play.Until(() => Play.Shown<UI_UnionMain>().transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Social.MemberListAsInPrefab();
         Play.Click(Play.Shown<UI_UnionMain>(), "root/content/rightPart/downPart/UnionMember/Button");
-        Play.Until(() => Play.Shown<UI_UnionMember>() != null && Social.Made(Play.Shown<UI_UnionMember>().transform, "0") != null);
+        Play.Until(() => Play.Shown<UI_UnionMember>() != null && Social.MemberRow(Play.Shown<UI_UnionMember>(), 0) != null);
         UI_UnionMember members = Play.Shown<UI_UnionMember>();
         Assert.True(members.transform.Find("root/bg/downPart/apply").gameObject.activeSelf);
         Play.Click(members, "root/bg/downPart/apply");
@@ -183,8 +185,8 @@ public class SocialUnionTests
 
         // His row (the sixth, after the five duties) is chosen as the row's click does, then the
         // second duty is given to him.
-        Play.Until(() => Social.Made(members.transform, "5") != null && Social.Made(members.transform, "5").Find("name").GetComponent<Text>().text == "Neighbour");
-        members.ClickMember(Social.Made(members.transform, "5").GetComponent<UI_UnionMemberBtn>());
+        Play.Until(() => Social.MemberRow(members, 5) != null && Social.MemberRow(members, 5).Find("name").GetComponent<Text>().text == "Neighbour");
+        members.ClickMember(Social.MemberRow(members, 5).GetComponent<UI_UnionMemberBtn>());
         Play.Server.Script("CSetDuty", (id, body) =>
         {
             CSetDuty set = CSetDuty.Parser.ParseFrom(body);
@@ -195,7 +197,7 @@ public class SocialUnionTests
         Play.Click(members, "root/bg/downPart/duty");
         Play.Click(members, "duty/bg/grid/jtz");
         Play.Click(members, "duty/bg/sure");
-        Play.Until(() => Social.Made(members.transform, "1").Find("name").GetComponent<Text>().text == "Neighbour");
+        Play.Until(() => Social.MemberRow(members, 1).Find("name").GetComponent<Text>().text == "Neighbour");
         Assert.Equal(2, Play.Server.Last<CSetDuty>().Duty);
         Assert.Equal(20002, Play.Server.Last<CSetDuty>().Roleid);
         Assert.Equal(20002, XSingleton<UnionManager>.Singleton.UnionDuty[2]);
@@ -625,5 +627,47 @@ public class SocialUnionTests
         Play.Click(join, "root/content/back");
         Play.Until(() => Play.Shown<UI_Union>() == null);
         City.Leave();
+    }
+
+    [Fact]
+    public void TheLeaderCannotQuitHisUnionButPutsAMemberOut()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001, 20002);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union,
+            new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now },
+            new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now - 3600 });
+        Play.Server.Script("CQuitUnion", (id, body) =>
+        {
+            PUnionDiff gone = new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() };
+            gone.Diff.MemberRm.Add(CQuitUnion.Parser.ParseFrom(body).Roleid, 1);
+            return new IMessage[] { gone };
+        });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        Play.Until(() => Play.Shown<UI_UnionMain>().transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Social.MemberListAsInPrefab();
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/rightPart/downPart/UnionMember/Button");
+        Play.Until(() => Play.Shown<UI_UnionMember>() != null && Social.MemberRow(Play.Shown<UI_UnionMember>(), 5) != null);
+        UI_UnionMember members = Play.Shown<UI_UnionMember>();
+        Assert.Equal("Neighbour", Social.MemberRow(members, 5).Find("name").GetComponent<Text>().text);
+
+        // His own row is chosen: the leader's quitting is refused.
+        Play.Server.ClearRequests();
+        Play.Click(members, "root/bg/downPart/quit");
+        Play.Until(() => Battle.Tips().Contains("The leader hands the union over before quitting it."));
+        Assert.Null(Play.Server.Last<CQuitUnion>());
+
+        // Neighbour's row is chosen as the row's click does, and he is put out.
+        members.ClickMember(Social.MemberRow(members, 5).GetComponent<UI_UnionMemberBtn>());
+        Play.Click(members, "root/bg/downPart/out");
+        Play.Until(() => !XSingleton<UnionManager>.Singleton.UnionMember.ContainsKey(20002));
+        Assert.Equal(20002, Play.Server.Last<CQuitUnion>().Roleid);
+        Play.Until(() => !Social.MemberRow(members, 5).gameObject.activeSelf);
+        Play.Click(members, "root/bg/close");
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
+        City.Leave("CQuitUnion", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
 }
