@@ -206,8 +206,8 @@ public class UI_UnionApplyList : BaseDialog
     void RefreshList()
     {
         m_Count = m_applyInfo.Count;
-        // The list view is initialised only once. Later replies only change the item count, which
-        // rebinds the rows through OnGetItemByIndex.
+        // The list view is initialised only once. Later replies change the item count and rebind
+        // the rows shown through OnGetItemByIndex.
         if (isFirstOpen)
         {
             mLoopListView.InitListView(m_Count, OnGetItemByIndex);
@@ -216,6 +216,7 @@ public class UI_UnionApplyList : BaseDialog
         else
         {
             mLoopListView.SetListItemCount(m_Count, false);
+            mLoopListView.RefreshAllShownItem();
         }
 
     }

@@ -139,7 +139,7 @@ public class SocialUnionTests
         UI_UnionApplyList applicants = Play.Shown<UI_UnionApplyList>();
         Transform item = applicants.transform.Find("mLoopListView/Viewport/Content/UI_RightItemParent");
         item.GetComponent<ListUnionApply>().mItemList.Add(item.Find("card").GetComponent<UI_UnionApplyListCard>());
-        // Neighbour and Hunter apply meanwhile; the list's tab asks for it again, and so does each
+        // Hunter and Neighbour apply meanwhile; the list's tab asks for it again, and so does each
         // answer the server gives to an accept or a refuse.
         bool accepted = false, refused = false;
         ApplyInfo neighbour = new ApplyInfo { Roleid = 20002, Name = "Neighbour", Icon = 1, Vip = 0, Fight = 900, Area = 4 };
@@ -147,8 +147,8 @@ public class SocialUnionTests
         Play.Server.Script("CUnionApply", (id, body) =>
         {
             SUnionApply applying = new SUnionApply();
-            if (!accepted) applying.ApplyList.Add(neighbour);
             if (!refused) applying.ApplyList.Add(hunter);
+            if (!accepted) applying.ApplyList.Add(neighbour);
             return new IMessage[] { applying };
         });
         Play.Server.Script("CRefuse", (id, body) =>
@@ -166,16 +166,13 @@ public class SocialUnionTests
         Play.Click(applicants, "m_Tabs/0");
         SuperScrollView.LoopListView2 list = applicants.transform.Find("mLoopListView").GetComponent<SuperScrollView.LoopListView2>();
         Play.Until(() => list.GetShownItemByIndex(0) != null);
-        // The list scrolled down to the second row.
-        list.MovePanelToItemIndex(1, 0);
-        Play.Until(() => list.GetShownItemByIndex(1) != null);
-        UI_UnionApplyListCard second = list.GetShownItemByIndex(1).GetComponent<ListUnionApply>().mItemList[0];
-        Assert.Equal("Hunter", second.m_name.text);
-        second.m_refuse.onClick.Invoke();
-        Play.Until(() => list.ItemTotalCount == 1 && list.GetShownItemByIndex(0) != null);
-        Assert.Equal(30003, Play.Server.Last<CRefuse>().Roleid);
-
         UI_UnionApplyListCard card = list.GetShownItemByIndex(0).GetComponent<ListUnionApply>().mItemList[0];
+        Assert.Equal("Hunter", card.m_name.text);
+        card.m_refuse.onClick.Invoke();
+        // The list asked for again holds Neighbour alone, in the first row.
+        Play.Until(() => list.ItemTotalCount == 1);
+        Assert.Equal(30003, Play.Server.Last<CRefuse>().Roleid);
+        card = list.GetShownItemByIndex(0).GetComponent<ListUnionApply>().mItemList[0];
         Assert.Equal("Neighbour", card.m_name.text);
         Assert.Equal("Spanish", card.m_area.text);
         card.m_agree.onClick.Invoke();
