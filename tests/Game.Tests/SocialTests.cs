@@ -483,7 +483,6 @@ public class SocialTests
 
             // Shared from the replay to the world chat.
             Assert.True(window.transform.Find("up/sharing").gameObject.activeSelf);
-            Play.Server.ClearRequests();
             Play.Click(window, "up/sharing");
             Play.Until(() => Play.Shown<UI_SharingChannel>() != null);
             UI_SharingChannel share = Play.Shown<UI_SharingChannel>();

@@ -504,8 +504,6 @@ public class WorldMapTests
         Play.Server.Script("CGetMassInfo", (id, body) => new IMessage[] { new SGetMassInfo { Info = World.Mass(10001, 1, "Player10001") } });
         try
         {
-            // The player is in union 7, whose members gather.
-            Battle.LogInWith(new DiffRole { UnionInfo = new DiffUnionInfo { Unionid = 7 } });
             World.MassWindow();
             World.Enter();
             World.TeamOne(true);
