@@ -189,4 +189,67 @@ public static class Social
             zoom.parent = carousel;
         }
     }
+
+    /// <summary>
+    /// The union's apply list dialog's prefab as the prefab has it: each slot of its tab, content,
+    /// title and setting arrays (which its class makes with their length) holds a child named by
+    /// its index, which the clicks parse. The prefab is loaded before the dialog first opens.
+    /// </summary>
+    public static void ApplyListAsInPrefab()
+    {
+        UI_UnionApplyList prefab = Prefab("union/UI_UnionApplyList").GetComponent<UI_UnionApplyList>();
+        foreach (System.Reflection.FieldInfo field in typeof(UI_UnionApplyList).GetFields())
+        {
+            if (field.GetValue(prefab) is Array slots)
+            {
+                Type kind = slots.GetType().GetElementType();
+                for (int i = 0; i < slots.Length; i++)
+                {
+                    if (slots.GetValue(i) == null)
+                    {
+                        GameObject slot = prefab.transform.Find(field.Name + "/" + i).gameObject;
+                        slots.SetValue(kind == typeof(GameObject) ? slot : (object)slot.GetComponent(kind), i);
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The window's prefab (its path under the windows' folder, less the extension), loaded as the
+    /// game loads it.
+    /// </summary>
+    public static GameObject Prefab(string window)
+    {
+        string path = CodeHelper.pUIWindowPath + window + ".prefab";
+        bool loaded = false;
+        Util.LoadOneResource(path, file => loaded = true);
+        Play.Until(() => loaded);
+        return (GameObject)LoadManager.GetResource(path.ToLower());
+    }
+
+    /// <summary>
+    /// The union members' window's prefab as the prefab has it: its row template in a list that
+    /// holds it alone, where the window looks for the rows it made by their index (the
+    /// placeholder would make any row asked for). The prefab is loaded before the window opens.
+    /// </summary>
+    public static void MemberListAsInPrefab()
+    {
+        UI_UnionMember prefab = Prefab("union/UI_UnionMember").GetComponent<UI_UnionMember>();
+        GameObject row = (GameObject)typeof(UI_UnionMember).GetField("itemPrefab", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(prefab);
+        if (row.transform.parent.name != "members")
+        {
+            Transform list = new GameObject("members", typeof(RectTransform)).transform;
+            list.SetParent(prefab.transform, false);
+            row.transform.SetParent(list, false);
+        }
+    }
+
+    /// <summary>
+    /// The row of the union members' window at this index, or null.
+    /// </summary>
+    public static Transform MemberRow(UI_UnionMember window, int index)
+    {
+        return Made(window.transform.Find("members"), index.ToString());
+    }
 }
