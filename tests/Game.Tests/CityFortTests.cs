@@ -98,6 +98,34 @@ public class CityFortTests
         City.Leave("CSolveEvent");
     }
 
+    [Fact]
+    public void TheFortShowsItsFacilityAndTroopSkillAndRepairingTheFacilitySendsCRepair()
+    {
+        City.Enter();
+        UI_Fort fort = City.OpenBuilding<UI_Fort>(BuildManager.Singleton.GetOneBuild(14));
+        Transform bg = fort.transform.Find("root/bg");
+        Assert.Equal("Fort", bg.Find("title").GetComponent<TextMeshProUGUI>().text);
+        Transform card = bg.Find("facilityPanel/1");
+        TextMeshProUGUI endurance = card.Find("info/slider/Text").GetComponent<TextMeshProUGUI>();
+        Assert.Equal("Arrows", card.Find("iconBg/name").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("40/100", endurance.text);
+
+        City.Reply("CRepair", id => City.Diff(id, role => role.Base.Add(1, new DiffBase { Endurance = 100 })));
+        Play.Click(card, "info/rightPart/repairBtn");
+        Play.Until(() => endurance.text == "100/100" && Play.Shown<UI_Wait>() == null);
+        Assert.Equal(1, Play.Server.Last<CRepair>().Id);
+
+        Play.Click(fort, "root/bg/tabList/tab3");
+        Transform troop = bg.Find("armsPanel/1");
+        Assert.Equal("Arrows", troop.Find("titleBg/titleText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("1", troop.Find("iconBg/count").GetComponent<TextMeshProUGUI>().text);
+        Play.Click(fort, "root/bg/tabList/tab1");
+        Transform life = bg.Find("upPanel/contentPart/life/upImage");
+        Assert.Equal("1000", life.Find("whiteText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("2000", life.Find("greenText").GetComponent<TextMeshProUGUI>().text);
+        City.Leave("CRepair");
+    }
+
     static SDiffAllies Allies(bool home)
     {
         SDiffAllies allies = new SDiffAllies { Allies = new DiffAlliesBean() };
