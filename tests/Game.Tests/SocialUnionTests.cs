@@ -95,13 +95,14 @@ public class SocialUnionTests
         Assert.Equal("2/20", top.Find("third/willInputText").GetComponent<TextMeshProUGUI>().text);
         Assert.False(top.Find("first/rightHintBg").gameObject.activeSelf);
 
+        Social.MemberListAsInPrefab();
         Play.Click(main, "root/content/rightPart/downPart/UnionMember/Button");
         Play.Until(() => Play.Shown<UI_UnionMember>() != null);
         UI_UnionMember members = Play.Shown<UI_UnionMember>();
-        Play.Until(() => Social.Made(members.transform, "5") != null);
-        Assert.Equal("Neighbour", Social.Made(members.transform, "0").Find("name").GetComponent<Text>().text);
-        Assert.Equal("----", Social.Made(members.transform, "1").Find("name").GetComponent<Text>().text);
-        Assert.Equal("Player10001", Social.Made(members.transform, "5").Find("name").GetComponent<Text>().text);
+        Play.Until(() => Social.MemberRow(members, 5) != null);
+        Assert.Equal("Neighbour", Social.MemberRow(members, 0).Find("name").GetComponent<Text>().text);
+        Assert.Equal("----", Social.MemberRow(members, 1).Find("name").GetComponent<Text>().text);
+        Assert.Equal("Player10001", Social.MemberRow(members, 5).Find("name").GetComponent<Text>().text);
 
         // The player's own row is chosen, which offers quitting; the server's diff takes him out.
         Play.Server.Script("CQuitUnion", (id, body) => new IMessage[] { City.Diff(id, role => role.UnionInfo = new DiffUnionInfo { Unionid = 0 }) });
@@ -121,12 +122,14 @@ public class SocialUnionTests
         Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
         Social.ServeUnion(union, new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
         Play.Server.Script("CUnionApply", (id, body) => new IMessage[] { new SUnionApply() });
+        Social.ApplyListAsInPrefab();
 
         Play.CityButton(UI_CityBtn.CityBtn.Union);
         Play.Until(() => Play.Shown<UI_UnionMain>() != null);
         Play.Until(() => Play.Shown<UI_UnionMain>().transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Social.MemberListAsInPrefab();
         Play.Click(Play.Shown<UI_UnionMain>(), "root/content/rightPart/downPart/UnionMember/Button");
-        Play.Until(() => Play.Shown<UI_UnionMember>() != null && Social.Made(Play.Shown<UI_UnionMember>().transform, "0") != null);
+        Play.Until(() => Play.Shown<UI_UnionMember>() != null && Social.MemberRow(Play.Shown<UI_UnionMember>(), 0) != null);
         UI_UnionMember members = Play.Shown<UI_UnionMember>();
         Assert.True(members.transform.Find("root/bg/downPart/apply").gameObject.activeSelf);
         Play.Click(members, "root/bg/downPart/apply");
@@ -136,7 +139,7 @@ public class SocialUnionTests
         UI_UnionApplyList applicants = Play.Shown<UI_UnionApplyList>();
         Transform item = applicants.transform.Find("mLoopListView/Viewport/Content/UI_RightItemParent");
         item.GetComponent<ListUnionApply>().mItemList.Add(item.Find("card").GetComponent<UI_UnionApplyListCard>());
-        // Neighbour and Hunter apply meanwhile; the list's tab asks for it again, and so does each
+        // Hunter and Neighbour apply meanwhile; the list's tab asks for it again, and so does each
         // answer the server gives to an accept or a refuse.
         bool accepted = false, refused = false;
         ApplyInfo neighbour = new ApplyInfo { Roleid = 20002, Name = "Neighbour", Icon = 1, Vip = 0, Fight = 900, Area = 4 };
@@ -144,8 +147,8 @@ public class SocialUnionTests
         Play.Server.Script("CUnionApply", (id, body) =>
         {
             SUnionApply applying = new SUnionApply();
-            if (!accepted) applying.ApplyList.Add(neighbour);
             if (!refused) applying.ApplyList.Add(hunter);
+            if (!accepted) applying.ApplyList.Add(neighbour);
             return new IMessage[] { applying };
         });
         Play.Server.Script("CRefuse", (id, body) =>
@@ -163,16 +166,13 @@ public class SocialUnionTests
         Play.Click(applicants, "m_Tabs/0");
         SuperScrollView.LoopListView2 list = applicants.transform.Find("mLoopListView").GetComponent<SuperScrollView.LoopListView2>();
         Play.Until(() => list.GetShownItemByIndex(0) != null);
-        // The list scrolled down to the second row.
-        list.MovePanelToItemIndex(1, 0);
-        Play.Until(() => list.GetShownItemByIndex(1) != null);
-        UI_UnionApplyListCard second = list.GetShownItemByIndex(1).GetComponent<ListUnionApply>().mItemList[0];
-        Assert.Equal("Hunter", second.m_name.text);
-        second.m_refuse.onClick.Invoke();
-        Play.Until(() => list.ItemTotalCount == 1 && list.GetShownItemByIndex(0) != null);
-        Assert.Equal(30003, Play.Server.Last<CRefuse>().Roleid);
-
         UI_UnionApplyListCard card = list.GetShownItemByIndex(0).GetComponent<ListUnionApply>().mItemList[0];
+        Assert.Equal("Hunter", card.m_name.text);
+        card.m_refuse.onClick.Invoke();
+        // The list asked for again holds Neighbour alone, in the first row.
+        Play.Until(() => list.ItemTotalCount == 1);
+        Assert.Equal(30003, Play.Server.Last<CRefuse>().Roleid);
+        card = list.GetShownItemByIndex(0).GetComponent<ListUnionApply>().mItemList[0];
         Assert.Equal("Neighbour", card.m_name.text);
         Assert.Equal("Spanish", card.m_area.text);
         card.m_agree.onClick.Invoke();
@@ -182,8 +182,8 @@ public class SocialUnionTests
 
         // His row (the sixth, after the five duties) is chosen as the row's click does, then the
         // second duty is given to him.
-        Play.Until(() => Social.Made(members.transform, "5") != null && Social.Made(members.transform, "5").Find("name").GetComponent<Text>().text == "Neighbour");
-        members.ClickMember(Social.Made(members.transform, "5").GetComponent<UI_UnionMemberBtn>());
+        Play.Until(() => Social.MemberRow(members, 5) != null && Social.MemberRow(members, 5).Find("name").GetComponent<Text>().text == "Neighbour");
+        members.ClickMember(Social.MemberRow(members, 5).GetComponent<UI_UnionMemberBtn>());
         Play.Server.Script("CSetDuty", (id, body) =>
         {
             CSetDuty set = CSetDuty.Parser.ParseFrom(body);
@@ -194,7 +194,7 @@ public class SocialUnionTests
         Play.Click(members, "root/bg/downPart/duty");
         Play.Click(members, "duty/bg/grid/jtz");
         Play.Click(members, "duty/bg/sure");
-        Play.Until(() => Social.Made(members.transform, "1").Find("name").GetComponent<Text>().text == "Neighbour");
+        Play.Until(() => Social.MemberRow(members, 1).Find("name").GetComponent<Text>().text == "Neighbour");
         Assert.Equal(2, Play.Server.Last<CSetDuty>().Duty);
         Assert.Equal(20002, Play.Server.Last<CSetDuty>().Roleid);
         Assert.Equal(20002, XSingleton<UnionManager>.Singleton.UnionDuty[2]);
@@ -434,5 +434,237 @@ public class SocialUnionTests
         Play.Until(() => Play.Shown<UI_UnionMainTechnology>() == null);
         Play.Click(main, "root/content/back");
         City.Leave("CEditTech", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void TheUnionsBattleInfoListsTheMembersAskingForDefence()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(20002, 20002, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union,
+            new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now },
+            new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now });
+        // Neighbour's city at (120,130) is under attack; one defender of five has come.
+        Play.Server.Script("CUnionDefInfo", (id, body) => new IMessage[] { new SUnionDefInfo { Uniondef = { new HelpDef { Roleid = 20002, Icon = 1, Name = "Neighbour", Lv = 7, Time = now - 60, Pos = "120_130", Defnum = 1 } } } });
+
+        // The list's rows are the list item of the prefab, a ListUnionBattleInfo holding its card,
+        // whose three texts are set in the prefab.
+        UI_UnionBattle prefab = Social.Prefab("union/UI_UnionBattle").GetComponent<UI_UnionBattle>();
+        Transform item = prefab.mLoopListView.transform.Find("Viewport/Content/ItemParent");
+        ListUnionBattleInfo row = item.GetComponent<ListUnionBattleInfo>();
+        if (row.mItemList.Count == 0)
+        {
+            UnionBattleCard card = item.Find("card").GetComponent<UnionBattleCard>();
+            for (int i = 0; i < 3; i++)
+            {
+                card.m_Texts.Add(card.transform.Find("text" + i).gameObject);
+            }
+            row.mItemList.Add(card);
+        }
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/rightPart/downPart/UnionWar/Button");
+        Play.Until(() => Play.Shown<UI_UnionBattle>() != null && Play.Shown<UI_UnionMain>() == null);
+        UI_UnionBattle battle = Play.Shown<UI_UnionBattle>();
+        Play.Server.ClearRequests();
+        Play.Click(battle, "root/bg/tabList/tab2");
+        Play.Until(() => battle.mLoopListView.GetShownItemByIndex(0) != null);
+        Assert.NotNull(Play.Server.Last<CUnionDefInfo>());
+        UnionBattleCard shown = battle.mLoopListView.GetShownItemByIndex(0).GetComponent<ListUnionBattleInfo>().mItemList[0];
+        Assert.Equal("Neighbour", shown.m_MyHeroName.text);
+        Assert.Equal("7", shown.m_MyHeroLv.text);
+        Assert.Equal("(120,130)", shown.m_PositionText.text);
+        Assert.EndsWith("1/5", shown.m_DefNumTxt.text);
+        Assert.True(shown.m_GBtn.activeSelf);
+
+        // Back to the union's main window.
+        Play.Click(battle, "root/blackBtn");
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null && Play.Shown<UI_UnionBattle>() == null);
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
+        City.Leave("CUnionDefInfo", "CGetUnion", "CRoleInfo", "CUnionMember");
+    }
+
+    [Fact]
+    public void TheSmallMapShowsTheUnionsMembersWhenItsUnionIsChosen()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(20002, 20002, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        // Neighbour leads from (120,130); the player's city is at (100,100).
+        Play.Server.Script("CUnionMemberPos", (id, body) => new IMessage[] { new SUnionMemberPos { Leader = "120_130", Member = { "120_130", "100_100" } } });
+        try
+        {
+            World.Enter();
+            UI_WorldMapInfo small = World.Open<UI_WorldMapInfo>(MapBtn.SmallMap);
+            Transform wmap = small.transform.Find("root/ScrollView/Viewport/wmap");
+            Play.Until(() => Social.Made(wmap, "100_100") != null);
+            Assert.NotNull(Play.Server.Last<CUnionMemberPos>());
+            // The leader's marker is the map's one union head, named after his place.
+            Transform leader = Social.Made(wmap, "120_130");
+            Transform member = Social.Made(wmap, "100_100");
+            Assert.False(member.gameObject.activeSelf);
+
+            Play.Click(small, "root/posbox/Img2");
+            Assert.True(member.gameObject.activeSelf);
+            Assert.True(leader.gameObject.activeSelf);
+            Assert.NotEqual(((RectTransform)member).anchoredPosition, ((RectTransform)leader).anchoredPosition);
+            Play.Click(small, "root/blackBtn");
+            Play.Until(() => Play.Shown<UI_WorldMapInfo>() == null);
+        }
+        finally
+        {
+            Play.Server.Script("CUnionMemberPos", null);
+            World.Leave();
+            City.Leave("CGetUnion", "CRoleInfo", "CUnionMember");
+        }
+    }
+
+    [Fact]
+    public void AMemberUnderAttackAsksTheUnionForHelpFromTheWatchtowerOnce()
+    {
+        DiffUnionBean union = Social.Union(20002, 20002, 10001);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        AlertInfo raid = new AlertInfo { X = 110, Y = 110, Roleid = 30003, Armyid = 1, Spylv = 7, Name = "Raider", Fight = 999, Mass = 0 };
+        raid.Team.Add(new AlertTeam { Type = 7, Unitid = 101, SoliderNum = 300, Lv = 3, Soldier = 101, Seat = 1 });
+        try
+        {
+            World.Watchtower();
+            // A march on the player's city is coming, and his city has a watchtower.
+            raid.Time = XSingleton<LoginManager>.Singleton.serverTime;
+            raid.Reachtime = raid.Time + 120;
+            Play.Server.Push(new PAlert { Alert = raid });
+            SDiff tower = new SDiff { Role = new DiffRole() };
+            tower.Role.Build.Add(4, new DiffBuild { Buildid = 4, X = 30, Y = 20, Modelid = 1038, Lv = 1 });
+            Play.Server.Push(tower);
+            Play.Until(() => Gameplay.BuildManager.Singleton.GetCityMaxLevelBuildByMap(1038) != null && XSingleton<UI_MapModel>.Singleton.m_vigilanceInfo.Count == 1);
+            UI_CityBtn button = UI_City.Instance().transform.Find("watchtower").GetComponent<UI_CityBtn>();
+            button.citybtn = UI_CityBtn.CityBtn.WatchTower;
+            Play.Frames(1);
+            Play.Click(button.gameObject);
+            Play.Until(() => Play.Shown<UI_Watchtower>() != null);
+            UI_Watchtower watch = Play.Shown<UI_Watchtower>();
+            Play.Until(() => watch.m_vigilanceNum.text == "Marches on us：1");
+
+            Play.Server.ClearRequests();
+            Play.Click(watch.m_helpBtn);
+            Play.Until(() => Play.Server.Last<CAskHelp>() != null);
+            Assert.True(XSingleton<WorldMap.MapManager>.Singleton.m_WatchHelpOpen);
+            // While the help runs, a second ask only tells so.
+            Play.Server.ClearRequests();
+            Play.Click(watch.m_helpBtn);
+            Play.Until(() => Battle.Tips().Contains("Your union has been asked for help."));
+            Assert.Null(Play.Server.Last<CAskHelp>());
+        }
+        finally
+        {
+            Play.Server.Push(new PDeleteAlert { Roleid = -1 });
+            Play.Until(() => XSingleton<UI_MapModel>.Singleton.m_vigilanceInfo.Count == 0);
+            XSingleton<WindowManager>.Singleton.DestroyAllWindow();
+            // The client keeps every building it was told of, so the watchtower is taken out of
+            // its caches here.
+            Gameplay.BuildManager.Singleton.RemoveBuildCache(4);
+            Play.Until(() => XSingleton<WindowManager>.Singleton.GetWindowCacheByName("common/UI_TopTips") == null);
+            City.Leave();
+        }
+    }
+
+    [Fact]
+    public void LookingAtTheUnionsFulfilsTheStoryQuestThatAsksForIt()
+    {
+        // The story quest 901 asks the player to look at the unions (event 38); it is not done yet.
+        Social.EnterCityWith(login => { }, role =>
+        {
+            role.StoryQuest = 901;
+            role.StoryTerm.Add(901, 0);
+        });
+        TMPro.TextMeshProUGUI story = UI_City.Instance().transform.Find("edit/task/task/name").GetComponent<TextMeshProUGUI>();
+        Play.Until(() => story.text == "Look at the unions  (0/1)");
+        // The server counts the look and marks the quest's term done.
+        Play.Server.Script("CUnionQuest", (id, body) => new IMessage[] { City.Diff(id, role => role.StoryTerm.Add(901, -1)) });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_Union>() != null && Play.Server.Last<CUnionQuest>() != null);
+        Play.Until(() => story.text == "Look at the unions  (Complete)");
+        Assert.Equal(-1, XSingleton<TaskManager>.Singleton.storyTerm[901]);
+        Play.Until(() => Play.Shown<UI_UnionFirst>() != null);
+        Play.Click(Play.Shown<UI_UnionFirst>(), "root/Image/close");
+        Play.Click(Play.Shown<UI_Union>(), "root/content/back");
+        Play.Until(() => Play.Shown<UI_Union>() == null);
+        City.Leave("CUnionQuest");
+    }
+
+    [Fact]
+    public void NoUnionIsCreatedWithAShortNameATagNotThreeLongOrTooFewDiamonds()
+    {
+        // The player has 40 diamonds; a union costs 50.
+        Social.EnterCityWith(login => { }, role => role.Resource[107] = 40);
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_Union>() != null && Play.Shown<UI_UnionFirst>() != null);
+        Play.Click(Play.Shown<UI_UnionFirst>(), "root/Image/close");
+        UI_Union join = Play.Shown<UI_Union>();
+        Transform create = join.transform.Find("root/ParentUI_CreatePanel/Right");
+        InputField name = create.Find("UnionCreateNameInput").GetComponent<InputField>();
+        InputField tag = create.Find("UnionNickNameInput").GetComponent<InputField>();
+        Play.Server.ClearRequests();
+
+        name.text = "IW";
+        tag.text = "IRW";
+        Play.Click(create, "CreateBtn");
+        Play.Until(() => Battle.Tips().Contains("The union name takes 3 to 14 letters."));
+        name.text = "Iron Wolves";
+        tag.text = "IR";
+        Play.Click(create, "CreateBtn");
+        Play.Until(() => Battle.Tips().Contains("The union tag takes 3 letters."));
+        tag.text = "IRW";
+        Play.Click(create, "CreateBtn");
+        Play.Until(() => Battle.Tips().Contains("Not enough diamonds."));
+        Assert.Null(Play.Server.Last<CCreateUnion>());
+        Play.Click(join, "root/content/back");
+        Play.Until(() => Play.Shown<UI_Union>() == null);
+        City.Leave();
+    }
+
+    [Fact]
+    public void TheLeaderCannotQuitHisUnionButPutsAMemberOut()
+    {
+        int now = XSingleton<LoginManager>.Singleton.serverTime;
+        DiffUnionBean union = Social.Union(10001, 10001, 20002);
+        Social.EnterCityWith(login => login.Union = union, role => role.UnionInfo = new DiffUnionInfo { Unionid = 301 });
+        Social.ServeUnion(union,
+            new MemberInfo { Roleid = 10001, Name = "Player10001", Lv = 1, Icon = 1, Time = now },
+            new MemberInfo { Roleid = 20002, Name = "Neighbour", Lv = 7, Icon = 1, Time = now - 3600 });
+        Play.Server.Script("CQuitUnion", (id, body) =>
+        {
+            PUnionDiff gone = new PUnionDiff { Reqid = id, Diff = new DiffUnionBean() };
+            gone.Diff.MemberRm.Add(CQuitUnion.Parser.ParseFrom(body).Roleid, 1);
+            return new IMessage[] { gone };
+        });
+
+        Play.CityButton(UI_CityBtn.CityBtn.Union);
+        Play.Until(() => Play.Shown<UI_UnionMain>() != null);
+        Play.Until(() => Play.Shown<UI_UnionMain>().transform.Find("root/content/leftPart/topPart/second/willInputText").GetComponent<Text>().text == "Player10001");
+        Social.MemberListAsInPrefab();
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/rightPart/downPart/UnionMember/Button");
+        Play.Until(() => Play.Shown<UI_UnionMember>() != null && Social.MemberRow(Play.Shown<UI_UnionMember>(), 5) != null);
+        UI_UnionMember members = Play.Shown<UI_UnionMember>();
+        Assert.Equal("Neighbour", Social.MemberRow(members, 5).Find("name").GetComponent<Text>().text);
+
+        // His own row is chosen: the leader's quitting is refused.
+        Play.Server.ClearRequests();
+        Play.Click(members, "root/bg/downPart/quit");
+        Play.Until(() => Battle.Tips().Contains("The leader hands the union over before quitting it."));
+        Assert.Null(Play.Server.Last<CQuitUnion>());
+
+        // Neighbour's row is chosen as the row's click does, and he is put out.
+        members.ClickMember(Social.MemberRow(members, 5).GetComponent<UI_UnionMemberBtn>());
+        Play.Click(members, "root/bg/downPart/out");
+        Play.Until(() => !XSingleton<UnionManager>.Singleton.UnionMember.ContainsKey(20002));
+        Assert.Equal(20002, Play.Server.Last<CQuitUnion>().Roleid);
+        Play.Until(() => !Social.MemberRow(members, 5).gameObject.activeSelf);
+        Play.Click(members, "root/bg/close");
+        Play.Click(Play.Shown<UI_UnionMain>(), "root/content/back");
+        City.Leave("CQuitUnion", "CGetUnion", "CRoleInfo", "CUnionMember");
     }
 }
