@@ -1232,7 +1232,25 @@ public class MetaTests
         Assert.Equal(3, rank.RightDownRewardParent.transform.childCount);
         Assert.Equal("200", Text(rank.RightDownRewardParent.transform.GetChild(1), "RewardNum"));
         Assert.Equal(210 * 1.5f - 4, rank.RightDownRewardBar.GetComponent<RectTransform>().sizeDelta.x);
+
+        // The rewards by place: a medal for the first, "4-10" for a range, and what each gives.
+        Play.Click(rank.OpenRewardPanelBtn.gameObject);
+        Assert.True(activity.RewardPanel.activeSelf);
+        Transform places = activity.RankRewardHItemGrid.transform;
+        Assert.Equal(2, places.childCount);
+        Assert.True(places.GetChild(0).Find("RankNumImg").gameObject.activeSelf);
+        Assert.Equal("20", Text(places.GetChild(0).Find("RewardItemGrid").GetChild(1), "Num"));
+        Assert.Equal("4-10", Text(places.GetChild(1), "RankNumStr"));
+        Assert.Equal("10", Text(places.GetChild(1).Find("RewardItemGrid").GetChild(1), "Num"));
+        Play.Click(rank.CloseRewardPanelBtn.gameObject);
+        Assert.False(activity.RewardPanel.activeSelf);
         City.Leave("CGetRankList", "CHeart");
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.SevenDaysFlag = 0;
+            role.SevenDayQuestFlag = 0;
+        }, () => XSingleton<ActivityManager>.Singleton.sevenDayTaskFlag == 0);
     }
 
     /// <summary>
