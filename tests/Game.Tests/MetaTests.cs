@@ -1253,6 +1253,41 @@ public class MetaTests
         }, () => XSingleton<ActivityManager>.Singleton.sevenDayTaskFlag == 0);
     }
 
+    [Fact]
+    public void ATeamWaitingAtTheStorysMonsterHearsItsDialogueAndTheServerIsToldItSpoke()
+    {
+        // Story quest 3 sends a team to its monster at 97,98, where team 1 waits (army state 5).
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.StoryQuest = 3;
+            role.StoryMonster = "97_98";
+        }, () => XSingleton<TaskManager>.Singleton.behaviorID == 901);
+        try
+        {
+            World.Enter();
+            Play.Server.Push(World.Armies(World.March((int)WorldMap.TeamState.BiographyTowards, 5, 100, 100, 97, 98, 0)));
+            Play.Until(() => Gameplay.TeamManager.Singleton.WorldTeamInfo != null && Gameplay.TeamManager.Singleton.WorldTeamInfo.ContainsKey(1));
+            World.GoTo(97, 98);
+            MonsterLoadHandler tip = World.Tip<MonsterLoadHandler>();
+            Assert.True(tip.iconbg3Btn.activeSelf);
+
+            Play.Click(tip.iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_TaskDialogBox>() != null, 200);
+            UI_TaskDialogBox dialogue = Play.Shown<UI_TaskDialogBox>();
+            Play.Until(() => dialogue.transform.Find("root/bg/contentBg/Scroll View/Viewport/Content/Text").GetComponent<UnityEngine.UI.Text>().text == "The walls stand. Now the fields.", 200);
+            Assert.Null(Play.Server.Last<CStartSpeak>());
+            Play.Click(dialogue, "root/bg/contentBg");
+            Play.Until(() => Play.Server.Last<CStartSpeak>() != null);
+            Assert.Equal(1, Play.Server.Last<CStartSpeak>().Armyid);
+            Assert.Null(Play.Shown<UI_TaskDialogBox>());
+        }
+        finally
+        {
+            World.Reset();
+        }
+    }
+
     /// <summary>
     /// The hot update's resource server on this machine: serves the files of a folder, as any
     /// static file server does, at RES_R_PATH while it lasts.
