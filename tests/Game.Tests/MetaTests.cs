@@ -1047,8 +1047,10 @@ public class MetaTests
     [Fact]
     public void MusicTurnedOffInTheSettingsStopsTheCitysMusicAndTurnedOnStartsItAgain()
     {
+        // The city entered: its music starts, quietly (other sounds play at full volume).
         City.Enter();
-        // The music plays quietly; other sounds at full volume.
+        QuitModel.LogOut();
+        City.Enter();
         AudioSource music = LastSound();
         Assert.Equal(0.2f, music.volume);
         UI_Setting settings = OpenSettings();
@@ -1072,6 +1074,45 @@ public class MetaTests
         Play.Click(settings, "root/blackBtn");
         Assert.Null(Play.Shown<UI_Setting>());
         City.Leave();
+    }
+
+    [Fact]
+    public void SoundsTurnedOffInTheSettingsAreNotPlayedWhenShardsAreCombined()
+    {
+        City.Enter();
+        UI_Setting settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab2");
+        Transform sounds = Template(settings, "downItem").transform.parent.Find("1");
+        Play.Until(() => sounds.Find("name").GetComponent<TextMeshProUGUI>().text == "Sounds");
+        Play.Click(sounds, "settingGreenBtn");
+        Assert.False(XSingleton<SettingManager>.Singleton.SettingOpenByType(Enum_SettingType.Effect));
+        Play.Click(settings, "root/blackBtn");
+
+        Army.Push(role => role.Prop.Add(31003, 10), () => CodeHelper.GetPropNumByID(31003) == 10);
+        Reply("CSynthesisProp", role =>
+        {
+            role.PropRm.Add(31003, 0);
+            role.Prop.Add(31001, 1);
+        }, new SSynthesisProp());
+        UI_Bag bag = OpenBag();
+        Play.Click(bag, "root/bg/Left_TabBtnList/TabBtn4");
+        Play.Until(() => Text(bag, "root/bg/Left_ItemInfo/UI_LeftItemName") == "Crate shard");
+        AudioSource before = LastSound();
+        Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SynBtn");
+        Play.Until(() => Play.Server.Last<CSynthesisProp>() != null && Play.Shown<UI_RewardTip>() != null);
+        Assert.Same(before, LastSound());
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.CloseWindows();
+        settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab2");
+        sounds = Template(settings, "downItem").transform.parent.Find("1");
+        Play.Until(() => sounds.Find("settingRedBtn").gameObject.activeSelf && sounds.Find("name").GetComponent<TextMeshProUGUI>().text == "Sounds");
+        Play.Click(sounds, "settingRedBtn");
+        Assert.True(XSingleton<SettingManager>.Singleton.SettingOpenByType(Enum_SettingType.Effect));
+        City.Leave("CSynthesisProp");
+        City.Enter();
+        Army.Push(role => role.PropRm.Add(31001, 0), () => CodeHelper.GetPropNumByID(31001) == 0);
     }
 
     [Fact]
