@@ -85,7 +85,8 @@ public static class World
     {
         for (int i = 0; i < slots.Length; i++)
         {
-            slots[i] = slots[i] ?? make(i);
+            // The editor's slots, in place of the blank elements the placeholder gives the array.
+            slots[i] = make(i);
         }
     }
 

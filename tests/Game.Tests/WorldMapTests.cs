@@ -507,6 +507,9 @@ public class WorldMapTests
             World.MassWindow();
             World.Enter();
             World.TeamOne(true);
+            // A mass attack is a union's: the player is in one.
+            Play.Server.Push(new SDiff { Role = new DiffRole { UnionInfo = new DiffUnionInfo { Unionid = 301 } } });
+            Play.Until(() => UnionManager.Singleton.addunionInfo.Unionid == 301);
             World.GoTo(104, 101);
             CityBrandHandler tip = World.Tip<CityBrandHandler>();
             Play.Click(tip.iconbg2Btn);
