@@ -488,6 +488,7 @@ public class SocialTests
             UI_SharingChannel share = Play.Shown<UI_SharingChannel>();
             // A channel's click (its listener is set in the prefab) calls ChooseChannel with it.
             share.ChooseChannel(share.transform.Find("root/bg/channel/w").gameObject);
+            Play.Server.ClearRequests();
             Play.Click(share, "root/bg/okBtn");
             Play.Until(() => Play.Server.Last<CChat>() != null && Play.Shown<UI_SharingChannel>() == null);
             Assert.Equal("#video_b1_r1", Play.Server.Last<CChat>().Chat);
