@@ -1219,19 +1219,9 @@ public class MetaTests
     [Fact]
     public void TheRankingActivityOpensAsTheOnlyActivityAndShowsTheLeadersItAskedForAndThePlayersPlaceAndScore()
     {
-        // The harvest race runs from 10 to 17 March; its panel as the editor sets it: the names
-        // over the first three places, and the three places their heroes stand on.
+        // The harvest race runs from 10 to 17 March.
         City.Enter();
         ServerTime(March10);
-        UI_ActivityRank panel = Army.Prefab("activity/UI_Activity").GetComponent<UI_Activity>().ui_ActivityRank;
-        if (panel.RankNameArray[0] == null)
-        {
-            for (int i = 0; i < 3; i++)
-            {
-                panel.RankNameArray[i] = panel.transform.Find("podium/name" + i).gameObject.AddComponent<UnityEngine.UI.Text>();
-                panel.playerModelParent.Add(panel.transform.Find("podium/hero" + i).gameObject);
-            }
-        }
         // The seven-day events are over: the ranking is the activity window's only tab.
         Army.Push(role =>
         {
