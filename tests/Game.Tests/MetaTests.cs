@@ -1047,8 +1047,10 @@ public class MetaTests
     [Fact]
     public void MusicTurnedOffInTheSettingsStopsTheCitysMusicAndTurnedOnStartsItAgain()
     {
+        // The city entered: its music starts, quietly (other sounds play at full volume).
         City.Enter();
-        // The music plays quietly; other sounds at full volume.
+        QuitModel.LogOut();
+        City.Enter();
         AudioSource music = LastSound();
         Assert.Equal(0.2f, music.volume);
         UI_Setting settings = OpenSettings();
@@ -1072,6 +1074,45 @@ public class MetaTests
         Play.Click(settings, "root/blackBtn");
         Assert.Null(Play.Shown<UI_Setting>());
         City.Leave();
+    }
+
+    [Fact]
+    public void SoundsTurnedOffInTheSettingsAreNotPlayedWhenShardsAreCombined()
+    {
+        City.Enter();
+        UI_Setting settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab2");
+        Transform sounds = Template(settings, "downItem").transform.parent.Find("1");
+        Play.Until(() => sounds.Find("name").GetComponent<TextMeshProUGUI>().text == "Sounds");
+        Play.Click(sounds, "settingGreenBtn");
+        Assert.False(XSingleton<SettingManager>.Singleton.SettingOpenByType(Enum_SettingType.Effect));
+        Play.Click(settings, "root/blackBtn");
+
+        Army.Push(role => role.Prop.Add(31003, 10), () => CodeHelper.GetPropNumByID(31003) == 10);
+        Reply("CSynthesisProp", role =>
+        {
+            role.PropRm.Add(31003, 0);
+            role.Prop.Add(31001, 1);
+        }, new SSynthesisProp());
+        UI_Bag bag = OpenBag();
+        Play.Click(bag, "root/bg/Left_TabBtnList/TabBtn4");
+        Play.Until(() => Text(bag, "root/bg/Left_ItemInfo/UI_LeftItemName") == "Crate shard");
+        AudioSource before = LastSound();
+        Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/SynBtn");
+        Play.Until(() => Play.Server.Last<CSynthesisProp>() != null && Play.Shown<UI_RewardTip>() != null);
+        Assert.Same(before, LastSound());
+
+        Army.CloseTip<UI_RewardTip>("blackBg");
+        City.CloseWindows();
+        settings = OpenSettings();
+        Play.Click(settings, "root/bg/tabList/tab2");
+        sounds = Template(settings, "downItem").transform.parent.Find("1");
+        Play.Until(() => sounds.Find("settingRedBtn").gameObject.activeSelf && sounds.Find("name").GetComponent<TextMeshProUGUI>().text == "Sounds");
+        Play.Click(sounds, "settingRedBtn");
+        Assert.True(XSingleton<SettingManager>.Singleton.SettingOpenByType(Enum_SettingType.Effect));
+        City.Leave("CSynthesisProp");
+        City.Enter();
+        Army.Push(role => role.PropRm.Add(31001, 0), () => CodeHelper.GetPropNumByID(31001) == 0);
     }
 
     [Fact]
@@ -1178,19 +1219,9 @@ public class MetaTests
     [Fact]
     public void TheRankingActivityOpensAsTheOnlyActivityAndShowsTheLeadersItAskedForAndThePlayersPlaceAndScore()
     {
-        // The harvest race runs from 10 to 17 March; its panel as the editor sets it: the names
-        // over the first three places, and the three places their heroes stand on.
+        // The harvest race runs from 10 to 17 March.
         City.Enter();
         ServerTime(March10);
-        UI_ActivityRank panel = Army.Prefab("activity/UI_Activity").GetComponent<UI_Activity>().ui_ActivityRank;
-        if (panel.RankNameArray[0] == null)
-        {
-            for (int i = 0; i < 3; i++)
-            {
-                panel.RankNameArray[i] = panel.transform.Find("podium/name" + i).gameObject.AddComponent<UnityEngine.UI.Text>();
-                panel.playerModelParent.Add(panel.transform.Find("podium/hero" + i).gameObject);
-            }
-        }
         // The seven-day events are over: the ranking is the activity window's only tab.
         Army.Push(role =>
         {
@@ -1232,7 +1263,60 @@ public class MetaTests
         Assert.Equal(3, rank.RightDownRewardParent.transform.childCount);
         Assert.Equal("200", Text(rank.RightDownRewardParent.transform.GetChild(1), "RewardNum"));
         Assert.Equal(210 * 1.5f - 4, rank.RightDownRewardBar.GetComponent<RectTransform>().sizeDelta.x);
+
+        // The rewards by place: a medal for the first, "4-10" for a range, and what each gives.
+        Play.Click(rank.OpenRewardPanelBtn.gameObject);
+        Assert.True(activity.RewardPanel.activeSelf);
+        Transform places = activity.RankRewardHItemGrid.transform;
+        Assert.Equal(2, places.childCount);
+        Assert.True(places.GetChild(0).Find("RankNumImg").gameObject.activeSelf);
+        Assert.Equal("20", Text(places.GetChild(0).Find("RewardItemGrid").GetChild(1), "Num"));
+        Assert.Equal("4-10", Text(places.GetChild(1), "RankNumStr"));
+        Assert.Equal("10", Text(places.GetChild(1).Find("RewardItemGrid").GetChild(1), "Num"));
+        Play.Click(rank.CloseRewardPanelBtn.gameObject);
+        Assert.False(activity.RewardPanel.activeSelf);
         City.Leave("CGetRankList", "CHeart");
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.SevenDaysFlag = 0;
+            role.SevenDayQuestFlag = 0;
+        }, () => XSingleton<ActivityManager>.Singleton.sevenDayTaskFlag == 0);
+    }
+
+    [Fact]
+    public void ATeamWaitingAtTheStorysMonsterHearsItsDialogueAndTheServerIsToldItSpoke()
+    {
+        // Story quest 3 sends a team to its monster at 97,98, where team 1 waits (army state 5).
+        City.Enter();
+        Army.Push(role =>
+        {
+            role.StoryQuest = 3;
+            role.StoryMonster = "97_98";
+        }, () => XSingleton<TaskManager>.Singleton.behaviorID == 901);
+        try
+        {
+            World.Enter();
+            Play.Server.Push(World.Armies(World.March((int)WorldMap.TeamState.BiographyTowards, 5, 100, 100, 97, 98, 0)));
+            Play.Until(() => Gameplay.TeamManager.Singleton.WorldTeamInfo != null && Gameplay.TeamManager.Singleton.WorldTeamInfo.ContainsKey(1));
+            World.GoTo(97, 98);
+            MonsterLoadHandler tip = World.Tip<MonsterLoadHandler>();
+            Assert.True(tip.iconbg3Btn.activeSelf);
+
+            Play.Click(tip.iconbg2Btn);
+            Play.Until(() => Play.Shown<UI_TaskDialogBox>() != null, 200);
+            UI_TaskDialogBox dialogue = Play.Shown<UI_TaskDialogBox>();
+            Play.Until(() => dialogue.transform.Find("root/bg/contentBg/Scroll View/Viewport/Content/Text").GetComponent<UnityEngine.UI.Text>().text == "The walls stand. Now the fields.", 200);
+            Assert.Null(Play.Server.Last<CStartSpeak>());
+            Play.Click(dialogue, "root/bg/contentBg");
+            Play.Until(() => Play.Server.Last<CStartSpeak>() != null);
+            Assert.Equal(1, Play.Server.Last<CStartSpeak>().Armyid);
+            Assert.Null(Play.Shown<UI_TaskDialogBox>());
+        }
+        finally
+        {
+            World.Reset();
+        }
     }
 
     /// <summary>
