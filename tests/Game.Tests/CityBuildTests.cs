@@ -135,6 +135,9 @@ public class CityBuildTests
     public void EditingTheRoadsFromTheBuildListEndsWithCRoadSendingTheLinkedRoads()
     {
         City.Enter();
+        // The road editing works on the grid the city camera's editor takes when it starts.
+        FieldInfo editorGrid = typeof(PlacementEditController).GetField("placementGrid", BindingFlags.NonPublic | BindingFlags.Instance);
+        Play.Until(() => Object.FindObjectOfType<PlacementEditController>() is PlacementEditController editor && editorGrid.GetValue(editor) != null);
         Assert.Equal(PlacementFitState.Overlaps, BuildManager.Singleton.PlacementGrid.Fits(24, 21, 1, 1));
         Play.CityButton(UI_CityBtn.CityBtn.Build);
         Play.Until(() => Play.Shown<UI_CityBuild>() != null);
