@@ -1219,69 +1219,86 @@ public class MetaTests
     [Fact]
     public void TheRankingActivityOpensAsTheOnlyActivityAndShowsTheLeadersItAskedForAndThePlayersPlaceAndScore()
     {
-        // The harvest race runs from 10 to 17 March.
+        // The harvest race runs from 10 to 17 March; its panel as the editor sets it: the names
+        // over the first three places, and the three places their heroes stand on.
         City.Enter();
         ServerTime(March10);
-        // The seven-day events are over: the ranking is the activity window's only tab.
-        Army.Push(role =>
+        UI_ActivityRank panel = Army.Prefab("activity/UI_Activity").GetComponent<UI_Activity>().ui_ActivityRank;
+        if (panel.RankNameArray[0] == null)
         {
-            role.SevenDaysFlag = 1;
-            role.SevenDayQuestFlag = 1;
-            role.RankActivity.Add(1, new DiffRankActivity { Score = 150 });
-        }, () => XSingleton<ActivityManager>.Singleton.GetMyRankInfoByRankType(1) == 150);
-        Play.Server.Script("CGetRankList", (id, body) => new IMessage[] { new SGetRankList
-        {
-            Kind = 5,
-            Id = 1,
-            Me = 3,
-            Info =
+            for (int i = 0; i < 3; i++)
             {
-                new RankInfo { Index = 0, Name = "Ava", Id = "20001", Score = 900 },
-                new RankInfo { Index = 1, Name = "Bo", Id = "20002", Score = 500 },
-                new RankInfo { Index = 2, Name = "Cy", Id = "20003", Score = 400 },
-                new RankInfo { Index = 3, Name = XSingleton<LoginManager>.Singleton.nick, Id = "10001", Score = 150 },
-            },
-        } });
-        UI_Activity activity = OpenActivities();
-        ActivityBtn tab = System.Linq.Enumerable.First(activity.activityBtnGrid.GetComponentsInChildren<ActivityBtn>(), b => b.enumActivity == Enum_ActivityBtn.ActivityRank);
-        Assert.Equal("Ranking", Text(tab, "UI_LeftBtnLabel"));
-
-        UI_ActivityRank rank = activity.ui_ActivityRank;
-        Assert.True(activity.ActivityRankPanel.activeSelf);
-        Play.Until(() => rank.RankPlayerInfoGrid.transform.childCount == 4);
-        Assert.Equal(5, Play.Server.Last<CGetRankList>().Kind);
-        Assert.Equal(1, Play.Server.Last<CGetRankList>().Id);
-        Assert.Equal("Harvest race", rank.Title.text);
-        Assert.Equal(new[] { "Ava", "Bo", "Cy" }, System.Linq.Enumerable.Select(rank.RankNameArray, name => name.text));
-        Transform fourth = rank.RankPlayerInfoGrid.transform.GetChild(3);
-        Assert.Equal("4", fourth.Find("RankStr").GetComponent<UnityEngine.UI.Text>().text);
-        Assert.False(fourth.Find("RankImg").gameObject.activeSelf);
-        Assert.Equal("4", rank.myRank.text);
-        Assert.Equal("150", rank.myInfoNum.text);
-
-        // The rewards at 100, 200 and 300 harvested: the first reached, half the way to the second.
-        Assert.Equal(3, rank.RightDownRewardParent.transform.childCount);
-        Assert.Equal("200", Text(rank.RightDownRewardParent.transform.GetChild(1), "RewardNum"));
-        Assert.Equal(210 * 1.5f - 4, rank.RightDownRewardBar.GetComponent<RectTransform>().sizeDelta.x);
-
-        // The rewards by place: a medal for the first, "4-10" for a range, and what each gives.
-        Play.Click(rank.OpenRewardPanelBtn.gameObject);
-        Assert.True(activity.RewardPanel.activeSelf);
-        Transform places = activity.RankRewardHItemGrid.transform;
-        Assert.Equal(2, places.childCount);
-        Assert.True(places.GetChild(0).Find("RankNumImg").gameObject.activeSelf);
-        Assert.Equal("20", Text(places.GetChild(0).Find("RewardItemGrid").GetChild(1), "Num"));
-        Assert.Equal("4-10", Text(places.GetChild(1), "RankNumStr"));
-        Assert.Equal("10", Text(places.GetChild(1).Find("RewardItemGrid").GetChild(1), "Num"));
-        Play.Click(rank.CloseRewardPanelBtn.gameObject);
-        Assert.False(activity.RewardPanel.activeSelf);
-        City.Leave("CGetRankList", "CHeart");
-        City.Enter();
-        Army.Push(role =>
+                panel.RankNameArray[i] = panel.transform.Find("podium/name" + i).gameObject.AddComponent<UnityEngine.UI.Text>();
+                panel.playerModelParent.Add(panel.transform.Find("podium/hero" + i).gameObject);
+            }
+        }
+        try
         {
-            role.SevenDaysFlag = 0;
-            role.SevenDayQuestFlag = 0;
-        }, () => XSingleton<ActivityManager>.Singleton.sevenDayTaskFlag == 0);
+            // The seven-day events are over: the ranking is the activity window's only tab.
+            Army.Push(role =>
+            {
+                role.SevenDaysFlag = 1;
+                role.SevenDayQuestFlag = 1;
+                role.RankActivity.Add(1, new DiffRankActivity { Score = 150 });
+            }, () => XSingleton<ActivityManager>.Singleton.GetMyRankInfoByRankType(1) == 150);
+            Play.Server.Script("CGetRankList", (id, body) => new IMessage[] { new SGetRankList
+            {
+                Kind = 5,
+                Id = 1,
+                Me = 3,
+                Info =
+                {
+                    new RankInfo { Index = 0, Name = "Ava", Id = "20001", Score = 900 },
+                    new RankInfo { Index = 1, Name = "Bo", Id = "20002", Score = 500 },
+                    new RankInfo { Index = 2, Name = "Cy", Id = "20003", Score = 400 },
+                    new RankInfo { Index = 3, Name = XSingleton<LoginManager>.Singleton.nick, Id = "10001", Score = 150 },
+                },
+            } });
+            UI_Activity activity = OpenActivities();
+            ActivityBtn tab = System.Linq.Enumerable.First(activity.activityBtnGrid.GetComponentsInChildren<ActivityBtn>(), b => b.enumActivity == Enum_ActivityBtn.ActivityRank);
+            Assert.Equal("Ranking", Text(tab, "UI_LeftBtnLabel"));
+
+            UI_ActivityRank rank = activity.ui_ActivityRank;
+            Assert.True(activity.ActivityRankPanel.activeSelf);
+            Play.Until(() => rank.RankPlayerInfoGrid.transform.childCount == 4);
+            Assert.Equal(5, Play.Server.Last<CGetRankList>().Kind);
+            Assert.Equal(1, Play.Server.Last<CGetRankList>().Id);
+            Assert.Equal("Harvest race", rank.Title.text);
+            Assert.Equal(new[] { "Ava", "Bo", "Cy" }, System.Linq.Enumerable.Select(rank.RankNameArray, name => name.text));
+            Transform fourth = rank.RankPlayerInfoGrid.transform.GetChild(3);
+            Assert.Equal("4", fourth.Find("RankStr").GetComponent<UnityEngine.UI.Text>().text);
+            Assert.False(fourth.Find("RankImg").gameObject.activeSelf);
+            Assert.Equal("4", rank.myRank.text);
+            Assert.Equal("150", rank.myInfoNum.text);
+
+            // The rewards at 100, 200 and 300 harvested: the first reached, half the way to the second.
+            Assert.Equal(3, rank.RightDownRewardParent.transform.childCount);
+            Assert.Equal("200", Text(rank.RightDownRewardParent.transform.GetChild(1), "RewardNum"));
+            Assert.Equal(210 * 1.5f - 4, rank.RightDownRewardBar.GetComponent<RectTransform>().sizeDelta.x);
+
+            // The rewards by place: a medal for the first, "4-10" for a range, and what each gives.
+            Play.Click(rank.OpenRewardPanelBtn.gameObject);
+            Assert.True(activity.RewardPanel.activeSelf);
+            Transform places = activity.RankRewardHItemGrid.transform;
+            Assert.Equal(2, places.childCount);
+            Assert.True(places.GetChild(0).Find("RankNumImg").gameObject.activeSelf);
+            Assert.Equal("20", Text(places.GetChild(0).Find("RewardItemGrid").GetChild(1), "Num"));
+            Assert.Equal("4-10", Text(places.GetChild(1), "RankNumStr"));
+            Assert.Equal("10", Text(places.GetChild(1).Find("RewardItemGrid").GetChild(1), "Num"));
+            Play.Click(rank.CloseRewardPanelBtn.gameObject);
+            Assert.False(activity.RewardPanel.activeSelf);
+        }
+        finally
+        {
+            // The flags and the clock set back, also when the test fails.
+            City.Leave("CGetRankList", "CHeart");
+            City.Enter();
+            Army.Push(role =>
+            {
+                role.SevenDaysFlag = 0;
+                role.SevenDayQuestFlag = 0;
+            }, () => XSingleton<ActivityManager>.Singleton.sevenDayTaskFlag == 0);
+        }
     }
 
     [Fact]
