@@ -135,9 +135,10 @@ public class CityBuildTests
     public void EditingTheRoadsFromTheBuildListEndsWithCRoadSendingTheLinkedRoads()
     {
         City.Enter();
-        // The road editing works on the grid the city camera's editor takes when it starts.
+        // The road editing works on the grid its editor took when it started: the city's own, once
+        // the editor of the city before (a logout ago) is gone.
         FieldInfo editorGrid = typeof(PlacementEditController).GetField("placementGrid", BindingFlags.NonPublic | BindingFlags.Instance);
-        Play.Until(() => Object.FindObjectOfType<PlacementEditController>() is PlacementEditController editor && editorGrid.GetValue(editor) != null);
+        Play.Until(() => PlacementRoadManager.Singleton.editController != null && (Object)editorGrid.GetValue(PlacementRoadManager.Singleton.editController) != null);
         Assert.Equal(PlacementFitState.Overlaps, BuildManager.Singleton.PlacementGrid.Fits(24, 21, 1, 1));
         Play.CityButton(UI_CityBtn.CityBtn.Build);
         Play.Until(() => Play.Shown<UI_CityBuild>() != null);
