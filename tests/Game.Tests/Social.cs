@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using GameServer;
 using Google.Protobuf;
 using Org.Star.Io.Protobuf;
@@ -103,6 +104,25 @@ public static class Social
         Func<LoopListViewItem2> last = () => list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
         Play.Until(() => last() != null && last().transform.Find("chatContent").GetComponent<UnityEngine.UI.Text>().text == text);
         return last();
+    }
+
+    /// <summary>
+    /// The link of this text on the world channel's last line, in the chat window opened from the
+    /// city.
+    /// </summary>
+    public static UI_ChatSharingPos LastWorldLink(string text)
+    {
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<LoopListView2>();
+        UI_ChatSharingPos link = null;
+        Play.Until(() =>
+        {
+            LoopListViewItem2 last = list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
+            link = last == null ? null : last.GetComponentsInChildren<UI_ChatSharingPos>().FirstOrDefault(l => l.sharingText.text == text);
+            return link != null;
+        });
+        return link;
     }
 
     /// <summary>

@@ -301,16 +301,7 @@ public class SocialTests
             Assert.Equal("(160,220)", Play.Server.Last<CChat>().Chat);
             World.Leave();
 
-            Play.CityButton(UI_CityBtn.CityBtn.Chat);
-            Play.Until(() => Play.Shown<UI_Chat>() != null);
-            SuperScrollView.LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
-            UI_ChatSharingPos link = null;
-            Play.Until(() =>
-            {
-                SuperScrollView.LoopListViewItem2 last = list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
-                link = last == null ? null : last.GetComponentsInChildren<UI_ChatSharingPos>().FirstOrDefault(l => l.sharingText.text == "(160,220)");
-                return link != null;
-            });
+            UI_ChatSharingPos link = Social.LastWorldLink("(160,220)");
             Play.Server.ClearRequests();
             // The link's click (its listener is set in the prefab) calls Go: the map opens there.
             link.Go();
@@ -427,16 +418,7 @@ public class SocialTests
         Play.Click(Play.Shown<UI_MailBattleTip>(), "root/bg/close");
         Play.Click(mail, "root/close");
 
-        Play.CityButton(UI_CityBtn.CityBtn.Chat);
-        Play.Until(() => Play.Shown<UI_Chat>() != null);
-        SuperScrollView.LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
-        UI_ChatSharingPos link = null;
-        Play.Until(() =>
-        {
-            SuperScrollView.LoopListViewItem2 last = list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
-            link = last == null ? null : last.GetComponentsInChildren<UI_ChatSharingPos>().FirstOrDefault(l => l.sharingText.text == "[Battle report]");
-            return link != null;
-        });
+        UI_ChatSharingPos link = Social.LastWorldLink("[Battle report]");
         // The link's click (its listener is set in the prefab) calls Go.
         link.Go();
         Play.Until(() => Play.Shown<UI_MailBattleTip>() != null);
@@ -496,16 +478,7 @@ public class SocialTests
             Play.Click(window, "up/blackBtn");
             Play.Until(() => Battle.Entered<CityScene>());
 
-            Play.CityButton(UI_CityBtn.CityBtn.Chat);
-            Play.Until(() => Play.Shown<UI_Chat>() != null);
-            SuperScrollView.LoopListView2 list = Play.Shown<UI_Chat>().transform.Find("root/WorldChat/loopListView").GetComponent<SuperScrollView.LoopListView2>();
-            UI_ChatSharingPos link = null;
-            Play.Until(() =>
-            {
-                SuperScrollView.LoopListViewItem2 last = list.GetShownItemByIndex(XSingleton<ChatManager>.Singleton.TotalWorldChatCount - 1);
-                link = last == null ? null : last.GetComponentsInChildren<UI_ChatSharingPos>().FirstOrDefault(l => l.sharingText.text == "[Battle replay]");
-                return link != null;
-            });
+            UI_ChatSharingPos link = Social.LastWorldLink("[Battle replay]");
             // The link's click (its listener is set in the prefab) calls Go: the replay plays again,
             // with no sharing of it.
             link.Go();
