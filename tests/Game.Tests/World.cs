@@ -315,6 +315,24 @@ public static class World
     }
 
     /// <summary>
+    /// Team one marching in the mass of this captain's team, and its mass window opened from the
+    /// team's state button once it shows the captain's and the player's cards.
+    /// </summary>
+    public static DiffWorldArmy MassOfTeamOne(long captain, int captainTeam)
+    {
+        TeamOne(true);
+        DiffWorldArmy army = March((int)WorldMap.TeamState.ArmyAttackCity, 4, 100, 100, 104, 101, 300);
+        army.Mass = 1;
+        army.CaptionId = captain;
+        army.CaptionTeamId = captainTeam;
+        Play.Server.Push(Armies(army));
+        Play.Until(() => UI_Map.Instance().m_teamState[0].activeSelf && !WindowManager.UIFlag);
+        Press(UI_Map.Instance().m_teamState[0]);
+        Play.Until(() => Play.Shown<UI_UnionGather>() != null && Play.Shown<UI_UnionGather>().m_cards.Count == 2);
+        return army;
+    }
+
+    /// <summary>
     /// A press on a button of a list card: the pointer selects the button, then clicks it.
     /// </summary>
     public static void Press(GameObject button)

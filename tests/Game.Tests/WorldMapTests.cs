@@ -686,15 +686,7 @@ public class WorldMapTests
         {
             World.MassWindow();
             World.Enter();
-            World.TeamOne(true);
-            DiffWorldArmy joined = World.March((int)TeamState.ArmyAttackCity, 4, 100, 100, 104, 101, 300);
-            joined.Mass = 1;
-            joined.CaptionId = 20003;
-            joined.CaptionTeamId = 2;
-            Play.Server.Push(World.Armies(joined));
-            Play.Until(() => UI_Map.Instance().m_teamState[0].activeSelf && !WindowManager.UIFlag);
-            World.Press(UI_Map.Instance().m_teamState[0]);
-            Play.Until(() => Play.Shown<UI_UnionGather>() != null && Play.Shown<UI_UnionGather>().m_cards.Count == 2);
+            World.MassOfTeamOne(20003, 2);
             Assert.Equal((20003L, 2), (Play.Server.Last<CGetMassInfo>().Roleid, Play.Server.Last<CGetMassInfo>().Armyid));
             Assert.False(Play.Shown<UI_UnionGather>().m_toggle.interactable);
             Play.Click(Play.Shown<UI_UnionGather>().m_goBtn);
@@ -721,15 +713,7 @@ public class WorldMapTests
             World.MassWindow();
             World.MassOrderWindow();
             World.Enter();
-            World.TeamOne(true);
-            DiffWorldArmy gathering = World.March((int)TeamState.ArmyAttackCity, 4, 100, 100, 104, 101, 300);
-            gathering.Mass = 1;
-            gathering.CaptionId = 10001;
-            gathering.CaptionTeamId = 1;
-            Play.Server.Push(World.Armies(gathering));
-            Play.Until(() => UI_Map.Instance().m_teamState[0].activeSelf && !WindowManager.UIFlag);
-            World.Press(UI_Map.Instance().m_teamState[0]);
-            Play.Until(() => Play.Shown<UI_UnionGather>() != null && Play.Shown<UI_UnionGather>().m_cards.Count == 2);
+            DiffWorldArmy gathering = World.MassOfTeamOne(10001, 1);
             // The captain lets the mass set out by itself once it is full.
             Play.Click(Play.Shown<UI_UnionGather>().m_toggle.gameObject);
             Play.Until(() => Play.Server.Last<CUpdateAutoState>() != null);
