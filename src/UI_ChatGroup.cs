@@ -357,9 +357,9 @@ public class UI_ChatGroup : MonoBehaviour
 		}
 		if (this.isSendCD)
 		{
-			// The remaining wait is sendCD + sendOffCD - serverTime. For a send at 100 checked at
-			// 101, that is 1 + 100 - 101 = 0.
-			CodeHelper.SimpleTips(string.Format(CodeHelper.GetWord(7048), this.sendCD + (float)this.sendOffCD - (float)XSingleton<LoginManager>.Singleton.serverTime));
+			// The remaining wait is sendCD + (sendOffCD - serverTime), the int times subtracted
+			// first. For a send at 100 checked at 101, that is 1 + (100 - 101) = 0.
+			CodeHelper.SimpleTips(string.Format(CodeHelper.GetWord(7048), this.sendCD + (float)(this.sendOffCD - XSingleton<LoginManager>.Singleton.serverTime)));
 			return;
 		}
 		this.sendOffCD = XSingleton<LoginManager>.Singleton.serverTime;

@@ -279,7 +279,7 @@ public class UI_ChatPrivate : MonoBehaviour
 
         if (isSendCD)
         {
-            CodeHelper.SimpleTips(string.Format(CodeHelper.GetWord(7048), sendCD + sendOffCD - XSingleton<LoginManager>.Singleton.serverTime));
+            CodeHelper.SimpleTips(string.Format(CodeHelper.GetWord(7048), sendCD + (sendOffCD - XSingleton<LoginManager>.Singleton.serverTime)));
             return;
         }
 

@@ -194,7 +194,7 @@ public class UI_ChatWorld : MonoBehaviour
         {
             // Remaining seconds. For example, a send at 1000 checked at 1004 with a 10 s cooldown
             // shows 6.
-            CodeHelper.SimpleTips(string.Format(CodeHelper.GetWord(7048), sendCD + sendOffCD - XSingleton<LoginManager>.Singleton.serverTime));
+            CodeHelper.SimpleTips(string.Format(CodeHelper.GetWord(7048), sendCD + (sendOffCD - XSingleton<LoginManager>.Singleton.serverTime)));
             return;
         }
 

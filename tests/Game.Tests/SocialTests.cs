@@ -533,12 +533,15 @@ public class SocialTests
         Assert.True(world.transform.Find("InputField").gameObject.activeSelf);
         world.transform.Find("InputField").GetComponent<InputField>().text = "Hello";
         Play.Server.ClearRequests();
+        int sent = XSingleton<LoginManager>.Singleton.serverTime;
         Play.Click(world, "Send");
         Play.Until(() => Play.Server.Last<CChat>() != null);
         Play.Server.ClearRequests();
         world.transform.Find("InputField").GetComponent<InputField>().text = "Again";
+        // The server's clock is today's time; the tip tells the seconds left of the ten.
+        int left = 10 - (XSingleton<LoginManager>.Singleton.serverTime - sent);
         Play.Click(world, "Send");
-        Play.Until(() => Battle.Tips().Exists(tip => tip.StartsWith("Wait ") && tip.EndsWith(" seconds to speak again.")));
+        Play.Until(() => Battle.Tips().Contains("Wait " + left + " seconds to speak again."));
         Assert.Null(Play.Server.Last<CChat>());
         Assert.Equal("Again", world.transform.Find("InputField").GetComponent<InputField>().text);
         Play.Click(chat, "root/close");
