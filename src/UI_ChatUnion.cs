@@ -155,7 +155,7 @@ public class UI_ChatUnion : MonoBehaviour
         {
             // Remaining seconds. For example, a send at 1000 checked at 1003 with a 5 s cooldown
             // shows 2.
-            CodeHelper.SimpleTips(string.Format(CodeHelper.GetWord(7048), sendCD + sendOffCD - XSingleton<LoginManager>.Singleton.serverTime));
+            CodeHelper.SimpleTips(string.Format(CodeHelper.GetWord(7048), sendCD + (sendOffCD - XSingleton<LoginManager>.Singleton.serverTime)));
             return;
         }
 
