@@ -512,6 +512,19 @@ public class MetaTests
         City.Leave("CGm");
     }
 
+    [Fact]
+    public void TheLordRisenPastLevelThreeSeesHisNewLevelAndTheCityGoesOn()
+    {
+        City.Enter();
+        Army.Push(role => role.Level = 5, () => Play.Shown<UI_LordUpTip>() != null);
+        Assert.StartsWith("5", Text(Play.Shown<UI_LordUpTip>(), "root/info/img1/vv"));
+
+        Army.CloseTip<UI_LordUpTip>("blackBg");
+        // The city goes on: the next window the lord opens loads.
+        Assert.Equal("Lv.5", OpenSettings().transform.Find("root/bg/infoPanel/up/leftBg/levelText").GetComponent<UnityEngine.UI.Text>().text);
+        City.Leave();
+    }
+
     /// <summary>
     /// The task window opened with the city UI's task button, on its daily tab.
     /// </summary>

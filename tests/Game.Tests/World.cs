@@ -252,6 +252,24 @@ public static class World
     }
 
     /// <summary>
+    /// Team 1 on a march of this kind from the city to (x, y), called back from its tip: no free
+    /// call back is left, so the player confirms the diamonds it costs, and the server's reply
+    /// turns the team home from halfway. The tip it was called back from.
+    /// </summary>
+    public static TeamLoadHandler CallBack(int kind, float x, float y)
+    {
+        Play.Server.Script("CCallBack", (id, body) => new IMessage[] { Armies(March(kind, (int)AArmyState.ARetreat, (100 + x) / 2, (100 + y) / 2, 100, 100, 2)), new SDiff { Reqid = id, Role = new DiffRole() } });
+        Enter();
+        TeamOne(true);
+        Play.Server.Push(Armies(March(kind, 1, 100, 100, x, y, 60)));
+        TeamLoadHandler tip = TeamTip();
+        Play.Click(tip.iconbg3Btn);
+        Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
+        Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
+        return tip;
+    }
+
+    /// <summary>
     /// The game as it was at the login, as the server tells it: team 1 back in the city and
     /// empty, hero 101's lead limit, the props the test gave and the spies used gone; the server's
     /// content its own again, and logged in afresh.

@@ -222,25 +222,34 @@ public class WorldMapTests
     [Fact]
     public void CallingBackAMarchingTeamTurnsItHome()
     {
-        Play.Server.Script("CCallBack", (id, body) =>
-        {
-            return new IMessage[] { World.Armies(World.March((int)TeamState.ArmyHpMonster, (int)AArmyState.ARetreat, 99, 99, 100, 100, 2)), new SDiff { Reqid = id, Role = new DiffRole() } };
-        });
         try
         {
-            World.Enter();
-            World.TeamOne(true);
-            Play.Server.Push(World.Armies(World.March((int)TeamState.ArmyHpMonster, 1, 100, 100, 97, 98, 60)));
-            TeamLoadHandler tip = World.TeamTip();
+            TeamLoadHandler tip = World.CallBack((int)TeamState.ArmyHpMonster, 97, 98);
             Assert.Equal("X:97 Y:98", tip.m_pos.text);
-            Play.Click(tip.iconbg3Btn);
-            // No free call back left: it costs diamonds, which the player confirms.
-            Play.Until(() => Play.Shown<UI_Common2Tip>() != null);
-            Play.Click(Play.Shown<UI_Common2Tip>(), "root/bg/okBtn");
 
             Play.Until(() => MapLineManager.Instance().FindTeam("1")?.endPos == new Vector3(100, 0.1f, 100));
             Assert.Equal(1, Play.Server.Last<CCallBack>().Queueid);
             Assert.Equal((int)AArmyState.ARetreat, Gameplay.TeamManager.Singleton.GetWorldArmyData(1).armyState);
+        }
+        finally
+        {
+            Play.Server.Script("CCallBack", null);
+            World.Reset();
+        }
+    }
+
+    [Fact]
+    public void AGatheringTeamCalledBackTurnsHomeAndTheMapGoesOn()
+    {
+        try
+        {
+            World.CallBack((int)TeamState.ArmyMoveTowardsPayCity, 102, 96);
+
+            Play.Until(() => MapLineManager.Instance().FindTeam("1")?.endPos == new Vector3(100, 0.1f, 100));
+            Assert.Equal("state_back", UI_Map.Instance().m_teamState[0].transform.Find("state").GetComponent<Image>().sprite.name);
+            // Home again: the map's team list lets the team go.
+            Play.Server.Push(World.Armies(new DiffWorldArmy { Id = 1, State = Gameplay.TeamManager.TeamState.TeamRecle }));
+            Play.Until(() => !UI_Map.Instance().m_teamState[0].activeSelf);
         }
         finally
         {
