@@ -519,6 +519,7 @@ public class SocialTests
         Play.Until(() => Play.Shown<UI_Chat>() != null);
         UI_ChatWorld world = Play.Shown<UI_Chat>().GetComponentInChildren<UI_ChatWorld>();
         Assert.True(world.transform.Find("Banned").gameObject.activeSelf);
+        Assert.StartsWith("You are muted until ", world.transform.Find("Banned/Text").GetComponent<Text>().text);
         Assert.False(world.transform.Find("InputField").gameObject.activeSelf);
         Assert.False(world.transform.Find("Send").gameObject.activeSelf);
         Play.Click(Play.Shown<UI_Chat>(), "root/close");

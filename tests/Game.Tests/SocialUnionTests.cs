@@ -280,7 +280,7 @@ public class SocialUnionTests
         Play.Until(() => Play.Shown<UI_UnionMainTechnology>() != null);
         UI_UnionMainTechnology techs = Play.Shown<UI_UnionMainTechnology>();
         Transform item = Social.Made(techs.transform.Find("root/content/Tech/midPart/Viewport/Content"), "id1");
-        Assert.Equal("War drums[0]", item.Find("nameText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("War drums[0 Lv]", item.Find("nameText").GetComponent<TextMeshProUGUI>().text);
         Assert.Equal("30/100", item.Find("Slider/rata").GetComponent<TextMeshProUGUI>().text);
 
         Play.Click(item, "Button");
@@ -414,7 +414,7 @@ public class SocialUnionTests
         Play.Until(() => Play.Shown<UI_UnionMainTechnology>() != null);
         UI_UnionMainTechnology techs = Play.Shown<UI_UnionMainTechnology>();
         Transform top = techs.transform.Find("root/content/Tech/topPart");
-        Assert.Equal("War drums[0]", top.Find("nameText").GetComponent<TextMeshProUGUI>().text);
+        Assert.Equal("War drums[0 Lv]", top.Find("nameText").GetComponent<TextMeshProUGUI>().text);
         // The leader's duty offers the recommendation.
         Play.Until(() => top.Find("betterButton").gameObject.activeSelf);
         Play.Click(top, "betterButton");
@@ -422,13 +422,13 @@ public class SocialUnionTests
         UI_UnionMainTechRecom recom = Play.Shown<UI_UnionMainTechRecom>();
         // Its rows, named by tech id, stand beside the row template (a field of the dialog).
         Transform shields = Social.Made(recom.transform, "2");
-        Assert.Equal("Iron shields[1]", shields.Find("Text").GetComponent<Text>().text);
+        Assert.Equal("Iron shields[1 Lv]", shields.Find("Text").GetComponent<Text>().text);
         Assert.True(Social.Made(recom.transform, "1").Find("check").gameObject.activeSelf);
         // A row's click (its listener is set in the prefab) calls Check with the row.
         recom.Check(shields.gameObject);
         Assert.True(shields.Find("check").gameObject.activeSelf);
         Play.Click(recom, "root/Button");
-        Play.Until(() => Play.Shown<UI_UnionMainTechRecom>() == null && top.Find("nameText").GetComponent<TextMeshProUGUI>().text == "Iron shields[1]");
+        Play.Until(() => Play.Shown<UI_UnionMainTechRecom>() == null && top.Find("nameText").GetComponent<TextMeshProUGUI>().text == "Iron shields[1 Lv]");
         Assert.Equal(2, Play.Server.Last<CEditTech>().Id);
         Play.Click(techs, "root/content/Tech/back");
         Play.Until(() => Play.Shown<UI_UnionMainTechnology>() == null);
