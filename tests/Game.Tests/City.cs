@@ -25,6 +25,12 @@ public static class City
     /// </summary>
     public static void Enter()
     {
+        if (XSingleton<SceneManager>.Singleton.GetCurrentScene() is CityScene)
+        {
+            // A login that the test before began may still be entering the city, its loading
+            // screen open: the city is entered to its end before its windows are looked at.
+            Play.EnterCity();
+        }
         if (XSingleton<SceneManager>.Singleton.GetCurrentScene() is CityScene && XSingleton<WindowManager>.Singleton.isUI)
         {
             // A window left open over the city by a test that failed: start again from the login.

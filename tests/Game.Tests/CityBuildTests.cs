@@ -135,20 +135,10 @@ public class CityBuildTests
     public void EditingTheRoadsFromTheBuildListEndsWithCRoadSendingTheLinkedRoads()
     {
         City.Enter();
-        // The road editing works on the grid its editor took when it started. Where the city's
-        // camera started before the city's grid had loaded, the city is entered again.
+        // The road editing works on the grid its editor took when it started: the city's own, once
+        // the editor of the city before (a logout ago) is gone.
         FieldInfo editorGrid = typeof(PlacementEditController).GetField("placementGrid", BindingFlags.NonPublic | BindingFlags.Instance);
-        System.Func<bool> editorReady = () => PlacementRoadManager.Singleton.editController != null && (Object)editorGrid.GetValue(PlacementRoadManager.Singleton.editController) != null;
-        for (int i = 0; i < 60 && !editorReady(); i++)
-        {
-            Play.Frames(1);
-        }
-        if (!editorReady())
-        {
-            QuitModel.LogOut();
-            Play.EnterCity();
-        }
-        Play.Until(editorReady);
+        Play.Until(() => PlacementRoadManager.Singleton.editController != null && (Object)editorGrid.GetValue(PlacementRoadManager.Singleton.editController) != null);
         Assert.Equal(PlacementFitState.Overlaps, BuildManager.Singleton.PlacementGrid.Fits(24, 21, 1, 1));
         Play.CityButton(UI_CityBtn.CityBtn.Build);
         Play.Until(() => Play.Shown<UI_CityBuild>() != null);
