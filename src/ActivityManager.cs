@@ -311,9 +311,9 @@ public class ActivityManager : XSingleton<ActivityManager>
         }
 
         DataSevenquest sevenQuest = DataSevenquest.getData(day);
-        // Tasks of a day are checked only once that day is reached; a missing quest row skips the
-        // task check but still allows the daily award check below.
-        if (sevenQuest != null && currDay >= sevenQuest.getDay())
+        // Tasks of a day are checked only once that day is reached; a day without quest rows
+        // skips the task check but still allows the daily award check below.
+        if (currDay >= day && XSingleton<DataHelper>.Singleton.GetTaskByDay(day) != null)
         {
             List<DataSevenquest> taskListByDay = new List<DataSevenquest>();
             taskListByDay = XSingleton<DataHelper>.Singleton.GetTaskByDay(day);
