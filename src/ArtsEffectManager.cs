@@ -193,9 +193,9 @@ public class ArtsEffectManager : XSingleton<ArtsEffectManager>
                 tmpClone.transform.DOLookAt(endPos, 0.1f).OnComplete(() =>
                 {
                     Vector3 targetPos;
-                    // This is a point 1000 units from the world origin along forward, not from the
-                    // clone. Example: facing +Z puts the target at (0,0,1000).
-                    targetPos = tmpClone.transform.forward * 1000;
+                    // This is a point 1000 units from the clone along forward. Example: a clone at
+                    // the origin facing +Z puts the target at (0,0,1000).
+                    targetPos = tmpClone.transform.position + tmpClone.transform.forward * 1000;
                     float distance = Vector3.Distance(tmpClone.transform.position, targetPos);
                     // Travel time is distance divided by speed, so speed must be non-zero.
                     // Example: 500 units at 50 per second takes 10 s.
@@ -244,7 +244,7 @@ public class ArtsEffectManager : XSingleton<ArtsEffectManager>
                     self.autoPlay = false;
                     self.autoKill = false;
                     // OnComplete is attached to the old tween just before it is killed; the tween
-                    // from CreateTween does not get this handler.
+                    // from CreateTween gets the same handler below.
                     self.tween.OnComplete(() =>
                     {
                         if (callback != null) callback();
@@ -256,6 +256,10 @@ public class ArtsEffectManager : XSingleton<ArtsEffectManager>
                     if (self.isValid)
                     {
                         self.CreateTween();
+                        self.tween.OnComplete(() =>
+                        {
+                            if (callback != null) callback();
+                        });
                         self.tween.Play();
                     }
                     // Both the shake instance and owenr are handed to SkillManager's showClones
