@@ -19,8 +19,8 @@ namespace BRIRINIA {
 			string[] lines = datas.Split('\n');
 			string[] keys = null;
 			for(int i = 0; i < lines.Length; i ++){
-				string line = lines[i];
-				// A trailing "\r" from CRLF files is not removed and stays in the last column.
+				string line = lines[i].TrimEnd('\r');
+				// A trailing "\r" from CRLF files is removed so it does not stay in the last column.
 				if(string.IsNullOrEmpty(line)){
 					break;
 				}
