@@ -53,15 +53,17 @@ namespace BattleSystem
 
         private void PlayCallBack()
         {
-            if (callback != null)
-            {
-                callback();
-            }
+            var current = callback;
 
-            // Clears the callback after one run so a looping clip does not fire it again. The
+            // Clears the callback before it runs so a looping clip does not fire it again. The
             // event itself stays on the clip.
             callback = null;
             animEvent = null;
+
+            if (current != null)
+            {
+                current();
+            }
         }
 
         public AnimationState GetCurAnimState()
