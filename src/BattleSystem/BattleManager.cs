@@ -353,8 +353,15 @@ namespace BattleSystem
                     }
                     tree.skill.targets.AddRange(report.Battle[i].Skill.Target);
                     tree.skill.hurts.AddRange(report.Battle[i].Skill.Hurt);
-                    tree.skill.lefthp = report.Battle[i].Skill.Lefthp.Value;
-                    tree.skill.righthp = report.Battle[i].Skill.Righthp.Value;
+                    // A side the step leaves out keeps the hp it has by then.
+                    if (report.Battle[i].Skill.Lefthp != null)
+                        tree.skill.lefthp = report.Battle[i].Skill.Lefthp.Value;
+                    else
+                        tree.skill.lefthp = GetLastBattleHp(-1, tree.round, leftMaxHp);
+                    if (report.Battle[i].Skill.Righthp != null)
+                        tree.skill.righthp = report.Battle[i].Skill.Righthp.Value;
+                    else
+                        tree.skill.righthp = GetLastBattleHp(1, tree.round, rightMaxHp);
                 }
                 //Buff处理
                 if (report.Battle[i].Buff != null)
@@ -444,6 +451,21 @@ namespace BattleSystem
                 
             }
             return -1;
+        }
+        /// <summary>
+        /// The hp of a side at the latest round up to this one that lists it, else max.
+        /// </summary>
+        int GetLastBattleHp(int side, int round, int max)
+        {
+            for (int r = round; r >= 0; r--)
+            {
+                int hp = GetBattleHpBySideAndRound(side, r);
+                if (hp != -1)
+                {
+                    return hp;
+                }
+            }
+            return max;
         }
         /// <summary>
         /// 右边单位死亡的回合轮次
@@ -704,7 +726,7 @@ namespace BattleSystem
             ba.battleHeroClone.Clear();
             foreach (var item in ba.battleSoldierClone)
             {
-                if (item.gameObject != null)
+                if (item != null && item.gameObject != null)
                     GameObject.DestroyImmediate(item.gameObject);
             }
             ba.battleSoldierClone.Clear();
