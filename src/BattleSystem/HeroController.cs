@@ -83,6 +83,8 @@ namespace BattleSystem
         private AnimationState animationState;
 
         private bool isDestroy = false;
+
+        private bool isSkillEndPending = false;
         #endregion
 
         #region Mono初始化
@@ -730,6 +732,7 @@ namespace BattleSystem
         /// </summary>
         public void Pause()
         {
+            isSkillEndPending |= IsInvoking("ShowSkillEnd");
             CancelInvoke("ShowSkillEnd");
             isPause = true;
             if (owner.type != 0)
@@ -744,6 +747,14 @@ namespace BattleSystem
         public void Resume()
         {
             isPause = false;
+            if (isSkillEndPending)
+            {
+                isSkillEndPending = false;
+                if (!isDie)
+                {
+                    ShowSkillEnd();
+                }
+            }
             if (owner.type != 0)
             {
                 // A zero targetPos means "in melee, hold position"; any other value is the move

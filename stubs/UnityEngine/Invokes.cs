@@ -34,6 +34,9 @@ namespace UnityEngine
             s_Pending.RemoveAll(p => p.Cancelled);
         }
 
+        internal static bool IsPending(MonoBehaviour owner, string method)
+            => s_Pending.Exists(p => !p.Cancelled && ReferenceEquals(p.Owner, owner) && p.Method == method);
+
         internal static void CancelAll(MonoBehaviour owner)
         {
             foreach (Pending p in s_Pending)

@@ -29,5 +29,8 @@ namespace UnityEngine
 
         // Cancels the pending Invoke/InvokeRepeating calls of that method on this script.
         public void CancelInvoke(string methodName) => Invokes.Cancel(this, methodName);
+
+        // Whether a call of that method on this script is still pending.
+        public bool IsInvoking(string methodName) => Invokes.IsPending(this, methodName);
     }
 }
