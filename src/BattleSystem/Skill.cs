@@ -422,8 +422,11 @@ namespace BattleSystem
             }
             for (int i = 0; i < targets.Count; i++)
             {
-                // Needs every target instance to still exist; dead or missing targets are not
-                // skipped here.
+                // Missing target instances are skipped; dead targets are not skipped here.
+                if (targets[i].instance == null)
+                {
+                    continue;
+                }
                 XSingleton<BattleManager>.Singleton.Show(FioatingWordType.word, targets[i].instance.gameObject, hurts[i], 1);
             }
         }
