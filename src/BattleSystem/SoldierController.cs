@@ -71,9 +71,11 @@ namespace BattleSystem
         float distance;
 
         int soltIndex = -1;
+        PlayerBasic slotTarget;
         bool isAttack1CD;
 
         bool isRandom;
+        Vector3 wallPos;
         GameObject specialEff;
         bool isLoadSpecialEff;
 
@@ -109,9 +111,8 @@ namespace BattleSystem
             if (owner.no < 0)
             {
                 transform.localEulerAngles = Vector3.zero + Vector3.up * 90;
-                // Soldiers numbered 9 or higher keep their spawned position. However,
-                // UpdateStateToMove indexes leftPos/rightPos with no, so it would throw for them
-                // when returning to formation.
+                // Soldiers numbered 9 or higher keep their spawned position. UpdateStateToMove
+                // also leaves them where they are when returning to formation.
                 if (no < 9)
                 {
                     transform.localPosition = leftPos[no];
@@ -178,10 +179,11 @@ namespace BattleSystem
                 {
                     target = heroTarget.instance.soldiers[no];
                     //占有目标点位
+                    CheckSlotTarget(target);
                     if (soltIndex == -1)
                     {
-                        // A slot is reserved once and kept in soltIndex. Switching targets later
-                        // does not release the old slot.
+                        // A slot is reserved once per target and kept in soltIndex. Switching
+                        // targets drops the old index and releases the slot held on the old target.
                         soltIndex = heroTarget.instance.soldiers[no].Reserve(this);
                     }
                     //目标位置
@@ -218,6 +220,7 @@ namespace BattleSystem
                     {
                          targetPos = target.transform.position;
                         distance = Vector3.Distance(transform.position, targetPos);
+                        CheckSlotTarget(target);
                         if (soltIndex == -1)
                         {
                             soltIndex = heroTarget.instance.Reserve(this);
@@ -255,8 +258,9 @@ namespace BattleSystem
                         if (!isRandom)
                         {
                             isRandom = true;
-                            targetPos = heroTarget.instance.GetHeroWall().GetAttackPos();
+                            wallPos = heroTarget.instance.GetHeroWall().GetAttackPos();
                         }
+                        targetPos = wallPos;
                         distance = Vector3.Distance(transform.position, targetPos);
                         if (distance <= attackDistance + target.Range)
                         {
@@ -275,6 +279,10 @@ namespace BattleSystem
             {
                 // Out of battle, the soldier runs back to its formation offset relative to the
                 // owner's current position.
+                if (no >= leftPos.Count)
+                {
+                    return;
+                }
                 targetPos = Vector3.zero;
                 if (owner.no < 0)
                 {
@@ -288,6 +296,26 @@ namespace BattleSystem
                 moveControl.SetDestination(targetPos);
                 animControl.Play(AnimClip.run1);
             }
+        }
+
+        private void CheckSlotTarget(PlayerBasic newTarget)
+        {
+            if (slotTarget == newTarget)
+            {
+                return;
+            }
+            SoldierController oldSoldier = slotTarget as SoldierController;
+            HeroController oldHero = slotTarget as HeroController;
+            if (oldSoldier != null && soltIndex != -1)
+            {
+                oldSoldier.Release(soltIndex);
+            }
+            else if (oldHero != null && soltIndex != -1)
+            {
+                oldHero.Release(soltIndex);
+            }
+            soltIndex = -1;
+            slotTarget = newTarget;
         }
 
         /// <summary>
