@@ -87,8 +87,10 @@ public class BytesArray : UnityEngine.Object
         }  
         else  
         {  
-            // On an empty buffer only the raw UTF-8 bytes are stored, with no length prefix.
-            bytes = System.Text.Encoding.UTF8.GetBytes(data);  
+            // On an empty buffer the length prefix is written first, then the UTF-8 bytes.
+            byte[] utfBytes = System.Text.Encoding.UTF8.GetBytes(data);  
+            WriteShort((short)utfBytes.Length);  
+            WriteBytes(utfBytes);  
         }  
         bytesAvailable = bytes.Length;  
     }  
@@ -190,9 +192,9 @@ public class BytesArray : UnityEngine.Object
     }  
     public  string ReadUTF()  
     {  
-        // Needs at least five bytes: two for the length plus one or more for the text. Otherwise
+        // Needs at least two bytes for the length. Otherwise
         // it returns empty and consumes nothing.
-        if (bytes != null && bytes.Length >= 5)  
+        if (bytes != null && bytes.Length >= 2)  
         {  
             short len = ReadShort();  
             // The length short has already been consumed at this point. A negative or oversized
