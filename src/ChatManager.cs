@@ -716,6 +716,11 @@ public class ChatManager : XSingleton< ChatManager>
         {
             newestChat1 = chat;
         }
+        else if(newestChat0==null&&newestChat1!=null)
+        {
+            newestChat0 = newestChat1;
+            newestChat1 = chat;
+        }
     }
 
     /// <summary>
@@ -1375,7 +1380,7 @@ public class ChatManager : XSingleton< ChatManager>
             {
                 for (int i = 0; i < chatInfo.Value.chats.Count; i++)
                 {
-                    if (count < 10)
+                    if (count < chatCount)
                     {
                         LoaclChatPrivateChats chat = new LoaclChatPrivateChats();
                         chat.OWENRID = (int)chatInfo.Key;
