@@ -70,9 +70,12 @@ public class CheckInputLength : MonoBehaviour {
 					
 					len += itemLen;
 				} else {
-					// Cuts the overflow from the end of content; e.g. len 190, a 30-unit chunk
-					// gives 20 over, so 20 chars go.
-					content = content.Substring (0, item.Length - (len + itemLen - contentMaxCharLength));
+					// Keeps only the start of this chunk that fits in the units left; e.g. len 190
+					// and a 30-char chunk of 1-unit chars keep its first 10 chars.
+					int keep = 0;
+					for (int used = len; keep < item.Length && used + Utf8Length (item.Substring (keep, 1)) <= contentMaxCharLength; keep++)
+						used += Utf8Length (item.Substring (keep, 1));
+					content = content.Substring (0, content.Length - item.Length + keep);
 					SimpleTips (7050);
 					isCharMax = true;
 				}
