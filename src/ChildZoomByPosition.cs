@@ -59,6 +59,7 @@ public class ChildZoomByPosition : MonoBehaviour
             }
             else if (tempDis < centerDis)
             {
+                isCenter = false;
                 if (!isNeedReset)
                 {
                     isNeedReset = true;
@@ -82,6 +83,7 @@ public class ChildZoomByPosition : MonoBehaviour
             {
                 isWillCenter = false;
                 isNeedReset = false;
+                isCenter = false;
                 SetSize(normalWidth);
             }
         }
