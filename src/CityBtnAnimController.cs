@@ -160,8 +160,10 @@ public class CityBtnAnimController : MonoBehaviour
         for (int i = 0; i < animItems.Count; i++)
         {
             // Every child gets the same target, 20 world units left of the toggle button, taken
-            // from the button's world position at Start.
-            animItems[i].Init(animItemBtn.position + Vector3.left * 20);
+            // from the button's world position at Start and expressed in the child's local space.
+            Vector3 target = animItemBtn.position + Vector3.left * 20;
+            Transform itemParent = animItems[i].transform.parent;
+            animItems[i].Init(itemParent != null ? itemParent.InverseTransformPoint(target) : target);
         }
 
         animItemBtn.gameObject.AddClickEvent(CityBtnAnimToggle);
