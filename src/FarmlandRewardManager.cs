@@ -29,7 +29,8 @@ public class FarmlandRewardManager : XSingleton<FarmlandRewardManager>
             value = UI_FarmlandModel.Singleton.GetOneFarm(modelid, builds[0].id);
 
             dataFarm = DataFarm.getData(modelid, builds[0].level);
-            dataFarm.getReserve();
+            if (dataFarm != null)
+                dataFarm.getReserve();
             dataValue = DataValue.getData(16);
             dataValue.getNum();
             Reard();
