@@ -108,14 +108,13 @@ public class FastBytesArray
         {
             byte[] result = new byte[bytes.Length + 2];
             Array.Copy(bytes, 0, result, 0, bytes.Length);
-            // The ushort is widened to int but only the first 2 of the returned bytes are copied,
-            // so the byte order of getBytes decides which half is kept.
-            Array.Copy(TypeConvert.getBytes((int)data, true), 0, result, bytes.Length, 2);
+            Array.Copy(TypeConvert.getBytes((int)data, true), 2, result, bytes.Length, 2);
             bytes = result;
         }
         else
         {
-            bytes = TypeConvert.getBytes((int)data, true);
+            bytes = new byte[2];
+            Array.Copy(TypeConvert.getBytes((int)data, true), 2, bytes, 0, 2);
         }
     }
 
@@ -166,9 +165,9 @@ public class FastBytesArray
         }
         else
         {
-            // On an empty buffer no length prefix is written, so ReadUTF cannot read this string
-            // back.
-            bytes = Encoding.UTF8.GetBytes(data);
+            // On an empty buffer start from an empty array so the length prefix is written too.
+            bytes = new byte[0];
+            WriteUTF(data);
         }
     }
 
@@ -177,15 +176,18 @@ public class FastBytesArray
         if (bytes != null)
         {
             byte[] utf = Encoding.UTF8.GetBytes(data);
-            // The bounds check leaves out the 2 prefix bytes. When the check fails, nothing is
-            // written and no exception is thrown.
-            if (bytes.Length >= pos + utf.Length)
+            // The bounds check covers the 2 prefix bytes and the payload.
+            if (bytes.Length >= pos + 2 + utf.Length)
             {
                 short len = (short)utf.Length;
                 bytes[pos + 1] = (byte)(len & 0xFF);
                 len >>= 8;
                 bytes[pos] = (byte)(len & 0xFF);
                 Array.Copy(utf, 0, bytes, pos + 2, utf.Length);
+            }
+            else
+            {
+                throw new Exception("write utf error");
             }
         }
         else
@@ -314,9 +316,9 @@ public class FastBytesArray
 
     public string ReadUTF(int pos)
     {
-        // Requires 5 bytes from pos, so an empty string at the very end of the buffer (2 bytes
-        // total) throws. The declared length itself is not bounds-checked before the copy.
-        if (bytes != null && bytes.Length >= 5 + pos)
+        // Requires the 2-byte prefix from pos. The declared length itself is not bounds-checked
+        // before the copy.
+        if (bytes != null && bytes.Length >= 2 + pos)
         {
             int len = ReadShort(pos);
             byte[] utf = new byte[len];
@@ -328,7 +330,7 @@ public class FastBytesArray
 
     public string ReadUTF()
     {
-        if (bytes != null && bytes.Length >= 5 + pos)
+        if (bytes != null && bytes.Length >= 2 + pos)
         {
             int len = ReadShort(pos);
             byte[] utf = new byte[len];
