@@ -72,14 +72,16 @@ public class GRole : PoolObject
     /// </summary>
     public void GRoleTurn()
     {
-        // Unlike the play method, this does not check BC, so calling it before the model has
-        // loaded throws.
+        // Like the play method, this does nothing until the model has
+        // loaded.
+        if (BC == null) return;
         BC.Turn(new Vector3(0, 179, 0), 1f);
     }
     public void GRoleMoveTargetPos()
     {
         // Walks to a fixed point over 3 seconds at constant speed; the first callback starts the
         // run loop and the last one plays the skill on arrival.
+        if (BC == null) return;
         BC.MoveTargetPos(new Vector3(50, 0, 50), 3f, Ease.Linear, delegate()
         {
             MoveState();
