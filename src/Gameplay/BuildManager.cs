@@ -472,7 +472,7 @@ namespace Gameplay
 			Build result = null;
 			int level = -1;
 			foreach (KeyValuePair<int, Build> item in buildInfoCaches) {
-				if (item.Value.mid == mid) {
+				if (item.Value.mid == mid && item.Value.instance != null) {
 					// Builds in the NotBuild or default state are skipped, the same as in
 					// GetBuildMaxLevel.
 					if (item.Value.instance.basicsState == PlacementObjectBasicsState.NotBuild ||
