@@ -25,6 +25,7 @@ namespace Gameplay
 
         PlacementGrid placementGrid;
         IntVector2 gridPosition;
+        IntVector2 movePosition;
         TouchInputController touchInputController;
         PlacementTouchCamera placementTouchCamera;
         private Component selectedCollider;
@@ -82,12 +83,15 @@ namespace Gameplay
         protected void OnDestroy()
         {
             //在销毁前解绑所有触控控制器事件。 
-            touchInputController.OnInputClick -= InputControllerOnInputClick;
-            touchInputController.OnFingerDown -= InputControllerOnFingerDown;
-            touchInputController.OnFingerUp -= InputControllerOnFingerUp;
-            touchInputController.OnDragUpdate -= InputControllerOnDragUpdate;
-            touchInputController.OnDragStop -= InputControllerOnDragStop;
-            touchInputController.OnDragStart -= InputControllerOnDragStart;
+            if (touchInputController != null)
+            {
+                touchInputController.OnInputClick -= InputControllerOnInputClick;
+                touchInputController.OnFingerDown -= InputControllerOnFingerDown;
+                touchInputController.OnFingerUp -= InputControllerOnFingerUp;
+                touchInputController.OnDragUpdate -= InputControllerOnDragUpdate;
+                touchInputController.OnDragStop -= InputControllerOnDragStop;
+                touchInputController.OnDragStart -= InputControllerOnDragStart;
+            }
             XSingleton<EventManager>.Singleton.unSubscrib("ReceiveSCreateBuild", ReceiveSCreateBuild);
             XSingleton<EventManager>.Singleton.unSubscrib("ReceiveSMoveBuild", ReceiveSMoveBuild);
             XSingleton<EventManager>.Singleton.unSubscrib("OccupyOrClear", OccupyOrClear);
@@ -174,16 +178,16 @@ namespace Gameplay
 
         /// <summary>
         /// Handles the server's reply to a move request. 1 means the move was accepted, and the
-        /// building is committed at gridPosition. Any other value puts it back through Clear.
+        /// building is committed at movePosition. Any other value puts it back through Clear.
         /// </summary>
         private void ReceiveSMoveBuild(EventData ev)
         {
             if ((int)ev.data == 1)
             {
                 currentlyDraggedPickableNotPlace.SetPlacementObjectBasicsState(PlacementObjectBasicsState.Normal);
-                // gridPosition still holds the cell the move request was sent with, because it is
-                // only changed by dragging or selection.
-                currentlyDraggedPickableNotPlace.Placement(placementGrid, gridPosition, true);
+                // movePosition holds the cell the move request was sent with, which later drags
+                // do not change.
+                currentlyDraggedPickableNotPlace.Placement(placementGrid, movePosition, true);
                 // Both the long-press and the placement cooldowns start here, blocking another
                 // move or place for two seconds.
                 isLongPressCD = true;
@@ -676,6 +680,7 @@ namespace Gameplay
                         move.Buildid = currentlyDraggedPickableNotPlace.buildid;
                         move.X = gridPosition.x;
                         move.Y = gridPosition.y;
+                        movePosition = gridPosition;
                         NetWorkEventMgr.GetInstance().SendMessage(move, true, true, CType.CMoveBuild);
 
                         XSingleton<EventManager>.Singleton.Publish(new EventData("ToggleDoTweenAnim", (int)ToggleType.Close));
@@ -742,6 +747,7 @@ namespace Gameplay
                         move.Buildid = currentlyDraggedPickableNotPlace.buildid;
                         move.X = gridPosition.x;
                         move.Y = gridPosition.y;
+                        movePosition = gridPosition;
                         NetWorkEventMgr.GetInstance().SendMessage(move);
                     }
                     //创建。不用加
