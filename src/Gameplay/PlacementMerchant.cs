@@ -73,8 +73,9 @@ namespace Gameplay
             pathIndex = 1;
             pathAddIndex = 0;
             forwardPath.Clear();
-            // On a Smooth tile the direction is not random but reuses preDir.
-            if (curRoadData.ins.type == PlacementRoadType.Smooth && preDir != 0)
+            // On a Smooth tile the direction is not random but reuses preDir, while that step is
+            // road.
+            if (curRoadData.ins.type == PlacementRoadType.Smooth && preDir != 0 && IsRoadStep(preDir))
             {
                 pathRandom = preDir;
             }
@@ -134,10 +135,25 @@ namespace Gameplay
                         SetPreDir();
                         return;
                     }
+                    if (!IsRoadStep(1) && !IsRoadStep(2) && !IsRoadStep(3) && !IsRoadStep(4))
+                    {
+                        forwardPath.Add(gridPosInt);
+                        return;
+                    }
+                    if (preDir != 0 && !Enumerable.Range(1, 4).Any(d => d != preDir && IsRoadStep(d)))
+                    {
+                        preDir = 0;
+                    }
                     GetPath();
                     return;
                 }
             }
+        }
+
+        private bool IsRoadStep(int dir)
+        {
+            int key = dir == 1 ? gridPosInt + 1 : dir == 2 ? gridPosInt - 1000 : dir == 3 ? gridPosInt + 1000 : gridPosInt - 1;
+            return roadSuccessLink.ContainsKey(key);
         }
 
         /// <summary>
