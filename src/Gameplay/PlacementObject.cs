@@ -386,8 +386,8 @@ namespace Gameplay
         if (this.modelRenderer == null)
         {
           this.modelRenderer = this.model.GetComponentsInChildren<Renderer>();
-          // Default colours are read once, in renderer order. SetModelToNormal and
-          // SetModelToTransparent index by the same order.
+          // Default colours are read here, and again after the 1001 model swap, in renderer
+          // order. SetModelToNormal and SetModelToTransparent index by the same order.
           for (int index = 0; index < this.modelRenderer.Length; ++index)
             this.modelDefaultColor.Add(this.modelRenderer[index].material.GetColor("_Color"));
         }
@@ -485,6 +485,10 @@ namespace Gameplay
             UnityEngine.Object.Destroy((UnityEngine.Object) this.model.gameObject);
             this.model = gameObject.transform;
             this.modelRenderer = this.model.GetComponentsInChildren<Renderer>();
+            this.modelDefaultColor.Clear();
+            for (int index = 0; index < this.modelRenderer.Length; ++index)
+              this.modelDefaultColor.Add(this.modelRenderer[index].material.GetColor("_Color"));
+            this.modelInitScale = this.model.localScale;
             this.preMainCityModelPath = this.mainCityModelPath;
           }
         }), (string) null);
@@ -1842,6 +1846,8 @@ namespace Gameplay
         if (isStart)
         {
           // Bobs 0.1 units above the current height, 0.8 s each way, looping until killed.
+          if (DOTween.IsTweening((object) this.model))
+            return;
           this.model.DOLocalMoveY(this.model.localPosition.y + 0.1f, 0.8f).SetLoops<Tweener>(9999999, LoopType.Yoyo);
         }
         else
@@ -1950,7 +1956,7 @@ namespace Gameplay
       else
       {
         // Relies on modelDefaultColor lining up with modelRenderer. After the 1001 model swap the
-        // renderer array is rebuilt, but the stored colours are not.
+        // renderer array and the stored colours are both rebuilt.
         for (int index = 0; index < this.modelRenderer.Length; ++index)
           this.modelRenderer[index].material.SetColor("_Color", this.modelDefaultColor[index]);
       }
