@@ -380,6 +380,11 @@ namespace Gameplay
 		/// </summary>
 		public void CancelRefreshGridRoadData()
 		{
+			foreach (GameObject transparent in this.roadTransparentDatas.Values)
+			{
+				transparent.SetActive(false);
+			}
+			this.roadTransparentDatas.Clear();
 			using (Dictionary<int, GridRoadData>.Enumerator enumerator = this.roadDatas.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
@@ -393,6 +398,14 @@ namespace Gameplay
 				}
 			}
 			this.roadDatas.Clear();
+			foreach (KeyValuePair<IntVector2, GridRoadData> deleted in this.roadDeletes)
+			{
+				if (!this.roadBuildDatas.ContainsKey(deleted.Key.x * 1000 + deleted.Key.y))
+				{
+					UnityEngine.Object.Destroy(deleted.Value.ins.gameObject);
+				}
+			}
+			this.roadDeletes.Clear();
 			using (Dictionary<int, GridRoadData>.Enumerator enumerator2 = this.roadBuildDatas.GetEnumerator())
 			{
 				while (enumerator2.MoveNext())
