@@ -127,7 +127,6 @@ namespace Gameplay{
 		//主界面红点
 		public void ALLTeamRedPoint()
 		{
-			redPoint = false;
 			// Past the city level set by config 161, the caps are fixed at 5 heroes and 1 machine.
 			// Below it, the hero cap comes from the city-level table, or 0 when that level has no
 			// row, and no machine can be placed.
@@ -160,6 +159,7 @@ namespace Gameplay{
 			if (first)
 			{
 				first = false;
+				redPoint = false;
 				heroMaxNum = teamHeroMaxCount;
 				machineMaxNum = machineMaxCount_Max;
 				// Stops at the first team that still has a free slot, because one such team is
@@ -479,8 +479,10 @@ namespace Gameplay{
 				if(item.Value.State != null)
 				{
 					tmp.state = (Int32)item.Value.State;	
-					// A recycled team is dropped from the world cache. Its Mass is zeroed in the
-					// incoming message, so the copy further down stores 0.
+					// A recycled team's lists are cleared and it leaves the world cache, then
+					// AddTeamCache below puts it back with state 1 (in the city), which the map
+					// still reads. Its Mass is zeroed in the incoming message, so the copy further
+					// down stores 0.
 					if (tmp.state == (int)TeamState.TeamRecle)
 					{
 						item.Value.Mass = 0;
@@ -718,7 +720,7 @@ namespace Gameplay{
 						}
 						XSingleton<EventManager>.Singleton.Publish(new EventData("UIMapTeamState"));
 						//总时长与所需时间不符, 说明已加速
-						if(tmp.finishtime - tmp.starttime != tmp.needtime)
+						if((int)item.Value.Finishtime - tmp.starttime != tmp.needtime)
 						{
 							XSingleton<EventManager>.Singleton.Publish(new EventData("SpeedUpTeamOK", tmp.id));
 							XSingleton<WorldMap.MapManager>.Singleton.SpeedUpTeam(tmp);
