@@ -112,7 +112,10 @@ public class GuideManager : XSingleton<GuideManager>
     {
         Org.Star.Io.Protobuf.CGuide req = new Org.Star.Io.Protobuf.CGuide();
         req.Guide = curGuideStep;
-        req.Ps = clickBuild.id;
+        if (clickBuild != null)
+        {
+            req.Ps = clickBuild.id;
+        }
         network.socket.NetWorkEventMgr.GetInstance().SendMessage(req);
     }
 
@@ -211,6 +214,7 @@ public class GuideManager : XSingleton<GuideManager>
             }
             else if (readStage.stage >= cMake && readStage.stage<cGetMake && curGuideStep == inMake)
             {
+                curGuideStep = readStage.stage < cSpeedMake ? cMake : cSpeedMake;
                 if (clickBuild != null && clickBuild.instance!=null)
                 {
                     ProduceStatus status = UIProduceManager.GetBuildProduceStatus(clickBuild.instance.buildid);
@@ -252,8 +256,7 @@ public class GuideManager : XSingleton<GuideManager>
         else
         {
             // A send value of -2 marks a production step, which also reports the id of the
-            // building last chosen in a type 2 step; that send reads clickBuild.id without a null
-            // check.
+            // building last chosen in a type 2 step, when one was chosen this session.
             if (guideInfo.getSend() == -2)
             {
                 SendProductGuideNode();
