@@ -1127,10 +1127,11 @@ public class HeroManager : XSingleton<HeroManager>
     public void CaculateHaveCancall()
     {
         bool flag = false;
-        List<KeyValuePair<int, HeroData>> pairList = GetHeroListByTypeWithSort(-1);
+        List<KeyValuePair<int, HeroData>> pairList = m_allHeroTypeList.ToList();
         for (int i = 0; i < pairList.Count; i++)
         {
             var item = pairList[i];
+            item.Value.CanCallHandler();
             DataHerobasic dataHeroData = DataHerobasic.getData(item.Value.hero_id);
             // The red dot shows only for summon-type heroes (shardshow 1) that are not owned and
             // can be called. The loop stops at the first match. A hero id without a DataHerobasic
