@@ -84,13 +84,14 @@ public class HeroSkillData
 		// rises.
 		if ((UI_HeroInfo.Instance() != null || UI_TaskDailyAndAchievement.Instance() != null) && this.skill_curLev < lev)
 		{
+			int oldLev = this.skill_curLev;
 			XSingleton<global::Gameplay.ActionQueueManager>.Singleton.RegisterQueueAction(120000, delegate
 			{
 				XSingleton<WindowManager>.Singleton.OpenTopDialog<UI_SkillUpTip>("levelup/UI_SkillUpTip", TopDialogLayer.LevelUp, delegate(UI_SkillUpTip win)
 				{
-					// The closure reads skill_curLev when the queued action runs, which is after
-					// the assignment below.
-					win.SetData(this.skill_curLev, lev, this.skill_icon, this.skill_name);
+					// The closure uses the level captured before the assignment below, since the
+					// queued action runs later.
+					win.SetData(oldLev, lev, this.skill_icon, this.skill_name);
 				}, true);
 			}, false);
 		}
