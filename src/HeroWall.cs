@@ -68,7 +68,7 @@ public class HeroWall:MonoBehaviour
             isPlayHp0 = true;
             Hp0();
         }
-        else if(!isPlayHp100)
+        else if(curHp>=maxHp*0.5f&&!isPlayHp100)
         {
             isPlayHp100 = true;
             Hp100();
