@@ -160,12 +160,19 @@ private bool FindAlreadyLoad(LoadFile file)
 
             // 处理加载平台资源和依赖资源
             BundleDetail bundleDetail = GetBundleDetailWithPath(target.BundleUrl);
+            if (bundleDetail == null)
+            {
+                Debug.LogError("bundle加载错误！    " + curUrl);
+                bundle.Unload(true);
+                BreakLoadNext();
+                yield break;
+            }
 
             // 给这个池取个名字，方便以后调用
             var key = string.Empty;
 
-            // Dereferences bundleDetail without a check, so a BundleUrl never registered through
-            // AddBundleDetail throws here and leaves isloading set.
+            // bundleDetail is non-null here; a BundleUrl never registered through AddBundleDetail
+            // was unloaded and skipped above.
             for (int i = 0; i < bundleDetail.ResourceList.Count; i++)
             {
                 key = LoadManager.GetFileName(bundleDetail.ResourceList[i]);
