@@ -154,11 +154,11 @@ public class LoadGeneralManager : MonoBehaviour
 					obj = www.assetBundle.mainAsset;
 				}
 
-				// A missing asset only logs and never calls BreakLoadNext, so isloading stays true
-				// and later requests are not started.
+				// A missing asset logs and then calls BreakLoadNext so later requests still start.
 				if (obj == null)
 				{
 					Debug.LogError("www can not find:" + curUrl);
+					BreakLoadNext();
 				}
 				else
 				{
