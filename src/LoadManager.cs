@@ -171,10 +171,10 @@ public class LoadManager :XSingleton<LoadManager>
         file.Name = GetFileName(file.Url);
         _loadQueue.Add(file);
 
-        // Every queued file is reclassified on each call, not just the new one. A bundle file's
+        // Only the newly added file is classified on each call. A bundle file's
         // parent bundles are inserted before it, then i skips past them so they are not
         // reclassified as general files.
-        for (int i = 0; i < _loadQueue.Count; i++)
+        for (int i = _loadQueue.Count - 1; i < _loadQueue.Count; i++)
         {
             file = _loadQueue[i];
             var paths = LoadBundleManager.GetBundleDetailPath(file.Url);
@@ -672,12 +672,14 @@ public class LoadManager :XSingleton<LoadManager>
     /// <param name="str">String.</param>
     public static Hashtable PareseGStr(string str, bool forceInt = false)
     {
-        // Expects "k:v,k2:v2". An empty entry, such as one left after a trailing comma, has no ':'
-        // and throws. Repeated keys keep the last value.
+        // Expects "k:v,k2:v2". An empty entry, such as one left after a trailing comma, is
+        // skipped. Repeated keys keep the last value.
         string[] strs = Regex.Split(str, ",", RegexOptions.IgnoreCase);
         Hashtable hash = new Hashtable();
         for (int i = 0; i < strs.Length; i++)
         {
+            if (string.IsNullOrEmpty(strs[i]))
+                continue;
             var strss = Regex.Split(strs[i], ":", RegexOptions.IgnoreCase);
             if (forceInt)
                 hash[strss[0]] = int.Parse(strss[1]);
