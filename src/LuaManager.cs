@@ -98,7 +98,8 @@ public class LuaManager
 
     public static object[] DoStringUI(string chunkUrl,string trunkName,LuaTable env = null)
     {
-        string lua = (string)LoadManager.GetTxtResource(chunkUrl);
+        object resource = LoadManager.GetTxtResource(chunkUrl);
+        string lua = resource is TextAsset ? (resource as TextAsset).text : (string)resource;
         return luaEnv.DoString(lua, trunkName,env);
     }
     public static object[] DoStringRequire(string chunk, string trunkName,LuaTable env = null)
