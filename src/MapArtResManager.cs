@@ -112,8 +112,7 @@ public class MapArtResManager
 		}
 		
 		// Everything placed for the previous view is hidden, which returns it to the pool. The
-		// list is never cleared, so it keeps growing and may hold the same transform more than
-		// once.
+		// list is then cleared and refilled by the placements for the new view.
 		for (int i = 0; i < lastGridTrans.Count; i++)
 		{
 			if (lastGridTrans[i] != null)
@@ -121,6 +120,7 @@ public class MapArtResManager
 				lastGridTrans[i].gameObject.SetActive(false);
 			}
 		}
+		lastGridTrans.Clear();
 		
 		for (int z = 0; z < gridData.Count; z++)
 		{
@@ -229,7 +229,12 @@ public class MapArtResManager
 							tempobj.name = resname;
 							tempobj.SetActive(true);
 
-							nextpool.Add(tempobj);
+							int poolKey = dealsArray[i].t;
+							if (!resPool.ContainsKey(poolKey))
+							{
+								resPool.Add(poolKey, new List<GameObject>());
+							}
+							resPool[poolKey].Add(tempobj);
 							
 							SetArtResParam(dealsArray[i], tempobj.transform);
 						}
@@ -238,6 +243,7 @@ public class MapArtResManager
 					{
 						Debug.Log("mapArt装载错误");
 					}
+					waitDealDic.Remove(resname);
 				}
 			}, null);
 		}
