@@ -102,7 +102,7 @@ public class MapMenuPool : XSingleton<MapMenuPool> {
 
         foreach (MapMenu m in m_mapMenu)
         {
-            UnityEngine.Object.Destroy(m);
+            UnityEngine.Object.Destroy(m.gameObject);
         }
 
         m_mapMenu.Clear();
