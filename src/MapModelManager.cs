@@ -186,6 +186,7 @@ public class MapModelManager : MonoBehaviour
         {
             Util.ClearTimeout(m_aniTime);
             m_aniTime = null;
+            m_moveCitying = false;
         }
     }
 
@@ -652,18 +653,22 @@ public class MapModelManager : MonoBehaviour
     private void HideTransform(List<int> cellkey, Dictionary<int, GameObject> objs)
     {
         int length = cellkey.Count;
-        // The length is read once and nothing is removed from cellkey here; entries leave only the
-        // dictionary. A key can stay in cellkey after its model is gone, and CreateModels will
-        // then add it to cellkey again when it comes back into view.
-        for (int i1 = 0; i1 < length; i1++)
+        // The list is walked backwards so keys can be removed from cellkey together with their
+        // dictionary entries; keys whose entry is already gone are dropped as well.
+        for (int i1 = length - 1; i1 >= 0; i1--)
         {
-            if (objs.ContainsKey(cellkey[i1]) && !isPointInRect(XSingleton<MapManager>.Singleton.PosIDTurnVec3(cellkey[i1])))
+            if (!objs.ContainsKey(cellkey[i1]))
+            {
+                cellkey.RemoveAt(i1);
+            }
+            else if (!isPointInRect(XSingleton<MapManager>.Singleton.PosIDTurnVec3(cellkey[i1])))
             {
                 if (objs[cellkey[i1]] != null)
                 {
                     objs[cellkey[i1]].gameObject.SetActive(false);
                 }
                 objs.Remove(cellkey[i1]);
+                cellkey.RemoveAt(i1);
             }
         }
     }
