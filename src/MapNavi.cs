@@ -119,6 +119,7 @@ public class MapNavi : MonoBehaviour
 
     void OnDestroy()
     {
+        RemoveEvt();
     }
 
     void OnEnable()
