@@ -152,6 +152,10 @@ public class MapScene : BaseScene
 			base.MainCamera = XSingleton<MapManager>.Singleton.m_mapDataStructure.m_camera;
 			Util.LoadOneResource(CodeHelper.pUIWindowPath + "map/UI_Map.prefab", delegate(LoadFile file)
 			{
+				if (XSingleton<SceneManager>.Singleton.GetCurrentScene().sceneindex != SceneType.Map)
+				{
+					return;
+				}
 				// Any earlier UI_Map instance is removed from the floor list and destroyed, so
 				// only one exists.
 				if (this.uimap != null && this.uimap.gameObject)
