@@ -173,6 +173,29 @@ public class MapTeamStructure
     {
         string key = tmpTeam.id.ToString();
         DelTeam(key);
+        if (m_teamGos.ContainsKey(key))
+        {
+            GameObject oldGo = m_teamGos[key];
+            if (oldGo != null)
+            {
+                MapTroop oldTroop = oldGo.GetComponent<MapTroop>();
+                if (oldTroop != null)
+                {
+                    oldTroop.m_complete = null;
+                    oldTroop.StopNav();
+                }
+                oldGo.SetActive(false);
+            }
+            m_teamGos.Remove(key);
+        }
+        if (m_teamLines.ContainsKey(key))
+        {
+            if (m_teamLines[key] != null)
+            {
+                m_teamLines[key].SetActive(false);
+            }
+            m_teamLines.Remove(key);
+        }
         m_teamGos.Add(key, CreateTeam(key.ToString(), MapConfig.TROOP_BLUE, new Vector3((float)tmpTeam.x, 0.1f, (float)tmpTeam.y), "map_team"));
         m_teamLines.Add(key, CreateTeamLine(key.ToString(), MapConfig.MAP_LINE_MY, new Vector3((float)tmpTeam.x, 0.1f, (float)tmpTeam.y)));
         m_teamGos[key].name = key;
