@@ -82,6 +82,7 @@ public class Navi : MonoBehaviour
 
     void OnDestroy()
     {
+        RemoveEvt();
     }
 
     void OnEnable()
