@@ -77,7 +77,7 @@ public class NotificationPushLogic : IBObject
 								// 125000.
 								notificationPushManager.RegisterLocalNotification(1, num * 1000, CodeHelper.GetWord(117600), CodeHelper.GetWord(117601));
 							}
-							else if (item.Value.state == 2)
+							else
 							{
 								notificationPushManager.RegisterLocalNotification(2, num * 1000, CodeHelper.GetWord(117602), CodeHelper.GetWord(117603));
 							}
