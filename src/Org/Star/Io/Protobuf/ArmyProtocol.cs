@@ -267,7 +267,9 @@ namespace Org.Star.Io.Protobuf {
       }
       // Map merge adds the other message's entries on top of this one; a slot present in both
       // takes the other's squad object, it is not merged field by field.
-      armyView_.Add(other.armyView_);
+      foreach (var entry in other.armyView_) {
+        armyView_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
