@@ -150,8 +150,8 @@ namespace Org.Star.Io.Protobuf {
         return;
       }
       // For a key already in this map, the other's value overwrites the current one.
-      effect_.Add(other.effect_);
-      effectRm_.Add(other.effectRm_);
+      foreach (var pair in other.effect_) effect_[pair.Key] = pair.Value;
+      foreach (var pair in other.effectRm_) effectRm_[pair.Key] = pair.Value;
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
