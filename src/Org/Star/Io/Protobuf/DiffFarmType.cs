@@ -219,10 +219,10 @@ namespace Org.Star.Io.Protobuf {
       if (other == null) {
         return;
       }
-      // Map Add overwrites on a duplicate key, so entries from other win over existing ones with
+      // Each entry of other is set by its key, so entries from other win over existing ones with
       // the same number.
-      farms_.Add(other.farms_);
-      farmsRm_.Add(other.farmsRm_);
+      foreach (var entry in other.farms_) { farms_[entry.Key] = entry.Value; }
+      foreach (var entry in other.farmsRm_) { farmsRm_[entry.Key] = entry.Value; }
       if (other.harvestTime_ != null) {
         // A wrapped value of 0 from other only lands when this field is still unset, so merging
         // can never reset an already set time or bonus to 0. A null in other always leaves this
