@@ -595,9 +595,11 @@ namespace Org.Star.Io.Protobuf {
           if (other.Type != 0) {
             Type = other.Type;
           }
-          // Entries from other are added to this map. Under MapField.Add, a key that is already
-          // present throws an exception instead of being overwritten.
-          hurtMap_.Add(other.hurtMap_);
+          // Entries from other are copied into this map. A key that is already present takes the
+          // value from other.
+          foreach (var entry in other.hurtMap_) {
+            hurtMap_[entry.Key] = entry.Value;
+          }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
       }
       static DelegateBridge __Hotfix1_MergeFrom = null;
