@@ -272,8 +272,10 @@ namespace Org.Star.Io.Protobuf {
       if (other.Type != 0) {
         Type = other.Type;
       }
-      // The source's entries are added through MapField.Add, with no separate key handling here.
-      infos_.Add(other.infos_);
+      // The source's entries are set one by one through the indexer, so a shared key takes the source's value.
+      foreach (var entry in other.infos_) {
+        infos_[entry.Key] = entry.Value;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
