@@ -171,8 +171,9 @@ public class Player : MonoBehaviour
         {
             return;
         }
-        // Sets the speed back to 1, which also discards any multiplier Speed applied to attack1.
-        anim[anim.clip.name].speed = 1;
+        // Sets the speed back to 1, or to the multiplier Speed applied when the clip is attack1.
+        string attack1 = modelName + "_" + PlayerAnimClip.attack1;
+        anim[anim.clip.name].speed = anim.clip.name == attack1 ? attackSpeedOff : 1;
     }
 
     public virtual void Speed(float power)
