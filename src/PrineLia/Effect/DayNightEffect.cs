@@ -176,6 +176,7 @@ namespace PrineLia.Effect
 
         public void SetColor(Color color)
         {
+            Shader.SetGlobalVector("_EnvirColor", color);
             Shader.SetGlobalFloat("_Fall", color.a);
 
             if (effCamera != null)
