@@ -386,6 +386,9 @@ namespace PrineLia.RES
             else
             {
                 Util.LogError("downloadbundle:" + res.n + " retry error!");
+                res.t = 0;
+                downloadQueue.Add(res);
+                OpenNoNetWorkUI();
             }
         }
 
