@@ -191,7 +191,7 @@ public class SQLiteHelper
                 }
                 else if(info.FieldType.Equals(typeof(string)))
                 {
-                    datas[i][j] = "'"+ info.GetValue (t).ToString().Replace("'", "''")+"'";
+                    datas[i][j] = info.GetValue (t) == null ? "NULL" : "'"+ info.GetValue (t).ToString().Replace("'", "''")+"'";
                 }
             }
         }
@@ -221,9 +221,9 @@ public class SQLiteHelper
             cnn = new SqliteConnection(GetSQLdb());
             cnn.Open();
             int fieldCount = GetRowCount(tableName, cnn);
-            if (colValues.Length != fieldCount)
+            if (colValues.Length != colNames.Length)
             {
-                throw new SqliteException("values.Length!=fieldCount");
+                throw new SqliteException("colNames.Length!=colValues.Length");
             }
             UpdateOne(tableName, colNames, colValues, key, operation, value, cnn);
 
@@ -768,6 +768,7 @@ public class SQLiteHelper
         SqliteConnection cnn = new SqliteConnection(GetSQLdb());
         cnn.Open();
 
+        ExecuteNonQuery("DROP TABLE IF EXISTS " + tableName + "_old", cnn);
         string queryString = "ALTER TABLE "+tableName+" RENAME TO "+tableName+"_old";
         ExecuteQuery(queryString, cnn);
         CloseCon(cnn);
@@ -797,7 +798,7 @@ public class SQLiteHelper
         StringBuilder sb = new StringBuilder();
         sb.Append("INSERT INTO ");
         sb.Append(tableName);
-        sb.Append(" SELECT ol.*");
+        sb.Append(" SELECT ");
 
         List<string> colnames = new List<string>();
 		for(int i = 0 ; i < newColNames.Length ; i ++)
@@ -808,10 +809,11 @@ public class SQLiteHelper
 			}
 		}
         
-        for (int i = 0; i < colnames.Count; i++)
+        for (int i = 0; i < newColNames.Length; i++)
         {
-            sb.Append(",ne.");
-            sb.Append(colnames[i]);
+            sb.Append(i == 0 ? "" : ",");
+            sb.Append(colnames.Contains(newColNames[i]) ? "ne." : "ol.");
+            sb.Append(newColNames[i]);
         }
 
 
