@@ -47,15 +47,15 @@ public class ScaleParticles : MonoBehaviour
         foreach (var childEffect in childEffects)
         {
             var main = childEffect.main;
-            // The factor is the scale vector's length, so ScaleSize 2 gives 2 × √3 ≈ 3.46.
-            main.startSizeMultiplier = initialSizes[initialSizeIndex++] * gameObject.transform.localScale.magnitude;
+            // The factor is ScaleSize itself, so ScaleSize 2 gives 2.
+            main.startSizeMultiplier = initialSizes[initialSizeIndex++] * ScaleSize;
 
             // Scaling renderer stretch
             var childEffectRenderer = childEffect.GetComponent<ParticleSystemRenderer>();
             if (childEffectRenderer)
             {
-                childEffectRenderer.lengthScale = initialSizes[initialSizeIndex++] * gameObject.transform.localScale.magnitude;
-                childEffectRenderer.velocityScale = initialSizes[initialSizeIndex++] * gameObject.transform.localScale.magnitude;
+                childEffectRenderer.lengthScale = initialSizes[initialSizeIndex++] * ScaleSize;
+                childEffectRenderer.velocityScale = initialSizes[initialSizeIndex++] * ScaleSize;
             }
         }
     }
