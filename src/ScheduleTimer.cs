@@ -126,6 +126,7 @@ public class ScheduleTimer:XSingleton<ScheduleTimer>,IBObject
     {
         Util.ClearInterval(trigger);
         trigger=null;
+        isInited=false;
     }
 
 
