@@ -86,6 +86,7 @@ namespace SuperScrollView
         {
             if (null == itemData)
             {
+                this.pre = null;
                 this.chatContent.text = string.Empty;
                 this.ClearFace();
                 this.ClearSharing();
@@ -257,6 +258,7 @@ namespace SuperScrollView
                         this.tmpRow++;
                         this.contentCurLength = 0; // Each line to make up utilization space is also calculated as a combination of strings within the text contained in the Line to avoid the pressure of their own one line and now only the first character, and so on.
                         this.CalculateLengthOfText(this.chatContent, this.tmpChatContent.text);
+                        this.contentCurLength += xlen;
                     }
 
                     // Converts the pixel width of the coordinate text into a count of padding
