@@ -127,15 +127,14 @@ namespace SyvaTro
             {
                 List<EventTrigger.Entry> list = trigger.triggers;
 
-                // Scans from the end and clears all listeners of the last entry with this type;
-                // listener is not compared, and the emptied entry stays in the list.
+                // Removes listener from every entry with this type; emptied entries stay in the
+                // list.
                 for (int i = list.Count - 1; i > -1; i--)
                 {
                     EventTrigger.Entry entry = list[i];
                     if (entry.eventID == type)
                     {
-                        entry.callback.RemoveAllListeners();
-                        return;
+                        entry.callback.RemoveListener(listener);
                     }
                 }
             }
