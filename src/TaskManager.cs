@@ -71,8 +71,8 @@ public class TaskManager : XSingleton<TaskManager>
 			if (item.getGroup() != groupid)//根据groupid来过滤
 				continue;
 			storyDialogs.Add(item);
-			// The avatar "-1" has no model. Models stay cached across groups, so only avatars not
-			// seen before add to the expected load count.
+			// The avatar "-1" has no model. Models stay cached across groups; every avatar of this
+			// group that InitStoryDialogModel loads counts toward the expected load count.
 			if (!storyDialogModels.ContainsKey(item.getAvatar()) && item.getAvatar() != "-1")
 			{
 				storyDialogModels.Add(item.getAvatar(), null);
@@ -81,6 +81,7 @@ public class TaskManager : XSingleton<TaskManager>
 			}
 
 		}
+		loadCacheDialogMaxNum = storyDialogModels.Keys.Count(k => storyDialogs.Exists(d => k.Equals(d.getAvatar())));
 		return storyDialogs.Count;
 	}
 
@@ -960,9 +961,8 @@ public class TaskManager : XSingleton<TaskManager>
 			// Inside the same state group, higher sort values come first.
 			return -a1.Value.sort.CompareTo(a2.Value.sort);
 		}
-		// Equal keys return 1 rather than 0, so the comparer is not symmetric and the order of
-		// ties is not defined.
-		return 1;
+		// Ties are ordered by quest ID, which keeps the comparer consistent.
+		return a1.Key.CompareTo(a2.Key);
 	}
 	public DailyQuestInfo GetOneAchievementQuest(int id)
 	{
