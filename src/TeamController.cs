@@ -240,8 +240,8 @@ public class TeamController : MonoBehaviour
                     // counts as on the grid if either coordinate differs from -1.
                     if (heroInfo2.gridPosition.x != -1 || heroInfo2.gridPosition.y != -1)  //从网格内拖到有人的位置  与其交换
                     {
-                        // Dropping a unit on its own cell matches its own HeroInfo, and nothing
-                        // happens in that case.
+                        // Dropping a unit on its own cell matches its own HeroInfo, and the unit
+                        // is then put back on that cell.
                         if (heroInfo1.id != heroInfo2.id)  //判断是否是拖拽自己
                         {
                             var originalGrid1 = heroInfo2.gridPosition;   //拖拽的英雄 原始位置
@@ -272,6 +272,12 @@ public class TeamController : MonoBehaviour
                             heroInfo2.instance.Move(Vector3.one * 10000, false);
                             heroInfo2.instance.Placement(placementGrid, originalGrid2);
                             heroInfo2.gridPosition = originalGrid2;
+                            currentlyDraggedPickableNotPlace = null;
+                        }
+                        else
+                        {
+                            heroInfo2.instance.Move(Vector3.one * 10000, false);
+                            heroInfo2.instance.Placement(placementGrid, heroInfo2.gridPosition);
                             currentlyDraggedPickableNotPlace = null;
                         }
                     }
@@ -690,7 +696,7 @@ public class TeamController : MonoBehaviour
 
     /// <summary>
     /// Starts a drag from outside, such as a bench unit. With isClick set, only the offset and
-    /// collider are refreshed, which assumes a drag is already set. A call is ignored while another
+    /// collider are refreshed, from the given unit. A call is ignored while another
     /// drag is active.
     /// </summary>
     public void SetCurrentPlacementObject(HeroInfo heroinfo, bool isClick)
@@ -708,9 +714,8 @@ public class TeamController : MonoBehaviour
                 currentlyDraggedPickableNotPlace = CurrentlyDraggedPickable;
             }
             draggedTransformOffset = Vector3.zero;
-            // If isClick is true and currentlyDraggedPickable is null, this line dereferences
-            // null.
-            selectedCollider = currentlyDraggedPickable.SelectedCollider;
+            // The collider is taken from the given unit, which is not null here.
+            selectedCollider = heroinfo.instance.SelectedCollider;
         }
     }
 
