@@ -60,9 +60,12 @@ public class TeamHero : MonoBehaviour, IDragHandler
                 if (XSingleton<TeamHeroManager>.Singleton.NowTeamId != teamid)
                     return;
 
-                GameObject go = UnityEngine.Object.Instantiate(file._Data as GameObject);
                 // The instance may have been set by another load while this one was pending. In
-                // that case the new model is not parented.
+                // that case no new model is created.
+                if (heroInfo.instance != null)
+                    return;
+
+                GameObject go = UnityEngine.Object.Instantiate(file._Data as GameObject);
                 if (heroInfo.instance == null)
                 {
                     if (XSingleton<BuildManager>.Singleton.cityTeamResParent == null)
