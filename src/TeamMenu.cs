@@ -70,7 +70,7 @@ public class TeamMenu : MonoBehaviour
 	/// </summary>
 	private void OnEnable()
 	{
-        if (canvas != null && BuildManager.Singleton.teamCamera != null)
+        if (owner != null && canvas != null && BuildManager.Singleton.teamCamera != null)
         {
             mainCamera = BuildManager.Singleton.teamCamera.GetComponent<Camera>();
 
