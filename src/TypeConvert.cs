@@ -1,9 +1,9 @@
 public class TypeConvert{
 	
 	public static byte[] getBytes(float s, bool asc){
-		// Keeps two decimal places by scaling to hundredths; the cast truncates toward zero, so
-		// 1.239 becomes 123 and -1.239 becomes -123.
-		int i = (int)(s*100);
+		// Keeps two decimal places by scaling to hundredths and rounding to the nearest, so
+		// 1.239 becomes 124 and -1.239 becomes -124.
+		int i = (int)System.Math.Round(s*100, System.MidpointRounding.AwayFromZero);
 		
 		return TypeConvert.getBytes(i,asc);
 	}
