@@ -380,6 +380,7 @@ public class UIEventsManager
                 //叛乱事件无视弹框(包含3)
                 if(IsDanger(data))
                 {
+                    DealEventRemove(new List<int> { data.eventid });
                     cityEventDic.Remove(data.eventid);
                     hasupdate = true;
                     continue;
@@ -765,6 +766,10 @@ public class UIEventsManager
                         // current job.
                         builds = new List<Build>();
                         builds.Add(XSingleton<BuildManager>.Singleton.GetMainCityBuild());
+                    }
+                    else
+                    {
+                        builds = XSingleton<BuildManager>.Singleton.GetProduceBuilds();
                     }
 
                     for (int j = 0; j < builds.Count; j++)
