@@ -30,12 +30,12 @@ public class UIPaticleMask : Mask
         var maxY = corners[2].y;
         foreach (var item in list)
         {
-            // sharedMaterial changes every object using that material, not just this particle
+            // material creates a per-renderer instance, so these bounds stay local to this particle
             // system.
-            item.GetComponent<Renderer>().sharedMaterial.SetFloat("_MinX", minX);
-            item.GetComponent<Renderer>().sharedMaterial.SetFloat("_MinY", minY);
-            item.GetComponent<Renderer>().sharedMaterial.SetFloat("_MaxX", maxX);
-            item.GetComponent<Renderer>().sharedMaterial.SetFloat("_MaxY", maxY);
+            item.GetComponent<Renderer>().material.SetFloat("_MinX", minX);
+            item.GetComponent<Renderer>().material.SetFloat("_MinY", minY);
+            item.GetComponent<Renderer>().material.SetFloat("_MaxX", maxX);
+            item.GetComponent<Renderer>().material.SetFloat("_MaxY", maxY);
         }
 
         var list2 = GetComponentsInChildren<MeshRenderer>(true);
