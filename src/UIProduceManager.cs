@@ -298,7 +298,7 @@ public class UIProduceManager
                     iDLE = ProduceStatus.PRODUCING;
                     continue;
                 }
-                iDLE = ProduceStatus.HARVEST;
+                return ProduceStatus.HARVEST;
             }
         }
         return iDLE;
