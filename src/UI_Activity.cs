@@ -60,6 +60,7 @@ public class UI_Activity : BaseActivity
         XSingleton<ActivityManager>.Singleton.InitEvt();
 		DayNightEffect.SetTempDayState();
 		this.AddListener();
+		XSingleton<EventManager>.Singleton.unSubscrib("CloseWindow", new EventManager.EventHandler(this.close));
 		XSingleton<EventManager>.Singleton.Subscrib("CloseWindow", new EventManager.EventHandler(this.close));
 		for (int i = 0; i < this.ActivityBtnList.Count; i++)
 		{
@@ -131,6 +132,7 @@ public class UI_Activity : BaseActivity
 		XSingleton<EventManager>.Singleton.unSubscrib("InitSevenTask", new EventManager.EventHandler(this.InitSevenTask));
 		XSingleton<EventManager>.Singleton.unSubscrib("InitActivityRank", new EventManager.EventHandler(this.InitActivityRank));
 		XSingleton<EventManager>.Singleton.unSubscrib("OpenWindowGotoTab", new EventManager.EventHandler(this.OpenWindowGoToTab));
+		XSingleton<EventManager>.Singleton.unSubscrib("CloseWindow", new EventManager.EventHandler(this.close));
 	}
 
 	private void AddListener()
@@ -159,6 +161,9 @@ public class UI_Activity : BaseActivity
 			UnityEngine.Object.DestroyImmediate(this.ActivityBtnList[i].gameObject);
 		}
 		this.ActivityBtnList.Clear();
+		this.isRedtOpen = false;
+		this.RedEvt = string.Empty;
+		this.redBrn = null;
 		this.InitSevenTaskBtn();
 		this.InitSevenSigninBtn();
 		this.InitActivityRankBtn();
@@ -169,8 +174,8 @@ public class UI_Activity : BaseActivity
 			// 如果当前有红点打开的，则执行对应红点的方法
 			if (this.isRedtOpen)
 			{
-				// RedEvt and redBrn are set together and never cleared here, so on a rebuild they
-				// can still point at a button that was destroyed above.
+				// RedEvt and redBrn are set together and reset before each rebuild, so they
+				// point at a button built above.
 				XSingleton<EventManager>.Singleton.Publish(new EventData(this.RedEvt, null, null));
 				this.SetBtnState(this.redBrn);
 			}
@@ -286,9 +291,9 @@ public class UI_Activity : BaseActivity
 		for (int i = 0; i < IDList.Count; i++)
 		{
 			DataActicvetime data = IDList[i];
-			// Both bounds are inclusive, so an event whose end time equals serverTime still gets a
-			// tab.
-			if (time >= data.getStart() && time <= data.getEnd()) // 在活动开启时间内
+			// The start bound is inclusive and the end bound exclusive, so an event whose end time
+			// equals serverTime gets no tab.
+			if (time >= data.getStart() && time < data.getEnd()) // 在活动开启时间内
 			{
 				GameObject itemBtn = UnityEngine.Object.Instantiate(this.activityBtnObj);
 				ActivityBtn item = itemBtn.GetComponent<ActivityBtn>();
@@ -347,7 +352,15 @@ public class UI_Activity : BaseActivity
 		// Unity's overloaded null check on gameObject also catches a destroyed window, so a timer
 		// firing after close does nothing.
 		if (this.gameObject == null) { return; }
+		for (int i = 0; i < this.ActivityBtnList.Count; i++)
+		{
+			this.ActivityBtnList[i].RegisterRedPointTip(false);
+		}
 		this.InitLeftBtnList(null);
+		for (int i = 0; i < this.ActivityBtnList.Count; i++)
+		{
+			this.ActivityBtnList[i].RegisterRedPointTip(true);
+		}
 	}
 
 	private void SetBtnState(GameObject btn)
