@@ -565,6 +565,7 @@ public class UI_Bag : BaseActivity,
                 CodeHelper.Common2Tip(CodeHelper.GetWord(50054), CodeHelper.GetWord(50754), null, SendUserStar);
                 return;
             }
+            SendUserStar();
         }
         else
         {
