@@ -433,15 +433,22 @@ public class UI_Barrack : BaseActivity
 		ExtensionUtil.AddClickEvent(TabBtn3, _EvtClickTab3);
 		ExtensionUtil.AddClickEvent(TabBtn4, _EvtClickTab4);
 
+		UI_CreateBtn.onClick.RemoveListener (_OnCreate);
 		UI_CreateBtn.onClick.AddListener (_OnCreate);
+		ExtensionUtil.removeClickEvent(UI_CloseBtn, CloseUI);
 		ExtensionUtil.AddClickEvent(UI_CloseBtn, CloseUI);
 		
+		UI_CreateNumDelBtn.onClick.RemoveListener (_OnDelCreateNum);
 		UI_CreateNumDelBtn.onClick.AddListener (_OnDelCreateNum);
+		UI_CreateNumAddBtn.onClick.RemoveListener (_OnAddCreateNum);
 		UI_CreateNumAddBtn.onClick.AddListener (_OnAddCreateNum);
 
+		UI_UpSoldier.onClick.RemoveListener(_EvtUpSoldier);
 		UI_UpSoldier.onClick.AddListener(_EvtUpSoldier);
+		UI_DownSoldier.onClick.RemoveListener(_EvtDownSoldier);
 		UI_DownSoldier.onClick.AddListener(_EvtDownSoldier);
 		
+		UI_SaveBtn.onClick.RemoveListener (SendSaveStunt);
 		UI_SaveBtn.onClick.AddListener (SendSaveStunt);
 		_ShowTabType (Enum_ShowTabPanelType.type2);
 		InitRedPoint ();
@@ -651,7 +658,7 @@ public class UI_Barrack : BaseActivity
 		EventTriggerListener.Get (ClickIconDefTypeTips.gameObject).onClick = (GameObject _obj) => {
 			XSingleton<UI_BubbleModel>.Singleton.CreateAttrBox (11, dataSoldier.getDeftype (), ClickIconDefTypeTips.transform);
 		};
-		Org.Star.Io.Protobuf.DiffSoldier diffSoldier = XSingleton<BarrackManager>.Singleton.SoldierMapSave[dataSoldier.getSoldier ()];
+		Org.Star.Io.Protobuf.DiffSoldier diffSoldier = XSingleton<BarrackManager>.Singleton.SoldierMapSave.ContainsKey (dataSoldier.getSoldier ()) ? XSingleton<BarrackManager>.Singleton.SoldierMapSave[dataSoldier.getSoldier ()] : null;
 		SoldierAtkNum.text = atk.ToString ();
 		SoldierDefNum.text = def.ToString ();
 		SoldierHpNum.text = hp.ToString ();
@@ -721,6 +728,9 @@ public class UI_Barrack : BaseActivity
 	/// </summary>
 	private int GetResourceNeedNum (int resType)
 	{
+		if (!XSingleton<BarrackManager>.Singleton.BarrackMap.ContainsKey (BarrackID)) {
+			return 0;
+		}
 		Org.Star.Io.Protobuf.DiffBarrack barrack = XSingleton<BarrackManager>.Singleton.BarrackMap[BarrackID];
 		Dictionary<int, int> typeCount = new Dictionary<int, int> ();
 		// Each talent value is looked up at growth level 1. Values with no growth row are skipped.
