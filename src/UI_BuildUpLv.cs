@@ -98,6 +98,7 @@ public class UI_BuildUpLv : MonoBehaviour {
 		posY = y;
 		isCanLvUp = true;
 		build = b;
+		buildQueue = null;
 		BuildBasic = buildbasic;
 		BuildLevel = DataBuildlevel.getData(build.mid, build.level);
 		if(uplvBtn == null)
@@ -505,15 +506,16 @@ public class UI_BuildUpLv : MonoBehaviour {
 	#endregion
 
 	/// <summary>
-	/// Runs on every upgrade event; a missing queue entry means the upgrade finished, so completion
-	/// tips are shown before the panel is rebuilt.
+	/// Runs on every upgrade event; a missing queue entry for a building that had one means the
+	/// upgrade finished, so completion tips are shown before the panel is rebuilt.
 	/// </summary>
 	private void ReceiveBuildUpLv(EventData ev)
 	{
+		bool wasUpgrading = buildQueue != null;
 		buildQueue = XSingleton<BuildManager>.Singleton.GetCityQueueToCacheByID(build.id);
 		Build build1 = XSingleton<BuildManager>.Singleton.GetOneBuild(build.id);
 		//升级完成的提示
-		if(buildQueue == null)
+		if(buildQueue == null && wasUpgrading)
 		{
 			tips.Clear();
 			// build still holds the pre-refresh object, so this reads the level entry as it stood
