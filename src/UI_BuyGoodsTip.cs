@@ -19,6 +19,7 @@ public class UI_BuyGoodsTip : BaseDialog
     private TextMeshProUGUI tax;
     private DiffTrade tradeData;
     private int tradeId = -1;
+    private bool clickEventsAdded;
 
 
     public override void Init()
@@ -45,8 +46,12 @@ public class UI_BuyGoodsTip : BaseDialog
         base.Enter();
 
 
-        okBtn.AddClickEvent(okHandler);
-        closeBtn.AddClickEvent(closeHandler);
+        if (!clickEventsAdded)
+        {
+            clickEventsAdded = true;
+            okBtn.AddClickEvent(okHandler);
+            closeBtn.AddClickEvent(closeHandler);
+        }
     }
 
 
