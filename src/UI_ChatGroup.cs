@@ -398,7 +398,7 @@ public class UI_ChatGroup : MonoBehaviour
 	/// </summary>
 	private void Btn0()
 	{
-		if (XSingleton<ChatManager>.Singleton.curChatGroupIdIndex == 0)
+		if (XSingleton<ChatManager>.Singleton.curChatGroupIdIndex == 0 && this.preCheck == this.btn0check)
 		{
 			return;
 		}
