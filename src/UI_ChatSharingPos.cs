@@ -13,14 +13,16 @@ public class UI_ChatSharingPos : UnityEngine.MonoBehaviour
     public void Init(string regex)
     {
         type = 1;
+        x = -1;
+        y = -1;
         // Splitting on ',', '(' and ')' yields empty pieces around the brackets, which are
         // skipped. For example "(120,45)" gives x = 120 and y = 45. Any later number overwrites y.
         var list = regex.Split(new char[] { ',', '(', ')' });
         for (int i = 0; i < list.Length; i++)
         {
             if (string.IsNullOrEmpty(list[i])) continue;
-            // -1 marks x as not yet read, so x is only set once per instance. A second Init keeps
-            // the old x.
+            // -1 marks x as not yet read, so x is only set once per Init. Each Init starts from
+            // -1 again.
             if (x == -1)
             {
                 x = int.Parse(list[i]);
