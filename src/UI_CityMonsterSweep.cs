@@ -172,9 +172,8 @@ public class UI_CityMonsterSweep : BaseDialog
         }
 
         int attrNum = CodeHelper.GetAttrsNumByType(AttrType.POWER);
-        // This compares stamina against one raid's cost, not ten times it, so a partial stock
-        // still reaches CitypveAttack(10).
-        if (attrNum < sweepnum)
+        // This compares stamina against ten times one raid's cost, the value shown on the button.
+        if (attrNum < sweepnum * 10)
         {
             // 体力值不足
             int curVipPowertime = BRIRINIA.DataDuke.getData(XSingleton<LoginManager>.Singleton.vip).getPowertime();
