@@ -209,6 +209,8 @@ public class UI_CityStatePaytribute : BaseDialog
 			break;
 		}
 		m_nameTxt.text = CodeHelper.GetWord(m_mapCityInfo.getName());
+		m_downPaytributeID.Clear();
+		m_allPrestige = 0;
 		m_paytributeGoodsNum.text = string.Format(CodeHelper.GetWord(115011), 0.ToString());
 		m_getPrestige.text = CodeHelper.GetWord(115012) + 0.ToString() + CodeHelper.GetWord(115013);
 		for (int j = 0; j < 8; j++)
@@ -255,8 +257,16 @@ public class UI_CityStatePaytribute : BaseDialog
 			AtlasHelper.SetTexture(m_popularGoodsIcon[index], propData.getIcon());
 			m_popularGoodsNum[index].text = giftData.getNum().ToString();
 			m_popularGoodsNeed[index].text = giftData.getPrestige() + CodeHelper.GetWord(115013);
-			m_demoPaytributeNum.Add(index, CodeHelper.GetBagNumByIdAndType(giftData.getItem(), DropType.PROP));
-			m_popularGoodsHave[index].text = CodeHelper.GetWord(115014) + CodeHelper.GetBagNumByIdAndType(giftData.getItem(), DropType.PROP);
+			int freeNum = CodeHelper.GetBagNumByIdAndType(giftData.getItem(), DropType.PROP);
+			foreach (int queuedId in m_downPaytributeID.Values)
+			{
+				if (queuedId == item)
+				{
+					freeNum -= giftData.getNum();
+				}
+			}
+			m_demoPaytributeNum.Add(index, freeNum);
+			m_popularGoodsHave[index].text = CodeHelper.GetWord(115014) + freeNum;
 			index++;
 		}
 	}
