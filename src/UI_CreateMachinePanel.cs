@@ -254,8 +254,8 @@ public class UI_CreateMachinePanel : BaseDialog
         BuildBtn.onClick.AddListener(EvtCreateMachine);
         UI_Close.onClick.AddListener(CloseUI);
 
-        // The shopBuyOver subscription made here is removed only in CloseUI. Any other way of
-        // destroying this dialog leaves the handler subscribed.
+        // The shopBuyOver subscription made here is removed in CloseUI, and also in OnDestroy
+        // for any other way of destroying this dialog.
         InitEvt();
     }
 
@@ -671,6 +671,7 @@ public class UI_CreateMachinePanel : BaseDialog
     /// </summary>
     public override void OnDestroy()
     {
+        RemoveEvt();
         base.OnDestroy();
     }
 
