@@ -157,6 +157,7 @@ public class UI_HeroEquip : BaseDialog
             // The slot position is stored as the object name, which AddEquipmentHandler parses
             // with int.Parse, so these names must stay numeric.
             icon.transform.gameObject.name = pos.ToString();
+            ExtensionUtil.removeClickEvent(icon.transform.gameObject, AddEquipmentHandler);
             ExtensionUtil.AddClickEvent(icon.transform.gameObject, AddEquipmentHandler);
 
             //等级
