@@ -698,8 +698,9 @@ public class UI_HeroInfo : BaseActivity
 
         SetHeroDespUI();
 
-        // isDespUIShow starts true, so this call always passes the change check and plays the hide
+        // isDespUIShow is set true here, so this call always passes the change check and plays the hide
         // tweens from the OUT positions set by SetHeroDespUI.
+        isDespUIShow = true;
         ShowDespUI(false); // first enter it don't show despUI
     }
 
@@ -1509,7 +1510,7 @@ public class UI_HeroInfo : BaseActivity
 
     /// <summary>
     /// This snaps every panel to the OUT layout with no tween. It must run before ShowDespUI(false)
-    /// in Enter. isDespUIShow starts true, so ShowDespUI(false) sees a change and plays the slide
+    /// in Enter. Enter sets isDespUIShow true, so ShowDespUI(false) sees a change and plays the slide
     /// into the IN layout.
     /// </summary>
     private void SetHeroDespUI()
