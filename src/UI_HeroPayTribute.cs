@@ -172,6 +172,7 @@ public class UI_HeroPayTribute : BaseDialog
         {
             issetuse = true;
             m_sellNumSlider.value = m_curUseNum;
+            issetuse = false;
         }
 
         m_useNumTxt.text = m_curUseNum.ToString();
