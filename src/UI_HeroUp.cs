@@ -45,8 +45,8 @@ public class UI_HeroUp : BaseDialog
     /// </summary>
     int m_tempHeroExp = 0;
     /// <summary>
-    /// The hero's current experience plus all experience previewed in this session. It is compared
-    /// with the cap's cumulative total and added to curexplev to find the level.
+    /// The hero's current experience plus all experience previewed in this session. Added to
+    /// curexplev, it is compared with the cap's cumulative total and used to find the level.
     /// </summary>
     int m_tempExpCount = 0;
 
@@ -163,10 +163,10 @@ public class UI_HeroUp : BaseDialog
         m_tempExp = XSingleton<HeroManager>.Singleton.prop_data[index].num1;
         // Example: cap sum 1000, counted 950, item worth 100. That overflows by 50, so the popup
         // shows 50 and asks the player to confirm before consuming.
-        if (m_tempExpCount + m_tempExp > maxHerogrow.getSumexp())
+        if (curHeroData.curexplev + m_tempExpCount + m_tempExp > maxHerogrow.getSumexp())
         {
             string msg = CodeHelper.GetWord(95038);
-            CodeHelper.Common2Tip(CodeHelper.GetWord(50054), DataUtil.ConvertBreakLine(ref msg) + ( m_tempExpCount + m_tempExp - maxHerogrow.getSumexp()), null, () =>
+            CodeHelper.Common2Tip(CodeHelper.GetWord(50054), DataUtil.ConvertBreakLine(ref msg) + (curHeroData.curexplev + m_tempExpCount + m_tempExp - maxHerogrow.getSumexp()), null, () =>
                 {
                     // On confirm the item is applied here, and the slot's stock is decremented
                     // through Beyond, because the caller already received 0.
