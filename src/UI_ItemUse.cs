@@ -145,8 +145,9 @@ public class UI_ItemUse : BaseWindow
      */
     public void SetShowItemID(int _NowPanelDropType, int itemID, int ItemNum, Enum_ItemUsePanelType _enum)
     {
-        // The sell and use counts are not reset here and start at whatever they last held, which
-        // is zero for a new window.
+        // The sell and use counts start at 1, the lowest count the minus buttons allow.
+        mSellItemNum = 1;
+        mUseItemNum = 1;
         mShowItemId = itemID;
         mItemHaveNum = ItemNum;
         NowPanelEnum = _enum;
