@@ -304,6 +304,7 @@ public class UI_Login : BaseActivity {
         serverPath = Resources.Load("cfg/serverconfig").ToString();
         xmldoc = new XmlDocument();
         xmldoc.LoadXml(serverPath);
+        servers.Clear();
         XmlNodeList node = xmldoc.SelectSingleNode("root").ChildNodes;
         foreach (XmlElement xe in node)
         {
@@ -314,8 +315,8 @@ public class UI_Login : BaseActivity {
                 mServer.name = xe1.GetAttribute("servername");
                 mServer.ip = xe1.GetAttribute("ip");
                 mServer.port = xe1.GetAttribute("port");
-                // Dictionary.Add throws on a duplicate id, and a second Enter on the same instance
-                // would re-add every id.
+                // Dictionary.Add throws on a duplicate id, so the dictionary is cleared before a
+                // second Enter on the same instance re-adds every id.
                 servers.Add(mServer.id, mServer);
             }
         }
@@ -325,6 +326,7 @@ public class UI_Login : BaseActivity {
     {
         xmldoc1 = new XmlDocument();
         xmldoc1.Load(playerServerPath);
+        playerServers.Clear();
         XmlNodeList node = xmldoc1.SelectSingleNode("root").ChildNodes;
         foreach (XmlElement xe in node)
         {
@@ -424,6 +426,11 @@ public class UI_Login : BaseActivity {
             // second root.
             xmldoc1.AppendChild(root);
             xmldoc1.Save(playerServerPath);
+            playerServerInfo mPlayerServer = new playerServerInfo();
+            mPlayerServer.id = this.serverId;
+            mPlayerServer.lastServer = "1";
+            mPlayerServer.account = this.account.ToString();
+            playerServers[this.serverId] = mPlayerServer;
         }
     }
 
