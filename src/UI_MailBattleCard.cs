@@ -131,6 +131,7 @@ public class UI_MailBattleCard : MonoBehaviour
         else if (data.Value.type == 4)//pvp消息
         {
             infoBtn.SetActive(false);//pvp没有详情
+            battleBtn.SetActive(true);
             AtlasHelper.SetTexture(RightIcon, data.Value.icon);
         }
         else if (data.Value.type == 5 || data.Value.type == 6)//无战报消息
