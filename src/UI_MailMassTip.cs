@@ -32,6 +32,7 @@ public class UI_MailMassTip : BaseDialog
     List<Image> resIconList = new List<Image>();
     List<GameObject> resCardList = new List<GameObject>();
     List<TextMeshProUGUI> resNumList = new List<TextMeshProUGUI>();
+    List<GameObject> cloneList = new List<GameObject>();
 
     mailInfo mailData;
     int mailId = -1;
@@ -113,6 +114,11 @@ public class UI_MailMassTip : BaseDialog
 
     void initInfo()
     {
+        foreach (GameObject clone in cloneList)
+        {
+            GameObject.Destroy(clone);
+        }
+        cloneList.Clear();
         collectBtn.gameObject.SetActive(true);
         shareBtn.gameObject.SetActive(true);
         // A collect value of 1 hides the save button, and 2 also hides share. The same two values
@@ -189,8 +195,9 @@ public class UI_MailMassTip : BaseDialog
                 {
                     haveItem = true;
                     // Each non-resource gift gets a fresh clone under the template's parent.
-                    // Clones from an earlier call are never removed here.
+                    // Clones from an earlier call are removed at the start of initInfo.
                     GameObject tempclone = GameObject.Instantiate(itemCard);
+                    cloneList.Add(tempclone);
                     tempclone.transform.parent = itemCard.transform.parent;
                     tempclone.transform.localPosition = Vector3.zero;
                     tempclone.transform.localScale = Vector3.one;
@@ -239,9 +246,10 @@ public class UI_MailMassTip : BaseDialog
 
         for (int i = 0; i < mailData.MassInfo.Count; i++)
         {
-            // Fight cards are cloned the same way and are also not cleared between calls to
+            // Fight cards are cloned the same way and are also cleared at the start of
             // initInfo.
             GameObject tempclone = GameObject.Instantiate(battleCard);
+            cloneList.Add(tempclone);
             tempclone.transform.parent = battleCard.transform.parent;
             tempclone.transform.localPosition = Vector3.zero;
             tempclone.transform.localScale = Vector3.one;
@@ -365,6 +373,11 @@ public class UI_MailMassTip : BaseDialog
         // monster.
         if (mailData.type != 6)
         {
+            InterfaceHelper.GetComponent<Text>(battleInfoCard.transform, "left/fight").gameObject.SetActive(true);
+            InterfaceHelper.GetComponent<Text>(battleInfoCard.transform, "right/fight").gameObject.SetActive(true);
+            InterfaceHelper.GetComponent<Text>(battleInfoCard.transform, "right/dead").gameObject.SetActive(true);
+            InterfaceHelper.GetComponent<Text>(battleInfoCard.transform, "right/hurt").gameObject.SetActive(true);
+            InterfaceHelper.GetComponent<Text>(battleInfoCard.transform, "right/wallDef").gameObject.SetActive(true);
             InterfaceHelper.GetComponent<Text>(battleInfoCard.transform, "right/fight").text = CodeHelper.GetWord(50075) + mailData.rightAfter.Fight;
             InterfaceHelper.GetComponent<Text>(battleInfoCard.transform, "right/dead").text = CodeHelper.GetWord(50076) + mailData.rightAfter.Dead;
             InterfaceHelper.GetComponent<Text>(battleInfoCard.transform, "right/hurt").text = CodeHelper.GetWord(50077) + mailData.rightAfter.Hurt;
