@@ -700,7 +700,7 @@ public class UI_MainCity : BaseActivity
         DiffTaxation msg = XSingleton<LoginManager>.Singleton.CtiyCollection;
 
         int nPerm = DataValue.getData(52).getNum();  //基础免费钻石
-        int baseDiamond = msg.DiamondCount.Value;
+        int baseDiamond = msg.DiamondCount ?? 0;
         int nRateP1 = DataValue.getData(53).getNum();//按钻石存储比例得到的比例
         int nLimit = DataValue.getData(54).getNum();//免费钻石上限
 
