@@ -160,7 +160,7 @@ public class UI_MapFindTar : BaseDialog
 		{
 			return a1.Value.m_dic.CompareTo(a2.Value.m_dic);
 		}
-		return 1;
+		return a1.Key.CompareTo(a2.Key);
 	}
 
 	public override void Enter()
