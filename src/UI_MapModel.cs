@@ -890,11 +890,15 @@ public class UI_MapModel : XSingleton<UI_MapModel>
                 string[] pos = key.Split('_');
                 int id = int.Parse(pos[1]) * 1000 + int.Parse(pos[0]);
                 DiffWorldMonster dwm;
-                // dwm is a local copy of the reference, so assigning to it leaves the stored
-                // monster unchanged. Existing personal monsters therefore keep their old data.
+                // Existing personal monsters are replaced in the cache and redrawn while the map
+                // window exists.
                 if (bigMapPersonalMonster.TryGetValue(id, out dwm))
                 {
-                    dwm = sdiff.Role.PersonalMonster[key];
+                    bigMapPersonalMonster[id] = sdiff.Role.PersonalMonster[key];
+                    if (UI_Map.Instance())
+                    {
+                        MapMonsterData(sdiff.Role.PersonalMonster[key], 0);
+                    }
                 }
                 else
                 {
