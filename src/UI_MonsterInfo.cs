@@ -168,9 +168,8 @@ public class UI_MonsterInfo : BaseDialog
         int count = 0;
         for (int i = 0; i < drop.Count; i++)
         {
-            // The first entry with isshow 0 ends the whole method, so later drops are skipped and
-            // the hiding of unused slots below does not run.
-            if (drop[i].getIsshow() == 0) return;
+            // The first entry with isshow 0 ends the listing, so later drops are skipped.
+            if (drop[i].getIsshow() == 0) break;
 
             // Drops past the number of slots are ignored; count tracks filled slots separately
             // from the drop index.
