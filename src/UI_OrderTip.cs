@@ -122,7 +122,7 @@ public class UI_OrderTip : BaseDialog
         {
             data.Roleid = -1;
             data.Tradeid = tradeId;
-            data.Price = (int)(DataSelling.getData(tradeId).getPrice() * DataSelling.getData(tradeId).getMax());
+            data.Price = (int)(DataSelling.getData(tradeId).getPrice() * DataSelling.getData(tradeId).getMin());
             data.Count = DataSelling.getData(tradeId).getRobotnum();
         }
         else
