@@ -1316,8 +1316,14 @@ public class UI_Produce : BaseActivity
 		tabIndex = 0;
 		ClearModel();
 		modelDic.Clear();
-		// Cards are dropped from the list without being destroyed. They stay under ItemParent as
-		// children.
+		// Cards are destroyed as they are dropped from the list, so none stay under ItemParent.
+		for (int i = 0; i < cardList.Count; i++)
+		{
+			if (cardList[i] != null)
+			{
+				UnityEngine.Object.Destroy(cardList[i].gameObject);
+			}
+		}
 		cardList.Clear();
 		XSingleton<EventManager>.Singleton.unSubscrib("ReceiveBuildUpLv", ReceiveBuildUpLv);
 		XSingleton<EventManager>.Singleton.unSubscrib("OpenWindowGotoTab", OpenWindowGoToTab);
