@@ -53,9 +53,9 @@ public class UI_PvpReward : MonoBehaviour
         // text and hides the reward items.
         if (myRankNum > 100 || myRankNum < 1)
         {
-            // This hides item's parent, but the ranked branch shows item's grandparent. The two
-            // branches switch different objects.
-            item.transform.parent.gameObject.SetActive(false);
+            // This hides item's grandparent, the same object the ranked branch shows. Both
+            // branches switch the same object.
+            item.transform.parent.parent.gameObject.SetActive(false);
             rank.text = CodeHelper.GetWord(110955);
             NotInRank.gameObject.SetActive(true);
         }
