@@ -38,6 +38,7 @@ public class UI_QuickBuy : BaseWindow
     TextMeshProUGUI UI_HaveItemNum;
     //物品显示ID
     int mShowItemId;
+    int mShopId;
 
     int mBuyMaxNum;
     /// <summary>
@@ -117,9 +118,10 @@ public class UI_QuickBuy : BaseWindow
 	public void SetShowItemID(int shopID,int disNum)
 	{
         mShowItemId = shopID;
+        mShopId = shopID;
         DataShop data = DataShop.getData(shopID);
         // mShowItemId is overwritten here: from this point it holds the shop data's item id, not
-        // the shopID passed in, and every later DataShop.getData call is keyed by that item id.
+        // the shopID passed in; later DataShop.getData calls and the purchase use mShopId.
         mShowItemId = data.getItem();
         NowPanelDropType = data.getType();
         // disNum becomes the upper bound for the add button and the slider; a value below 1 leaves
@@ -139,9 +141,9 @@ public class UI_QuickBuy : BaseWindow
         }
         
         ParentUI_ItemSell.gameObject.SetActive(false);
-        // Looked up by mShowItemId, which SetShowItemID set to the item id, so price and currency
-        // only resolve when a shop row exists under that id.
-        DataShop dataSingle = DataShop.getData(mShowItemId);
+        // Looked up by mShopId, the shop id passed to SetShowItemID, so price and currency
+        // come from that shop row.
+        DataShop dataSingle = DataShop.getData(mShopId);
         UI_TitleTxt.text = DataWord.getData(50114).getWord();
         ParentUI_ItemSell.gameObject.SetActive(true);
         if (NowPanelDropType == DropType.PROP)
@@ -166,7 +168,7 @@ public class UI_QuickBuy : BaseWindow
 		if (UI_SellNumSlider.value != mSellItemNum)
 			UI_SellNumSlider.value = mSellItemNum;
 		UI_SellNumAll.text = mSellItemNum.ToString();
-		DataShop dataSingle = DataShop.getData(mShowItemId);
+		DataShop dataSingle = DataShop.getData(mShopId);
         if (NowPanelDropType == DropType.PROP)
         {
             // Total is unit price times quantity, e.g. 25 × 4 = 100; nothing here guards the int
@@ -195,7 +197,7 @@ public class UI_QuickBuy : BaseWindow
 
     void _OnItemSell()
     {
-        DataShop dataSingle = DataShop.getData(mShowItemId);
+        DataShop dataSingle = DataShop.getData(mShopId);
         if (dataSingle == null)
         {
             return;
@@ -212,7 +214,7 @@ public class UI_QuickBuy : BaseWindow
         if(NowPanelDropType == DropType.PROP)
         {
             CShopBuy cs = new CShopBuy();
-            cs.Commodityid = mShowItemId;
+            cs.Commodityid = mShopId;
             cs.Num = mSellItemNum;
             // Only PROP purchases are sent; other drop types pass the funds check but send
             // nothing.
