@@ -204,6 +204,9 @@ public class UI_RechargeAndGm : BaseActivity
         awardGreenBtnText.text = CodeHelper.GetWord(111007);
         awardOrangeBtnText.text = CodeHelper.GetWord(110923);
         ShowWeek();
+        foreach (GameObject go in a_dd) Object.Destroy(go);
+        a_dd.Clear();
+        m_dd.Clear();
         CloneAward();
         updateMonthTime();
         fundRedBtn.onClick.RemoveListener(FundRecharge);
@@ -227,6 +230,7 @@ public class UI_RechargeAndGm : BaseActivity
             tmpClone.transform.localPosition = Vector3.zero;
             tmpClone.name = dd.getLevel().ToString();
             tmpClone.SetActive(true);
+            a_dd.Add(tmpClone);
         }
 
     }
@@ -537,6 +541,7 @@ public class UI_RechargeAndGm : BaseActivity
                     );
                 tmpClone.SetActive(true);
                 m_dd.Add(dd);
+                a_dd.Add(tmpClone);
             }
         }
         award1.GetComponent<Button>().onClick.RemoveAllListeners();
