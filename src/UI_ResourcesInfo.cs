@@ -168,9 +168,9 @@ public class UI_ResourcesInfo : BaseDialog
         // A role id of -1 means nobody is gathering here.
         if (data.m_roleId == -1)
         {
-            // This reopen time is read from the map manager's current map data, not from this
-            // site, so the stock shown is zero while that timer is still running.
-            float bTime = XSingleton<WorldMap.MapManager>.Singleton.m_curMapData.m_resettime + XSingleton<WorldMap.MapManager>.Singleton.m_curMapData.m_rebacktime - XSingleton<LoginManager>.Singleton.serverTime;
+            // This reopen time is read from this site, so the stock shown is zero while that
+            // timer is still running.
+            float bTime = data.m_resettime + data.m_rebacktime - XSingleton<LoginManager>.Singleton.serverTime;
             if (bTime>0)
                 cunchu =  0;
             else
