@@ -13,6 +13,8 @@ public class UI_RewardTipModel : XSingleton<UI_RewardTipModel>
 
     private CloseRewardTipCallBack closeCallBack;
 
+    List<CloseRewardTipCallBack> closeCallBacks = new List<CloseRewardTipCallBack>();
+
     List<List<KeyValuePair<int,RewardItemInfo>>> rewardItemInfos = new List<List<KeyValuePair<int, RewardItemInfo>>>();
     bool isShow;
 
@@ -23,9 +25,7 @@ public class UI_RewardTipModel : XSingleton<UI_RewardTipModel>
     /// </summary>
     public void AddOnceRewardInfoList(List<RewardItemInfo> newList, CloseRewardTipCallBack callback = null)
     {
-        if(callback != null){
-            closeCallBack = callback;
-        }
+
 
         //将一般列表转换为字典列表
         Dictionary<int,RewardItemInfo> tempDict = new Dictionary<int,RewardItemInfo>();
@@ -51,6 +51,7 @@ public class UI_RewardTipModel : XSingleton<UI_RewardTipModel>
         //将得到的数据转换成一般形式存储
         List<KeyValuePair<int, RewardItemInfo>> tempList = tempDict.ToList();
         rewardItemInfos.Add(tempList);
+        closeCallBacks.Add(callback);
 
         // While a popup is showing the batch only waits in the queue; CloseOncePanel opens it
         // later.
@@ -76,13 +77,16 @@ public class UI_RewardTipModel : XSingleton<UI_RewardTipModel>
         if (rewardItemInfos.Count > 0){
             rewardItems = rewardItemInfos[0];
             rewardItemInfos.Remove(rewardItemInfos[0]);
+            closeCallBack = closeCallBacks[0];
+            closeCallBacks.RemoveAt(0);
         }else
         {
             return;
         }
 
+        CloseRewardTipCallBack batchCallBack = closeCallBack;
         XSingleton<WindowManager>.Singleton.OpenDialog("reward/UI_RewardTip",(BaseWindow varObj) => {
-            (varObj as UI_RewardTip).SetRewardItemList(rewardItems,closeCallBack);
+            (varObj as UI_RewardTip).SetRewardItemList(rewardItems,batchCallBack);
             XSingleton<MusicManager>.Singleton.PlayEffectSound(EffectSoundEnum.GetRewardTips);
         }, false);
         // Set after the open request, so a batch added before the dialog finishes loading is still
@@ -97,6 +101,7 @@ public class UI_RewardTipModel : XSingleton<UI_RewardTipModel>
         {
             inst.closeCallBack = null;
             inst.rewardItemInfos.Clear();
+            inst.closeCallBacks.Clear();
             inst.isShow = false;
 		}
 	}
