@@ -770,8 +770,8 @@ public class UI_Setting : BaseActivity
 
     /// <summary>
     /// Fills the four fixed level-reward slots with drops whose drop id equals the browsed rank's
-    /// getGet value. Slots are shown but never hidden again, so a rank with fewer drops leaves the
-    /// previous rank's extra slots visible. More than four matching drops would index past n_Award.
+    /// getGet value. Slots beyond the matching drops are hidden, so a rank with fewer drops shows no
+    /// leftover slots. More than four matching drops would index past n_Award.
     /// </summary>
     void LevelReward()
     {
@@ -788,6 +788,11 @@ public class UI_Setting : BaseActivity
             {
                 n_dd.Add(dd);
             }
+        }
+
+        for (int i = n_dd.Count; i < n_Award.Count; i++)
+        {
+            n_Award[i].SetActive(false);
         }
 
         // Only drop types 1 (resource) and 3 (prop) are drawn; any other type leaves its slot
