@@ -32,7 +32,7 @@ public class UI_SevenSignin : MonoBehaviour
     {
         AddListener();
         CodeHelper.OpenOrCloseCity(false);
-        // Subscribed in Enter but not removed in RemoveEvt, so calling Enter again adds another
+        // Subscribed in Enter and removed in RemoveEvt; calling Enter again adds another
         // close handler.
         XSingleton<EventManager>.Singleton.Subscrib("CloseWindow", close);
     }
@@ -56,6 +56,7 @@ public class UI_SevenSignin : MonoBehaviour
     {
         XSingleton<EventManager>.Singleton.unSubscrib("ResetSevenDaySignin", ResetSevenDaySignin);
         XSingleton<EventManager>.Singleton.unSubscrib("GetSevenDaySignin", GetSevenDaySignin);
+        XSingleton<EventManager>.Singleton.unSubscrib("CloseWindow", close);
     }
     #endregion
 
