@@ -64,12 +64,13 @@ public class UI_SevenTask : MonoBehaviour
 
     /// <summary>
     /// Both the event subscriptions and the day button listeners are removed here; the CloseWindow
-    /// subscription made in Enter is not removed here.
+    /// subscription made in Enter is removed here too.
     /// </summary>
     public void OnDestroy()
     {
         RemoveEvt();
         RemoveListener();
+        XSingleton<EventManager>.Singleton.unSubscrib("CloseWindow", close);
     }
 
     private void InitEvt()
