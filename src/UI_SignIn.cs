@@ -60,6 +60,7 @@ public class UI_SignIn : BaseDialog
     {
         base.OnDestroy();
         RemoveEvt();
+        XSingleton<EventManager>.Singleton.unSubscrib(EventTypeEnum.CloseWindow.ToString(), close);
     }
 
     #endregion
