@@ -29,6 +29,7 @@ public class UI_SignIn_Modify : BaseWindow
     /// its Destroy clears those references without destroying the GameObjects.
     /// </summary>
     private List<UI_SignIn_Modify.ItemSignComp> itemList = new List<UI_SignIn_Modify.ItemSignComp>();
+    private List<Transform> columnList = new List<Transform>();
 
     public override void Init()
     {
@@ -127,12 +128,20 @@ public class UI_SignIn_Modify : BaseWindow
         Button getSignin1 = component.GetSignin;
         Transform transform3 = component.card;
         global::BRIRINIA.DataRegister data = (global::BRIRINIA.DataRegister)null;
+        for (int index = 0; index < this.columnList.Count; ++index)
+        {
+            if ((UnityEngine.Object)this.columnList[index] != (UnityEngine.Object)null)
+                UnityEngine.Object.Destroy(this.columnList[index].gameObject);
+        }
+        this.columnList.Clear();
+        this.itemList.Clear();
         // Nine columns are created, one per widget kind. Their indices 0 to 8 match the nine
         // Instantiate calls below, so changing the count or the order misplaces the cells.
         for (int index = 0; index < 9; ++index)
         {
             Transform transform4 = UnityEngine.Object.Instantiate<GameObject>(this.mGrid, Vector3.zero, Quaternion.identity, this.ItemParent.transform).transform;
             sceneTransformList.Add(transform4);
+            this.columnList.Add(transform4);
         }
         // Each day adds one cell to all nine columns, so row i of every column belongs to
         // NowMonthDataList[i]. Rows are shown in list order, not sorted by getId().
@@ -199,8 +208,8 @@ public class UI_SignIn_Modify : BaseWindow
     }
 
     /// <summary>
-    /// Rebuilds the rows without destroying earlier columns or cells. Each call therefore adds
-    /// another nine columns under ItemParent and appends duplicate entries to itemList.
+    /// Rebuilds the rows. The columns and cells from the previous build are destroyed and itemList
+    /// is cleared before the new nine columns are created under ItemParent.
     /// </summary>
     private void ResetSigninItemList(EventData ev)
     {
