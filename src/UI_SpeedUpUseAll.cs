@@ -156,7 +156,7 @@ public class UI_SpeedUpUseAll : BaseDialog
 	}
 
 	/// <summary>
-	/// Both branches floor, so 2.7 of 5 items gives 2, not 3. After that the result is clamped to
+	/// The value is rounded to the nearest count, so 2.7 of 5 items gives 3. After that the result is clamped to
 	/// [1, haveNum].
 	/// </summary>
 	private void setSlider(float f)
@@ -165,7 +165,7 @@ public class UI_SpeedUpUseAll : BaseDialog
 		int num2 = Mathf.FloorToInt(num);
 		if (num - (float)num2 >= 0.5f)
 		{
-			this.useNum = num2;
+			this.useNum = num2 + 1;
 		}
 		else
 		{
