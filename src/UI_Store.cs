@@ -160,7 +160,8 @@ public class UI_Store : BaseActivity
         buildbasic = DataBuildbasic.getData(build.mid);
         buildlevel = DataBuildlevel.getData(build.mid, build.level);
         // storeUpLvInfo is only set once the upgrade tab has been opened.
-        storeUpLvInfo.Init(build, buildbasic, buildlevel);
+        if (storeUpLvInfo != null)
+            storeUpLvInfo.Init(build, buildbasic, buildlevel);
     }
 
     void SetTab(int id)
