@@ -71,6 +71,6 @@ public class UI_StoreUpLvCard : MonoBehaviour
         // Icon id 101 + i matches the column order used by the other storage views.
         AtlasHelper.SetTexture(icon, DropType.RESOURCE, 101 + i);
         oldNum.text = string.Empty+num;
-        newNum.text = CodeHelper.GetWord(100307);
+        newNum.text = CodeHelper.GetWord(100307) + num2;
     }
 }
