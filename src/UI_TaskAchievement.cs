@@ -161,15 +161,17 @@ public class UI_TaskAchievement : MonoBehaviour {
                 resList[resNum].SetActive(true);
                 resTxtList[resNum].text = CodeHelper.SetTextNumberPub(dropData[i].getNum());
                 AtlasHelper.SetTexture(resIconList[resNum], dropData[i].getType(), dropData[i].getItem());
-                // The Button and listener are added only once per slot, so the closure keeps the
-                // dropData list and index from the first quest shown; later selections reuse that
-                // first tooltip target.
+                // The Button is added only once per slot, while its listener is replaced on every
+                // call so the tooltip follows the drop of the quest being shown.
                 if (resList[resNum].gameObject.GetComponent<Button>() == null) {
                     resList[resNum].gameObject.AddComponent<Button>();
+                }
+                {
                     // Loop values are copied into locals so each listener keeps its own index
                     // instead of the loop's final one.
                     int tmp1 = i;
                     int propNumTmp1 = resNum;
+                    resList[resNum].gameObject.GetComponent<Button>().onClick.RemoveAllListeners();
                     resList[resNum].gameObject.GetComponent<Button>().onClick.AddListener(() => { XSingleton<UI_BubbleModel>.Singleton.CreateOneT_P_I_Box(DropType.RESOURCE, dropData[tmp1].getItem(), resList[propNumTmp1].gameObject.transform); });
                 }
                 resNum++;
@@ -180,8 +182,11 @@ public class UI_TaskAchievement : MonoBehaviour {
                 AtlasHelper.SetTexture(giftList[toolNum], dropData[i].getType(), dropData[i].getItem());
                 if (colorList[toolNum].gameObject.GetComponent<Button>() == null) {
                     colorList[toolNum].gameObject.AddComponent<Button>();
+                }
+                {
                     int tmp3 = i;
                     int propNumTmp3 = toolNum;
+                    colorList[toolNum].gameObject.GetComponent<Button>().onClick.RemoveAllListeners();
                     colorList[toolNum].gameObject.GetComponent<Button>().onClick.AddListener(() => { XSingleton<UI_BubbleModel>.Singleton.CreateOneT_P_I_Box(dropData[tmp3].getType(), dropData[tmp3].getItem(), colorList[propNumTmp3].gameObject.transform); });
                 }
                 numList[toolNum].text = CodeHelper.SetTextNumberPub(dropData[i].getNum());
