@@ -39,7 +39,7 @@ public class UI_TaskDialogBox : BaseActivity
     /// on screen this holds k + 1.
     /// </summary>
     private int showContentIndex;
-    private string showContent;
+    private string showContent = string.Empty;
     /// <summary>
     /// Starts equal to timeSpace, so the first letter appears on the first Update after typing
     /// starts.
@@ -169,10 +169,10 @@ public class UI_TaskDialogBox : BaseActivity
 
     private void Click()
     {
-        // Closes once the text is complete and showContentIndex has reached Count - 1. With 3
-        // dialogues that happens after the line at index 1 is shown (index then 2).
+        // Closes once the text is complete and showContentIndex has reached Count. With 3
+        // dialogues that happens after the line at index 2 is shown (index then 3).
         if (content.text.Length >= showContent.Length
-            && showContentIndex >= XSingleton<TaskManager>.Singleton.storyDialogs.Count - 1)
+            && showContentIndex >= XSingleton<TaskManager>.Singleton.storyDialogs.Count)
         {
             XSingleton<WindowManager>.Singleton.DestroyTopDialogByName(gameObject.name);
             // When a battle choice is offered, closing does not run closeCallBack. The choice
@@ -198,9 +198,9 @@ public class UI_TaskDialogBox : BaseActivity
         isStartDialog = false;
         // Asks Update to scroll to the bottom once more, 0.2 s after the full text was set.
         isReset = true;
-        // Choice panels are offered only from the line whose showContentIndex is Count - 2 onward.
-        // With 4 dialogues that is index 2 or later.
-        if (showContentIndex < XSingleton<TaskManager>.Singleton.storyDialogs.Count - 2)
+        // Choice panels are offered only from the line whose showContentIndex is Count - 1 onward.
+        // With 4 dialogues that is index 3 or later.
+        if (showContentIndex < XSingleton<TaskManager>.Singleton.storyDialogs.Count - 1)
         {
             return;
         }
@@ -363,9 +363,9 @@ public class UI_TaskDialogBox : BaseActivity
         if (content.text.Length >= showContent.Length)
         {
             isStartDialog = false;
-            // Same end threshold as Click: the panel shows once typing finishes on a line with
-            // showContentIndex of at least Count - 1.
-            if (showContentIndex >= XSingleton<TaskManager>.Singleton.storyDialogs.Count - 1)
+            // Same end threshold as Click: the panel shows once typing finishes on the last line,
+            // whose showContentIndex is Count.
+            if (showContentIndex >= XSingleton<TaskManager>.Singleton.storyDialogs.Count)
             {
                 if (isStoryShowBattleBtn && !sureBg.gameObject.activeSelf)
                 {
