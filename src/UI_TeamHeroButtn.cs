@@ -222,6 +222,10 @@ public class UI_TeamHeroButtn : MonoBehaviour, IDragHandler, IBeginDragHandler, 
                         heroInfo.instance = instance;
                         heroInfo.btninstance = this;
                     }
+                    else
+                    {
+                        GameObject.Destroy(obj);
+                    }
                     // Runs even when the loaded object was not adopted, so placement still begins.
                     BuildManager.Singleton.TeamController.SetCurrentPlacementObject(heroInfo,false);
                 });
