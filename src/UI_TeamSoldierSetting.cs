@@ -299,6 +299,8 @@ public class UI_TeamSoldierSetting : BaseDialog
         int soldierId = m_CurTeamData.heros[heropos].soldier;
         int heroId = m_CurTeamData.heros[heropos].id;
         // troop is a delta from the card, not an absolute value, and may be negative.
+        if (!m_CurHeroTroops.ContainsKey(heroId))
+            m_CurHeroTroops.Add(heroId, 0);
         m_CurHeroTroops[heroId]+=troop;
         m_CurTroops[soldierId] += troop;
         int tarFreetPos = soldierId - 1;
@@ -322,9 +324,8 @@ public class UI_TeamSoldierSetting : BaseDialog
             if (m_CurTeamData.heros[item].type != 7)
                 continue;
             UI_TeamSoldierSettingCard m_thc = m_TeamHeros[index].GetComponent<UI_TeamSoldierSettingCard>();
-			// Every card receives this type's total, including cards whose heroes use a different
-			// soldier type.
-			m_thc.UpdataTroop(m_CurTroops[soldierId]);
+			// Each card receives the total for its own hero's soldier type.
+			m_thc.UpdataTroop(m_CurTroops[m_CurTeamData.heros[item].soldier]);
             index += 1;
         }
     }
