@@ -149,10 +149,10 @@ public class UI_TechInfo : MonoBehaviour
                     }
                 }
 
-                // A needed building that does not exist yet (prebuild null) does not block
-                // unlocking here.
-                if (info.getNeedbuild() != -1 && prebuild != null &&
-                    prebuild.level < info.getBuildlevel())
+                // A needed building that does not exist yet (prebuild null) keeps the node
+                // locked.
+                if (info.getNeedbuild() != -1 && (prebuild == null ||
+                    prebuild.level < info.getBuildlevel()))
                 {
                     return;
                 }
