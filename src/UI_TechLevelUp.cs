@@ -317,6 +317,13 @@ public class UI_TechLevelUp : BaseDialog
         }
 
         index = 0;
+        foreach (UI_TechLevelUpItem clone in itemClones)
+        {
+            if (clone != null)
+            {
+                clone.gameObject.SetActive(false);
+            }
+        }
         curlv = XSingleton<TechManager>.Singleton.GetLevelByTechid(row.id);
         techname.text = string.Format("{0} ({1}/{2})", row.name, curlv, row.maxlv);
         add.text = CodeHelper.GetWord(row.info.getDes()) + ":";
