@@ -105,9 +105,9 @@ public class UI_TechLevelUpItem : MonoBehaviour
 		icon.sprite = preSprite;
 		tip.text = BRIRINIA.DataWord.getData (XSingleton<BuildManager> . Singleton.GetOneTableBuild (info.getNeedbuild ()).getName ()).getWord() + "  Lv." + info.getBuildlevel();
         prebuild = XSingleton<BuildManager>.Singleton.GetMaxLevelBuild(info.getNeedbuild());
-        // When no building of that id is owned, prebuild is null and the row is hidden as met
-        // rather than shown as unmet.
-        if (info.getNeedbuild() != -1 && prebuild != null && prebuild.level < info.getBuildlevel())
+        // When no building of that id is owned, prebuild is null and the row is shown as unmet
+        // rather than hidden as met.
+        if (info.getNeedbuild() != -1 && (prebuild == null || prebuild.level < info.getBuildlevel()))
 		{
             tipfalse.SetActive(true);
 			tiptrue.SetActive(false);
