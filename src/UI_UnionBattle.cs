@@ -478,7 +478,10 @@ public class UI_UnionBattle : BaseActivity
         {
             GetSortListValue();
         }
-        MassRefreshList();
+        if (m_curTabIndex == 0)
+        {
+            MassRefreshList();
+        }
     }
 
     //集結信息
