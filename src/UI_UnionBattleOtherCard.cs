@@ -154,7 +154,7 @@ public class UI_UnionBattleOtherCard:MonoBehaviour
 
 
         // Types other than 2, 4 and 5 leave both buttons in their previous active state; type 4
-        // keeps the replay button as it was.
+        // shows the replay button and hides details.
         if (data.Type == 2)
         {
             infoBtn.SetActive(true);
@@ -163,11 +163,13 @@ public class UI_UnionBattleOtherCard:MonoBehaviour
         else if (data.Type == 4)
         {
             infoBtn.SetActive(false);
+            battleBtn.SetActive(true);
         }
         else if (data.Type== 5)
         {
             des.SetActive(true);
             battleBtn.SetActive(false);
+            infoBtn.SetActive(true);
         }
 
     }
