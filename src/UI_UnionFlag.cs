@@ -92,6 +92,7 @@ public class UI_UnionFlag : BaseDialog
         // Clearing first stops a repeated Enter from stacking duplicate handlers on these buttons.
         backBtn.onClick.RemoveAllListeners();
         SetCreateBtn.onClick.RemoveAllListeners();
+        SendSelectFlagBtn.onClick.RemoveAllListeners();
 
         SendSelectFlagBtn.onClick.AddListener(SendSelectFlag);
         SetCreateBtn.onClick.AddListener(CreateSetBtn);
@@ -166,6 +167,11 @@ public class UI_UnionFlag : BaseDialog
     {
         // The table lists emblems in ID order, and each type's running counter becomes that item's
         // carousel index. The final counters size each carousel.
+        // The carousels are built once; a repeated Enter keeps the existing items and counters.
+        if (type1Num + type2Num + type3Num > 0)
+        {
+            return;
+        }
         List<BRIRINIA.DataUnioflag> unflag = BRIRINIA.DataUnioflag.getAllData();
         for (int i = 0; i < unflag.Count; i++)
         {
