@@ -167,6 +167,7 @@ public class UI_UnionGather : BaseDialog
         {
             isCaptain = 1;
             m_toggle.interactable = false;
+            isAdd = 0;
             foreach (DiffRoleArmy i in m_massArmy.Infos.Member)
             {
                 // If the role appears more than once, the last matching entry wins for myTeamid
