@@ -72,7 +72,7 @@ public class UI_UnionGatherInfo : BaseDialog
                 // rearranged through the shared MapManager dictionaries.
                 dic.Add(k.Key, (long)k.Value.Roleid);
             }
-            if (XSingleton<TeamManager>.Singleton.GetWorldArmyData(m_teamid).captionId == XSingleton<LoginManager>.Singleton.roleId)
+            if (m_massInfor != null && XSingleton<TeamManager>.Singleton.GetWorldArmyData(m_teamid).captionId == XSingleton<LoginManager>.Singleton.roleId)
                 XSingleton<UI_MarchModel>.Singleton.SendCMassSort((int)m_massInfor.Infos.CaptionTeamId, dic);
         }
         // The shared slot tables are cleared on close so the next window does not start from stale
