@@ -272,8 +272,7 @@ using UnityEngine.EventSystems;
         }
     
              {
-                 // Only the sign-in track clears old cups first. The help and donate builders
-                 // append without clearing.
+                 // Each track clears its old cups first, so building again does not stack them.
                  ClearSigninItem();
                  DataUnionquesttype _data = DataUnionquesttype.getData(unionSigninType);
                  int _max = _data.getMax();
@@ -333,6 +332,7 @@ using UnityEngine.EventSystems;
         }
     
              {
+                 ClearHelpItem();
                  DataUnionquesttype _data = DataUnionquesttype.getData(unionHelpType);
                  int _max = _data.getMax();
                  List<DataUnionquest> _alldata = mDataUnionTaskListByType[unionHelpType];
@@ -383,6 +383,7 @@ using UnityEngine.EventSystems;
         }
     
              {
+                 ClearDonateItem();
                  DataUnionquesttype _data = DataUnionquesttype.getData(unionDonateType);
                  int _max = _data.getMax();
                  List<DataUnionquest> _alldata = mDataUnionTaskListByType[unionDonateType];
