@@ -642,7 +642,7 @@ public class UI_Watchtower : BaseActivity
 		m_investData.Clear();
 		foreach (GameObject item in investObjlist)
 		{
-			UnityEngine.Object.Destroy(item);
+			item.SetActive(value: false);
 		}
 		investObjlist.Clear();
 		// Ensures the per-role table "SpyOn<roleId>" exists before deleting from it. The same call
@@ -667,6 +667,7 @@ public class UI_Watchtower : BaseActivity
 		sql.ExecuteQuery("DELETE FROM SpyOn" + XSingleton<LoginManager>.Singleton.roleId);
 		sql.CloseConnection();
 		FillInvestUpData();
+		RefreshInvestList();
 	}
 
 	private void InvestHandler()
