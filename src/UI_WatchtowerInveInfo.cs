@@ -365,6 +365,7 @@ public class UI_WatchtowerInveInfo : BaseDialog
         for (int i = 0; i < 4; i++)
         {
             BuildCard bc = m_defBuild[i].GetComponent<BuildCard>();
+            m_defBuild[i].gameObject.SetActive(true);
             if (num > i)
             {
 
@@ -478,6 +479,10 @@ public class UI_WatchtowerInveInfo : BaseDialog
             if (num > i)
             {
                 teamobj[i].gameObject.SetActive(true);
+                if (tc.m_lv != null)
+                {
+                    tc.m_lv.gameObject.SetActive(true);
+                }
                 if (team[i].type == 7)//英雄
                 {
                     HeroData hd = XSingleton<HeroManager>.Singleton.GetHeroData(team[i].unitid);
