@@ -92,12 +92,11 @@ public class UI_WatchtowerWarnInfo : BaseDialog
 			XSingleton<MapManager>.Singleton.m_InitJumpPos = new Vector2(m_ai.x, m_ai.y);	
 			XSingleton<SceneManager>.Singleton.SetCurrentScene(SceneType.Map, SceneType.City, new LoadingAppearTransition(), new LoadingDisAppearTransition());
 		}
-		// Runs only if a map camera already exists. It moves to the stored initial position, not
-		// directly to m_ai.
+		// Runs only if a map camera already exists. It moves directly to m_ai.
 		if (XSingleton<MapManager>.Singleton.GetMapCamera())
 		{
-			XSingleton<MapManager>.Singleton.MoveTarHandler(XSingleton<MapManager>.Singleton.m_mapDataStructure.m_initPos.x, XSingleton<MapManager>.Singleton.m_mapDataStructure.m_initPos.y);
-			XSingleton<MapManager>.Singleton.SetCameraPos((int)(XSingleton<MapManager>.Singleton.m_mapDataStructure.m_initPos.x),(int)(XSingleton<MapManager>.Singleton.m_mapDataStructure.m_initPos.y));
+			XSingleton<MapManager>.Singleton.MoveTarHandler(m_ai.x, m_ai.y);
+			XSingleton<MapManager>.Singleton.SetCameraPos((int)(m_ai.x),(int)(m_ai.y));
 		}
 		// The dialog closes after the jump in either case.
 		closeHandler(null);
@@ -183,13 +182,15 @@ public class UI_WatchtowerWarnInfo : BaseDialog
 		{
 			soldierNum += data.soliderNum;
 		}
-		// Intel level decides the detail shown. At 0 or below, strength and troops keep their old
-		// text. From 1 to 6, rough band text from the table is shown. Above 6, exact numbers are
+		// Intel level decides the detail shown. At 0 or below, strength and troops show as
+		// unknown. From 1 to 6, rough band text from the table is shown. Above 6, exact numbers are
 		// shown.
 		if (m_ai.spylv <= 0)
 		{
 			m_typeLv.text = CodeHelper.GetWord(107308) + "：" + CodeHelper.GetWord(107307); //情报等级        情报未达成
 			CodeHelper.SetTextColor(m_typeLv, Enum_LabelType.not_reached);
+			m_fight.text = CodeHelper.GetWord(50714) + "：" + CodeHelper.GetWord(107327); //战        未知
+			m_troops.text = CodeHelper.GetWord(50074) + "：" + CodeHelper.GetWord(107327);
 		}
 		else if (m_ai.spylv > 0 && m_ai.spylv <= 6)
 		{
