@@ -291,11 +291,11 @@ public class UI_WorldMapInfo : BaseActivity
         }
 
         toMoveTarPos = ConvertMapPosToMapPixel(tarp.x, tarp.y);
-        // The UI is laid out for a canvas 1080 units high, so screen width is scaled by
+        // The UI is laid out for a canvas 1080 units high, so screen width is divided by
         // height/1080 to get canvas width. On 1920x1080 the factor is 1 and the view centre is
         // (960, 540).
         float cofsyms = Screen.height / 1080f;
-        float oldpx = Screen.width * cofsyms * 0.5f;
+        float oldpx = Screen.width / cofsyms * 0.5f;
         float oldpy = 1080 * 0.5f;
         // The map moves opposite to the point, so this anchored position puts the target at the
         // view centre.
@@ -304,7 +304,7 @@ public class UI_WorldMapInfo : BaseActivity
 
         // Clamping keeps the 3240x3240 background covering the whole view. On 1920x1080, x stays
         // in [-1320, 0] and y stays in [-2160, 0].
-        var minx = -(MAP_BG_WH.width - Screen.width * cofsyms);
+        var minx = -(MAP_BG_WH.width - Screen.width / cofsyms);
         var miny = -(MAP_BG_WH.height - 1080);
         //分别要设置x,y到边界要满足的位置
         if (toMoveTarPos.x > 0)
