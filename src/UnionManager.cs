@@ -214,6 +214,7 @@ public class UnionManager : XSingleton<UnionManager>
             if (bean.UnionDef.Count != m_def.Count)
             {
                 XSingleton<UnionManager>.Singleton.redDef = true;
+                m_def.Clear();
                 foreach (DiffUnionDef def in bean.UnionDef)
                 {
                     m_def.Add(def);
