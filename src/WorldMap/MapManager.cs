@@ -1102,10 +1102,10 @@ public class MapManager : XSingleton<MapManager> {
 		if (m_mapTeamStructure != null)
 			m_mapTeamStructure.DelTeam(key);
     }
-	public GameObject GetUnionTeam(string key)
+	public LineTeamData GetUnionTeam(string key)
 	{
 		if (m_mapTeamStructure != null)
-			m_mapTeamStructure.GetTeam(key);
+			return m_mapTeamStructure.GetTeam(key);
 		return null;
 	}
 	#endregion
