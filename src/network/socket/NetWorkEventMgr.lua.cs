@@ -221,11 +221,13 @@ namespace network.socket
                         NetWorkEventFun handler = handlers[i];
                         if (handler == null || handler.Target == null)
                             {
-                            handlers.Remove(handler);
+                            handlers.RemoveAt(i);
+                            i--;
+                            continue;
                             }
-                        // Matches by target object, not by method, so the first handler on the
-                        // same object is removed.
-                        if (handler.Target == fun.Target)
+                        // Matches by target object and method, so only the first matching entry
+                        // is removed.
+                        if (handler.Target == fun.Target && handler.Method == fun.Method)
                             {
                             handlers.Remove(handler);
                             return;
