@@ -202,6 +202,36 @@ public class CityBuildTests
         City.Leave();
     }
 
+    [Fact]
+    public void TheFarmlandsUpgradeEndingShowsNoUpgradeTipOnTheTemplesLevelTab()
+    {
+        City.Enter();
+        Build farmland = BuildManager.Singleton.GetOneBuild(8);
+        Army.Push(role =>
+        {
+            role.Build.Add(8, new DiffBuild { Queueid = 1 });
+            role.Queue.Add(1, new DiffCityQueue { State = 3, Buildid = 8, Starttime = City.Now, Finishtime = City.Now + 300 });
+        }, () => farmland.instance.basicsState == PlacementObjectBasicsState.Upgradeing);
+        Build temple = BuildManager.Singleton.GetOneBuild(2);
+        UI_Temple window = City.OpenBuilding<UI_Temple>(temple);
+        Play.Click(window, "root/content/tabList/tab1");
+        Play.Until(() => City.Loaded<UI_BuildUpLv>(window, "root/content/upPanel/lvup", "UI_BuildUpLv(Clone)") != null);
+        Play.Frames(2);
+
+        // The server's word that the farmland's queue has run out.
+        Play.Server.Push(City.Diff((int)CmdType.RequestBuildRefresh, role =>
+        {
+            role.Build.Add(8, new DiffBuild { Lv = 2, Queueid = 0 });
+            role.Queue.Add(1, new DiffCityQueue { State = (int)BuildState.NULL, Buildid = 0, Starttime = 0, Finishtime = 0 });
+        }));
+        Play.Until(() => farmland.level == 2);
+        Play.Frames(30);
+
+        string templeUpgraded = CodeHelper.GetWord(BRIRINIA.DataBuildbasic.getData(1002).getName()) + CodeHelper.GetWord(Enum_Language.upgradedTips1);
+        Assert.DoesNotContain(templeUpgraded, Battle.Tips());
+        City.Leave();
+    }
+
     /// <summary>
     /// The farmland chosen in the build list's production tab, its model put on the grid to be
     /// confirmed.
