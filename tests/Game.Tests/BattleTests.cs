@@ -226,6 +226,35 @@ public class BattleTests
     }
 
     [Fact]
+    public void TenSweepsWithStaminaForOneButNotTenAreNotSent()
+    {
+        // A VIP 1 player (ten sweeps open, no stamina purchases left) with 30 stamina: a sweep
+        // costs 6, ten cost the 60 the button shows.
+        Battle.LogInWith(new DiffRole { StageMonster = 1, Vip = 1, Attrs = { { AttrType.POWER, 30 } } });
+        try
+        {
+            CityMonsterManager monsters = CityMonsterManager.Singleton;
+            Play.Until(() => monsters.curMonster0 != null);
+            UI_CityMonster menu = Battle.ChooseMonster(monsters.curMonster0);
+            Play.Click(menu, "sweep");
+            Play.Until(() => Play.Shown<UI_CityMonsterSweep>() != null);
+            UI_CityMonsterSweep sweep = Play.Shown<UI_CityMonsterSweep>();
+            Assert.Equal("60", sweep.transform.Find("root/bg/tili60").GetComponent<TMPro.TextMeshProUGUI>().text);
+            Play.Server.ClearRequests();
+
+            Play.Click(sweep, "root/bg/sweep10");
+            Play.Until(() => World.Notices().Contains("Not enough stamina, and no purchases left today."));
+            Play.Frames(10);
+            Assert.Null(Play.Server.Last<CBattleStage>());
+            Play.Click(sweep, "root/bg/close");
+        }
+        finally
+        {
+            Battle.Fresh();
+        }
+    }
+
+    [Fact]
     public void InTheGuideTheWorldMapButtonOpensTheGuideMapWhoseExpeditionEndsInItsBattleAndTheGuidesEndScreen()
     {
         // A player at the start of the guide (step 0).
