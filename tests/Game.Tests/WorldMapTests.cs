@@ -64,6 +64,34 @@ public class WorldMapTests
     }
 
     [Fact]
+    public void APersonalMonsterTheServerChangesShowsAsItsNewKind()
+    {
+        SDiff bandits = new SDiff { Role = new DiffRole() };
+        bandits.Role.PersonalMonster.Add("97_98", World.Monster("97_98", 50001));
+        SDiff raiders = new SDiff { Role = new DiffRole() };
+        raiders.Role.PersonalMonster.Add("97_98", World.Monster("97_98", 50002));
+        try
+        {
+            World.Enter();
+            Play.Server.Push(bandits);
+            Play.Until(() => MapManager.Singleton.GetMapData(97, 98).m_id == 50001);
+
+            Play.Server.Push(raiders);
+            Play.Until(() => MapManager.Singleton.GetMapData(97, 98).m_id == 50002);
+            World.GoTo(97, 98);
+            Assert.Equal("Raiders", World.Tip<MonsterLoadHandler>().m_name.text);
+        }
+        finally
+        {
+            SDiff gone = new SDiff { Role = new DiffRole() };
+            gone.Role.PersonalMonsterRm.Add("97_98", new DiffWorldMonster());
+            Play.Server.Push(gone);
+            Play.Until(() => UI_MapModel.Singleton.bigMapPersonalMonster.Count == 0);
+            World.Leave();
+        }
+    }
+
+    [Fact]
     public void SavingAPlaceListsItAndDeletingItRemovesIt()
     {
         World.ScriptContent(World.Monster("97_98", 50001));
