@@ -92,7 +92,8 @@ public class UI_SignIn : BaseDialog
     {
         backBtn.onClick.RemoveAllListeners();
         backBtn.onClick.AddListener(this.CloseWindow);
-        // Added without clearing, so each Enter adds another help handler.
+        // Cleared first so a repeated Enter does not stack help handlers.
+        hint.onClick.RemoveAllListeners();
         hint.onClick.AddListener(this.OpenHelp);
     }
     void OpenHelp()
