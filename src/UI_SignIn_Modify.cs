@@ -41,7 +41,7 @@ public class UI_SignIn_Modify : BaseWindow
     {
         base.Enter();
         this.AddListener();
-        // This subscription is not undone in RemoveEvt. Each Enter adds another handler for
+        // This subscription is undone in RemoveEvt. Each Enter adds another handler for
         // "CloseWindow".
         XSingleton<EventManager>.Singleton.Subscrib("CloseWindow", new EventManager.EventHandler(this.close));
         this.InitData();
@@ -72,6 +72,7 @@ public class UI_SignIn_Modify : BaseWindow
         // handlers by delegate equality, meaning the same target and method.
         XSingleton<EventManager>.Singleton.unSubscrib("ResetSigninItemState", new EventManager.EventHandler(this.ResetSigninNum));
         XSingleton<EventManager>.Singleton.unSubscrib("ResetSigninItemList", new EventManager.EventHandler(this.ResetSigninItemList));
+        XSingleton<EventManager>.Singleton.unSubscrib("CloseWindow", new EventManager.EventHandler(this.close));
     }
 
     private void AddListener()
