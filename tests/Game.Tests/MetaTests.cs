@@ -690,6 +690,26 @@ public class MetaTests
         City.Leave("CCompleteStory");
     }
 
+    [Fact]
+    public void AStoryDialogueOfTwoLinesShowsItsLastLineBeforeItCloses()
+    {
+        City.Enter();
+        Army.Push(role => role.StoryQuest = 1, () => XSingleton<TaskManager>.Singleton.storyQuest == 1);
+        // Story quest 4 opens with dialogue group 52, two lines long.
+        Army.Push(role => role.StoryQuest = 4, () => XSingleton<TaskManager>.Singleton.storyQuest == 4);
+        Play.Until(() => Play.Shown<UI_TaskDialogBox>() != null, 200);
+        UI_TaskDialogBox dialogue = Play.Shown<UI_TaskDialogBox>();
+        UnityEngine.UI.Text line = dialogue.transform.Find("root/bg/contentBg/Scroll View/Viewport/Content/Text").GetComponent<UnityEngine.UI.Text>();
+        Play.Until(() => line.text == "The fields are sown.", 200);
+
+        Play.Click(dialogue, "root/bg/contentBg");
+        Play.Until(() => Play.Shown<UI_TaskDialogBox>() == null || line.text == "Now we wait for the harvest.", 200);
+        Assert.NotNull(Play.Shown<UI_TaskDialogBox>());
+        Play.Click(dialogue, "root/bg/contentBg");
+        Play.Until(() => Play.Shown<UI_TaskDialogBox>() == null);
+        City.Leave();
+    }
+
     /// <summary>
     /// The task window on its biography tab; its prefab as the editor sets it: the biography's
     /// reward slots (the first for a skill, then one a drop).
