@@ -167,6 +167,34 @@ public class SocialTests
     }
 
     [Fact]
+    public void ElevenPrivateLinesAreAllReadBackForTheRoleInTheNextRun()
+    {
+        PChatList history = new PChatList();
+        for (int i = 0; i < 11; i++)
+        {
+            history.Chatlist.Add(new DiffChat { Roleid = 20004, Nick = "Trader", Icon = 1, Chat = "Offer " + i, Time = 2000 + i, Ctype = 3 });
+        }
+        Social.EnterCityWith(login => { }, history);
+        Play.CityButton(UI_CityBtn.CityBtn.Chat);
+        Play.Until(() => Play.Shown<UI_Chat>() != null);
+        Play.Click(Play.Shown<UI_Chat>(), "root/tabList/tab3");
+        Play.Until(() => XSingleton<ChatManager>.Singleton.chatPrivates.ContainsKey(20004) && XSingleton<ChatManager>.Singleton.chatPrivates[20004].chats.Count == 11);
+        Play.Click(Play.Shown<UI_Chat>(), "root/close");
+        City.Leave();
+
+        // A new run of the game knows no role until the login's snapshot names it.
+        XSingleton<LoginManager>.Singleton.roleId = 0;
+        Play.EnterCity();
+        Assert.True(XSingleton<ChatManager>.Singleton.chatPrivates.ContainsKey(20004));
+        Assert.Equal("Offer 10", XSingleton<ChatManager>.Singleton.chatPrivates[20004].chats.Last().chat);
+        Assert.Equal(11, XSingleton<ChatManager>.Singleton.chatPrivates[20004].chats.Count);
+
+        // The conversation deleted, as its row's delete does, so the next runs do not keep it.
+        XSingleton<ChatManager>.Singleton.RemoveChatPrivate(20004);
+        City.Leave();
+    }
+
+    [Fact]
     public void APlayerFromTheWorldChatIsWrittenToPrivatelyAndThenBlocked()
     {
         PChatList history = new PChatList();
