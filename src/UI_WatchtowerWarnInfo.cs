@@ -367,6 +367,10 @@ public class UI_WatchtowerWarnInfo : BaseDialog
 				{
 					cardinfo.m_icon.gameObject.SetActive(true);
 				}
+				if (cardinfo.m_lv != null)
+				{
+					cardinfo.m_lv.gameObject.SetActive(true);
+				}
 				// Only hero and machine types are filled. Any other type keeps whatever the reused
 				// card showed before.
 				if (alertteam[i].type == (int)Enum_TroopType.hero)//将领
