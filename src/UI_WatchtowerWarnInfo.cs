@@ -284,6 +284,7 @@ public class UI_WatchtowerWarnInfo : BaseDialog
 				// or below, no listener is added back.
 				warncard.m_teamBtn.GetComponent<Button>().onClick.RemoveAllListeners();
 				warncard.m_Fight1.text = CodeHelper.GetWord(50714); //战
+				warncard.m_Fight.text = CodeHelper.GetWord(107327); //未知
 				if (m_ai.spylv > 6)  //直接显示
 				{
 					warncard.m_Fight.text = m_ai.fight.ToString();
@@ -318,6 +319,7 @@ public class UI_WatchtowerWarnInfo : BaseDialog
 				warncard.m_Name1.text = m_ai.defteam[idx - 1].name + " " + m_ai.union;
 				// Same clearing as row 0, for a reused defender card.
 				warncard.m_teamBtn.GetComponent<Button>().onClick.RemoveAllListeners();
+				warncard.m_Fight.text = CodeHelper.GetWord(107327); //未知
 				if (m_ai.spylv > 6)  //直接显示
 				{
 					warncard.m_Fight.text = m_ai.defteam[idx - 1].fight.ToString();
