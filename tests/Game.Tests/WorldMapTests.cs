@@ -360,6 +360,35 @@ public class WorldMapTests
     }
 
     [Fact]
+    public void ASpyReportShownInTheOpenReportAfterAnotherShowsAllItsDefences()
+    {
+        // The two reports share their time, the key the device keeps them by: the last one is
+        // shown, and one delete takes both.
+        int time = LoginManager.Singleton.serverTime;
+        try
+        {
+            World.Enter();
+            // A full report of a city with no defences: their slots are hidden.
+            Play.Server.Push(new SSpyOn { Spy = new AlertInfo { X = 120, Y = 130, Roleid = 20003, Spylv = 7, Name = "Bare", Time = time } });
+            Play.Until(() => Play.Shown<UI_WatchtowerInveInfo>() != null && Play.Shown<UI_WatchtowerInveInfo>().m_name.text == "Bare");
+
+            SSpyOn walled = new SSpyOn { Spy = new AlertInfo { X = 120, Y = 130, Roleid = 20003, Spylv = 7, Name = "Walled", Time = time } };
+            walled.Build.Add(new AlertBuild { Modelid = 1, Lv = 2, Endurance = 80, Maxendurance = 100 });
+            Play.Server.Push(walled);
+            Play.Until(() => Play.Shown<UI_WatchtowerInveInfo>().m_name.text == "Walled");
+            UI_WatchtowerInveInfo report = Play.Shown<UI_WatchtowerInveInfo>();
+            Assert.True(report.m_defBuild[0].activeSelf);
+            Assert.Equal("80/100", report.m_defBuild[0].GetComponent<BuildCard>().m_soldierNum.text);
+            Assert.False(report.m_defBuild[1].activeSelf);
+            Play.Click(report.m_delBtn);
+        }
+        finally
+        {
+            World.Leave();
+        }
+    }
+
+    [Fact]
     public void GatheringAResourceMarchesATeamThereAndTheFieldShowsOurTent()
     {
         World.ScriptContent(World.Resource("102_96", 60001));
