@@ -127,6 +127,21 @@ public class OutsideTests
     }
 
     [Fact]
+    public void PausingTheGameWhileABuildingIsUpgradedSchedulesTheUpgradeNotification()
+    {
+        City.Enter();
+        NotificationPushManager push = NotificationPushManager.Instance();
+        // The server's diff as the temple's upgrade starts, ten minutes long.
+        Army.Push(role => role.Queue.Add(1, new DiffCityQueue { State = 3, Buildid = 2, Starttime = City.Now, Finishtime = City.Now + 600 }),
+            () => BuildManager.Singleton.CityBuildQueue[1].state == 3);
+        List<string> lines = Logged(() => push.OnApplicationPause(true));
+        Assert.Contains(lines, line => line.StartsWith("LocalNotification 2 in ") && line.EndsWith(" ms on channel default: Upgrade done - A building in your city is upgraded."));
+        Assert.DoesNotContain(lines, line => line.StartsWith("LocalNotification 1 "));
+        push.OnApplicationPause(false);
+        City.Leave();
+    }
+
+    [Fact]
     public void TheStartJoinsThePlatformWhoseCallsGiveTheirDesktopAnswersToTheLogin()
     {
         Play.EnterCity();
