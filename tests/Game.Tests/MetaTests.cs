@@ -72,7 +72,7 @@ public class MetaTests
         Play.Until(() => Play.Shown<UI_ItemUse>() != null);
         UI_ItemUse use = Play.Shown<UI_ItemUse>();
         Assert.Equal("Use", Text(use, "bg/UI_TitleTxt"));
-        Play.Click(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_UseNumAddBtn");
+        Assert.Equal("1", Text(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_ItemUseNum"));
         Play.Click(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_UseNumAddBtn");
         Assert.Equal("2", Text(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_ItemUseNum"));
         Play.Click(use, "bg/ParentUI_ItemInfo/ParentUI_ItemUse/UI_ItemUseBtn");
@@ -144,7 +144,7 @@ public class MetaTests
         Play.Until(() => Play.Shown<UI_ItemUse>() != null);
         UI_ItemUse sell = Play.Shown<UI_ItemUse>();
         Assert.Equal("Sell", Text(sell, "bg/UI_TitleTxt"));
-        Play.Click(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_SellNumAddBtn");
+        Assert.Equal("1", Text(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_SellNumAll"));
         Play.Click(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_SellNumAddBtn");
         Assert.Equal("60", Text(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_SellAllMoneyMoney"));
         Play.Click(sell, "bg/ParentUI_ItemInfo/ParentUI_ItemSell/UI_ItemSellBtn");
