@@ -96,6 +96,24 @@ public class MetaTests
         }, () => CodeHelper.GetPropNumByID(31001) == 0);
     }
 
+    [Fact]
+    public void APeaceShieldUsedFromTheBagIsSent()
+    {
+        City.Enter();
+        Army.Push(role => role.Prop.Add(31004, 1), () => CodeHelper.GetPropNumByID(31004) == 1);
+        Reply("CUseProp", role => role.PropRm.Add(31004, 0), new SUseProp());
+        UI_Bag bag = OpenBag();
+        Play.Until(() => Text(bag, "root/bg/Left_ItemInfo/UI_LeftItemName") == "Peace shield");
+
+        Play.Click(bag, "root/bg/Left_ItemInfo/ItemInfoBtnGrid/UseBtn");
+        Play.Until(() => CodeHelper.GetPropNumByID(31004) == 0);
+        CUseProp sent = Play.Server.Last<CUseProp>();
+        Assert.Equal((31004, 1), (sent.Propid, sent.Count));
+
+        Play.Server.Script("CUseProp", null);
+        City.CloseWindows();
+    }
+
     static string FloatText()
     {
         UI_FloatTextItem item = Play.Shown<UI_FloatTextItem>();
