@@ -88,7 +88,7 @@ namespace BRIRINIA {
 			string[] lines = datas.Split('\n');
 			string[] keys = null;
 			for(int i = 0; i < lines.Length; i ++){
-				string line = lines[i];
+				string line = lines[i].TrimEnd('\r');
 				if(string.IsNullOrEmpty(line)){
 					break;
 				}
