@@ -249,6 +249,7 @@ namespace SuperScrollView{
 						tmpRow += 1;
 						contentCurLength = 0;
 						CalculateLengthOfText(chatContent,tmpChatContent.text);
+						contentCurLength += i;
 					}
 
 					// Pads after the position widget by its text width in tens plus margin, e.g.
