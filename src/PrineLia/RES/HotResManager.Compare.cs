@@ -107,7 +107,10 @@ namespace PrineLia.RES
             }
             else
             {
+                // Past the retry limit the tip is shown; OnApplicationPause tries again on resume.
                 Util.LogError("download:" + url + " retry error!");
+                loadjsonCount++;
+                OpenNoNetWorkUI();
             }
         }
     }

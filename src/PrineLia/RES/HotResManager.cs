@@ -146,6 +146,11 @@ namespace PrineLia.RES
                 {
                     CheckWifiState(false);
                 }
+                else if (loadjsonCount > LOAD_TRY_COUNT)
+                {
+                    loadjsonCount = 0;
+                    ToDownloadBundleJson();
+                }
             }
         }
 
