@@ -1498,6 +1498,58 @@ public class MetaTests
     }
 
     [Fact]
+    public void ABundleAndABundleIndexTheResourceServerFailsToGivePastTheRetriesShowTheNoNetworkTipAndAreFetchedWhenTheGameResumes()
+    {
+        // The resource server's version 1_0_1 adds one bundle, but it gives neither the bundle nor
+        // the bundle index yet.
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hotres-" + Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(folder + "/ad/bundles");
+        System.IO.File.WriteAllText(folder + "/ad/appversion.json.txt", "{\"version\":\"1_0_1\",\"b\":[{\"n\":\"bnew_1.assetsb\",\"t\":0,\"s\":2048}]}");
+        string store = LoadManager.GetApplicationStoreageDir();
+        SceneManager scenes = XSingleton<SceneManager>.Singleton;
+
+        Play.EnterCity();
+        QuitModel.LogOut();
+        AppConfig.RES_HOT = true;
+        try
+        {
+            using (new ResourceServer(folder))
+            {
+                PrineLia.RES.HotResManager.Instance.Init();
+                Play.Until(() => Play.Shown<UI_HotCommonTip>() != null);
+                UI_HotCommonTip tip = Play.Shown<UI_HotCommonTip>();
+                Assert.Equal("No network. Check your connection.", tip.transform.Find("root/bg/infoTxt").GetComponent<UnityEngine.UI.Text>().text);
+
+                // The bundle can be had again; the player closes the tip, and the game comes back
+                // to the front.
+                System.IO.File.WriteAllBytes(folder + "/ad/bundles/bnew_1.assetsb", new byte[] { 1, 2, 3 });
+                Play.Click(tip, "root/bg/okBtn");
+                Play.Frames(1);
+                PrineLia.RES.HotResManager.Instance.OnApplicationPause(false);
+                Play.Until(() => System.IO.File.Exists(store + "bundles/bnew_1.assetsb") && Play.Shown<UI_HotCommonTip>() != null);
+                Assert.Equal(new byte[] { 1, 2, 3 }, System.IO.File.ReadAllBytes(store + "bundles/bnew_1.assetsb"));
+
+                // Then the bundle index can be had too.
+                System.IO.File.Copy(Application.streamingAssetsPath + "/bundles/bundle_json.json.txt", folder + "/ad/bundles/bundle_json.json.txt");
+                Play.Click(Play.Shown<UI_HotCommonTip>(), "root/bg/okBtn");
+                Play.Frames(1);
+                PrineLia.RES.HotResManager.Instance.OnApplicationPause(false);
+                Play.Until(() => scenes.IsLoginScene() && scenes.GetCurrentScene().IsPostEnter() && Play.Shown<UI_HotLoading>() == null);
+            }
+            Assert.True(System.IO.File.Exists(store + "bundles/" + LoadManager.BundleJson));
+        }
+        finally
+        {
+            AppConfig.RES_HOT = false;
+            System.IO.File.Delete(store + "bundles/bnew_1.assetsb");
+            System.IO.File.Delete(store + "bundles/" + LoadManager.BundleJson);
+            System.IO.File.Delete(store + PrineLia.RES.HotResManager.RES_C_NAME);
+            System.IO.Directory.Delete(folder, true);
+            Play.EnterCity();
+        }
+    }
+
+    [Fact]
     public void AResourceServerOfANewerPackageAsksForTheNewPackageWhoseButtonFetchesIt()
     {
         string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hotres-" + Guid.NewGuid().ToString("N"));
