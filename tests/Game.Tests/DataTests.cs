@@ -62,6 +62,38 @@ public class DataTests
     }
 
     [Fact]
+    public void MusicTurnedOffUnderAnOlderVersionIsStillOffAfterAnUpdateThatAddsSettingColumns()
+    {
+        Play.EnterCity();
+        SettingData[] kept = SQLiteHelper.ReadFullTable<SettingData>("setting_tb");
+        // The settings an older version kept, without the device columns, beside the backup
+        // table that the update before that one left.
+        Mono.Data.Sqlite.SqliteConnection cnn = SQLiteHelper.GetOpenConnection();
+        SQLiteHelper.ExecuteNonQuery("DROP TABLE IF EXISTS setting_tb", cnn);
+        SQLiteHelper.ExecuteNonQuery("DROP TABLE IF EXISTS setting_tb_old", cnn);
+        SQLiteHelper.ExecuteNonQuery("CREATE TABLE setting_tb_old (sound INTEGER, effect INTEGER)", cnn);
+        SQLiteHelper.ExecuteNonQuery("CREATE TABLE setting_tb (sound INTEGER, effect INTEGER, powersave INTEGER, picquality INTEGER)", cnn);
+        SQLiteHelper.ExecuteNonQuery("INSERT INTO setting_tb VALUES (1, 0, 0, 0)", cnn);
+        cnn.Close();
+        try
+        {
+            // The next run's manager reads the kept settings from the file.
+            SettingManager next = new SettingManager();
+            Assert.False(next.SettingOpenByType(Enum_SettingType.SoundBG));
+            Assert.True(next.SettingOpenByType(Enum_SettingType.Effect));
+        }
+        finally
+        {
+            cnn = SQLiteHelper.GetOpenConnection();
+            SQLiteHelper.ExecuteNonQuery("DROP TABLE IF EXISTS setting_tb", cnn);
+            SQLiteHelper.ExecuteNonQuery("DROP TABLE IF EXISTS setting_tb_old", cnn);
+            cnn.Close();
+            new SettingManager().SettingOpenByType(Enum_SettingType.SoundBG);
+            SQLiteHelper.BatchInsert("setting_tb", kept);
+        }
+    }
+
+    [Fact]
     public void AScoutingReportIsListedInTheWatchtowerInTheNextRunUntilItIsDeleted()
     {
         Watchtower();
