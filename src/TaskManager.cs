@@ -614,9 +614,7 @@ public class TaskManager : XSingleton<TaskManager>
 				DiffWorldMonster monster;
 				if (XSingleton<UI_MapModel>.Singleton.bigMapPersonalMonster.TryGetValue(storyMonster, out monster))
 				{
-					// Assigning to the out variable only rebinds the local; the entry already in
-					// bigMapPersonalMonster keeps its old value.
-					monster = value;
+					XSingleton<UI_MapModel>.Singleton.bigMapPersonalMonster[storyMonster] = value;
 				}
 				else
 				{
@@ -737,9 +735,7 @@ public class TaskManager : XSingleton<TaskManager>
 				DiffWorldMonster monster;
 				if (XSingleton<UI_MapModel>.Singleton.bigMapPersonalMonster.TryGetValue(biographyMonster, out monster))
 				{
-					// As with the story monster, this only rebinds the local, so an existing entry
-					// in bigMapPersonalMonster is not replaced.
-					monster = value;
+					XSingleton<UI_MapModel>.Singleton.bigMapPersonalMonster[biographyMonster] = value;
 				}
 				else
 				{
