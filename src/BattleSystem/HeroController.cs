@@ -66,6 +66,8 @@ namespace BattleSystem
 
         private bool isRandom;
 
+        private Vector3 wallPos;
+
         private int specialSkillCurNum;
 
         private int specialSkillMaxNum;
@@ -362,7 +364,17 @@ namespace BattleSystem
 
         private void UpdateTarget(BattleHeroActionTree tree)
         {
-            target = XSingleton<BattleManager>.Singleton.GetBattleHeroByNo(tree.target);
+            BattleHero newTarget = XSingleton<BattleManager>.Singleton.GetBattleHeroByNo(tree.target);
+            // A new target frees the slot held on the old one; a slot is reserved on the new one.
+            if (newTarget != target && soltIndex != -1)
+            {
+                if (target != null && target.instance != null)
+                {
+                    target.instance.Release(soltIndex);
+                }
+                soltIndex = -1;
+            }
+            target = newTarget;
             // Target number 0 and type 0 are walls; they keep the target position picked when the
             // wall attack starts.
             if (target != null && tree.target != 0 && target.type != 0)//护盾
@@ -385,7 +397,7 @@ namespace BattleSystem
                 distance = Vector3.Distance(transform.position, target.instance.transform.position);
                 if (soltIndex == -1)
                 {
-                    // A slot is reserved around the target only once. Reserve may return -1 when
+                    // A slot is reserved around each target only once. Reserve may return -1 when
                     // every slot is taken, and the reservation is tried again next round.
                     soltIndex = target.instance.Reserve(this);
                 }
@@ -423,8 +435,9 @@ namespace BattleSystem
                 if (!isRandom)
                 {
                     isRandom = true;
-                    targetPos = target.instance.GetHeroWall().GetAttackPos();
+                    wallPos = target.instance.GetHeroWall().GetAttackPos();
                 }
+                targetPos = wallPos;
                 distance = Vector3.Distance(transform.position, targetPos);
                 if (distance <= attackDistance + target.instance.Range)
                 {
