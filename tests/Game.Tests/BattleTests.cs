@@ -443,6 +443,34 @@ public class BattleTests
     }
 
     [Fact]
+    public void ASkillStepThatLeavesOutTheCastersSideHpPlaysWithThatSidesBarKept()
+    {
+        // Hero 101's skill hits only the rival: its step gives the rival's hp, not the player's.
+        DiffReport report = Battle.Report(7, 102);
+        report.Battle.Single(step => step.Skill != null).Skill.Lefthp = null;
+        Play.Server.Script("CArenaInfo", (id, body) => new IMessage[] { Rivals() });
+        Play.Server.Script("CArenaBattle", (id, body) => new IMessage[] { new SGetBattleReport { Report = report } });
+        try
+        {
+            Transform card = RivalCard(new DiffRole());
+            Play.Click(card, "contentBg/down/Button");
+            Play.Until(Battle.InBattle);
+            UI_Battle window = Play.Shown<UI_Battle>();
+            Play.Until(() => Battle.FloatingWords().Contains("- -3 -0"));
+            Assert.Equal(70, window.transform.Find("up/rightbg/hp").GetComponent<Slider>().value);
+            Assert.Equal(200, window.transform.Find("up/leftbg/hp").GetComponent<Slider>().value);
+            Play.Until(() => Battle.EndScreen() != null);
+            Assert.Equal("ui_inte03", Battle.EndScreen());
+        }
+        finally
+        {
+            Play.Server.Script("CArenaInfo", null);
+            Play.Server.Script("CArenaBattle", null);
+            Battle.Fresh();
+        }
+    }
+
+    [Fact]
     public void AMonsterPastTheStagesOneCannotBeAttackedAndTenSweepsWaitForTheirVip()
     {
         Battle.Fresh();
