@@ -50,12 +50,12 @@ public class UISkinMeshRenderMask : Mask
         var plist = GetComponentsInChildren<ParticleSystem>(true);
         foreach (var item in plist)
         {
-            // Particle materials are shared, so the last mask to run sets the bounds for every
-            // user of that material.
-            item.GetComponent<Renderer>().sharedMaterial.SetFloat("_MinX", minX);
-            item.GetComponent<Renderer>().sharedMaterial.SetFloat("_MinY", minY);
-            item.GetComponent<Renderer>().sharedMaterial.SetFloat("_MaxX", maxX);
-            item.GetComponent<Renderer>().sharedMaterial.SetFloat("_MaxY", maxY);
+            // material creates a per-renderer instance, so these bounds stay local to this particle
+            // system.
+            item.GetComponent<Renderer>().material.SetFloat("_MinX", minX);
+            item.GetComponent<Renderer>().material.SetFloat("_MinY", minY);
+            item.GetComponent<Renderer>().material.SetFloat("_MaxX", maxX);
+            item.GetComponent<Renderer>().material.SetFloat("_MaxY", maxY);
         }
     }
 
