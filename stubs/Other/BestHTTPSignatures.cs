@@ -1,5 +1,5 @@
 // Stand-in for the parts of the BestHTTP library (SignalR, SocketIO, Decompression) that appear only in
-// the signatures of the generated bridges (src/XLua/DelegateBridge.7.cs): names only. The BestHTTP types
+// the signatures of the generated bridges (src/XLua/DelegateBridge.Imp1179-1231.cs): names only. The BestHTTP types
 // that the code of src/BestHTTP uses are in stubs/BestHTTP.
 namespace BestHTTP.SignalR
 {
