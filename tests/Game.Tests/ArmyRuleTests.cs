@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The rules the army's jobs rest on: what the player may not do, and what the windows then do
+/// The army rules these tests cover: what the player may not do, and what the windows then do
 /// instead of asking the server.
 /// </summary>
 [Collection("Game")]

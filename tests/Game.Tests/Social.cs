@@ -10,7 +10,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// What the social jobs need of the server: a login whose SLogin carries what the real server
+/// What the social tests need of the server: a login whose SLogin carries what the real server
 /// sends with it (the mails), and pushed messages the real server sends on its own.
 /// </summary>
 public static class Social
