@@ -323,25 +323,24 @@ public class UI_UnionMainTechnology : BaseDialog
             if (diffTechById == null)
                 return;
             this.techTopIcon.gameObject.SetActive(true);
-            int int32 = diffTechById.Lv.Value;
-            int int32_1 = (int)diffTechById.Exp.Value;
-            this.techTopNameText.text = string.Format("{0}[{1}", (object)word, (object)(int)int32) + CodeHelper.GetWord(50720) + "]";
-            DataUniontechlevel data2 = DataUniontechlevel.getData((int)int32);
+            int level = diffTechById.Lv.Value;
+            int exp = diffTechById.Exp.Value;
+            this.techTopNameText.text = string.Format("{0}[{1}", word, level) + CodeHelper.GetWord(50720) + "]";
+            DataUniontechlevel data2 = DataUniontechlevel.getData(level);
             // At or past max level the bar is drawn full and the label shows the max-level word
             // instead of numbers.
-            if ((int)int32 >= data1.getMaxlevel())
+            if (level >= data1.getMaxlevel())
             {
-                float num = 1f;
-                this.techTopSlider.sizeDelta = new Vector2(num * this.techTopSliderMax, 36f);
+                this.techTopSlider.sizeDelta = new Vector2(this.techTopSliderMax, 36f);
                 this.techTopRata.text = CodeHelper.GetWord(104107);
             }
             else
             {
                 // Bar width is experience over the level's requirement, scaled to the full width.
                 // Example: 30 of 120 gives 0.25 × 736 = 184.
-                float num = (float)int32_1 / (float)data2.getMax();
+                float num = (float)exp / (float)data2.getMax();
                 this.techTopSlider.sizeDelta = new Vector2(num * this.techTopSliderMax, 36f);
-                this.techTopRata.text = string.Format("{0}/{1}", (object)int32_1, (object)data2.getMax());
+                this.techTopRata.text = string.Format("{0}/{1}", exp, data2.getMax());
             }
         }
     }
@@ -355,23 +354,19 @@ public class UI_UnionMainTechnology : BaseDialog
             {
                 KeyValuePair<int, List<BRIRINIA.DataUniontech>> current = enumerator.Current;
                 DataUniontechgrade data = DataUniontechgrade.getData(current.Key);
-                Transform transform1 = techTopCloneParent.transform;
                 int key = current.Key;
-                string str = key.ToString();
-                Transform transform2 = transform1.Find(str);
-                if ((UnityEngine.Object)transform2 != (UnityEngine.Object)null)
+                Transform tierRow = techTopCloneParent.transform.Find(key.ToString());
+                if (tierRow != null)
                 {
                     // A tier unlocks once the guild's total research level reaches its
                     // requirement. The shader is cleared, the requirement text is dropped from the
                     // title, and the "close" overlay on each of its items is hidden.
                     if (data.getNeed() <= unionTechLvSum)
                     {
-                        Image component1 = InterfaceHelper.GetComponent<Image>(transform2.transform, "titleBg");
-                        CodeHelper.SetShader(component1, eBtnEffectTpye.None);
-                        TextMeshProUGUI component2 = InterfaceHelper.GetComponent<TextMeshProUGUI>(transform2, "titleBg/titleText");
-                        key = current.Key;
-                        string word = string.Format(CodeHelper.GetWord(104140), (object)key);
-                        component2.text = word;
+                        Image titleBg = InterfaceHelper.GetComponent<Image>(tierRow.transform, "titleBg");
+                        CodeHelper.SetShader(titleBg, eBtnEffectTpye.None);
+                        TextMeshProUGUI titleText = InterfaceHelper.GetComponent<TextMeshProUGUI>(tierRow, "titleBg/titleText");
+                        titleText.text = string.Format(CodeHelper.GetWord(104140), (object)key);
                         if (this.techs.ContainsKey(current.Key))
                         {
                             List<GameObject> techList = this.techs[current.Key];
@@ -384,15 +379,11 @@ public class UI_UnionMainTechnology : BaseDialog
                     }
                     else
                     {
-                        TextMeshProUGUI component1 = InterfaceHelper.GetComponent<TextMeshProUGUI>(transform2.transform, "titleBg/titleText");
-                        key = current.Key;
-                        string str1 = string.Format(CodeHelper.GetWord(104140), (object)key);
-                        int num = (int)data.getNeed();
-                        int unionTechLv = (int)unionTechLvSum;
+                        TextMeshProUGUI titleText = InterfaceHelper.GetComponent<TextMeshProUGUI>(tierRow.transform, "titleBg/titleText");
+                        int requiredLvSum = data.getNeed();
                         // The header of a tier still locked is rewritten on every refresh so the
                         // current level sum stays up to date.
-                        string str2 = str1 + " " + string.Format(CodeHelper.GetWord(104141), (object)num, (object)unionTechLv);
-                        component1.text = str2;
+                        titleText.text = string.Format(CodeHelper.GetWord(104140), (object)key) + " " + string.Format(CodeHelper.GetWord(104141), (object)requiredLvSum, (object)unionTechLvSum);
                     }
                 }
             }
@@ -408,9 +399,9 @@ public class UI_UnionMainTechnology : BaseDialog
                 {
                     DiffTech diffTech = XSingleton<UnionManager>.Singleton.unionInfo.unionTech[current.Key];
                     UI_UnionTechItem uiUnionTechItem = this.techItems[current.Key];
-                    int num1 = (int)diffTech.Lv.Value;
-                    int num2 = (int)diffTech.Exp.Value;
-                    uiUnionTechItem.UpdateInfo(num1, num2);
+                    int level = diffTech.Lv.Value;
+                    int exp = diffTech.Exp.Value;
+                    uiUnionTechItem.UpdateInfo(level, exp);
                 }
             }
         }
@@ -433,23 +424,17 @@ public class UI_UnionMainTechnology : BaseDialog
             // The resource icon is chosen by the item's getNeed resource id, and the amount shown
             // next to it is getNum.
             AtlasHelper.SetTexture(this.lowicon, 1, (int)data.getNeed());
-            TextMeshProUGUI textMeshProUgui = this.lowNumText;
-            int int32 = data.getNum();
-            string str1 = int32.ToString();
-            textMeshProUgui.text = str1;
+            this.lowNumText.text = data.getNum().ToString();
             DiffTech diffTechById = XSingleton<UnionManager>.Singleton.unionInfo.GetDiffTechById(this.curTechID);
             if (diffTechById != null)
             {
-                int? nullable = diffTechById.Lv;
-                int num1 = (int)nullable.Value;
-                nullable = diffTechById.Exp;
-                int num2 = (int)nullable.Value;
-                this.techinfoNameText.text = string.Format("{0}[{1}", (object)word, (object)num1) + CodeHelper.GetWord(50720) + "]";
-                DataUniontechlevel data1 = DataUniontechlevel.getData(num1);
-                if (num1 >= data.getMaxlevel())
+                int level = diffTechById.Lv.Value;
+                int exp = diffTechById.Exp.Value;
+                this.techinfoNameText.text = string.Format("{0}[{1}", word, level) + CodeHelper.GetWord(50720) + "]";
+                DataUniontechlevel data1 = DataUniontechlevel.getData(level);
+                if (level >= data.getMaxlevel())
                 {
-                    float num3 = 1f;
-                    this.techinfoTopSlider.sizeDelta = new Vector2(num3 * this.techinfoTopSliderMax, 36f);
+                    this.techinfoTopSlider.sizeDelta = new Vector2(this.techinfoTopSliderMax, 36f);
                     this.techinfoTopRata.text = CodeHelper.GetWord(104107);
                     this.techinfoOpen.SetActive(false);
                     this.techinfoClose.SetActive(false);
@@ -459,11 +444,11 @@ public class UI_UnionMainTechnology : BaseDialog
                 {
                     // Same scaling as the overview bar, on the wider 956 detail bar. Example: 30
                     // of 120 gives 239.
-                    float num3 = (float)num2 / (float)data1.getMax();
+                    float num3 = (float)exp / (float)data1.getMax();
                     this.techinfoTopSlider.sizeDelta = new Vector2(num3 * this.techinfoTopSliderMax, 36f);
-                    this.techinfoTopRata.text = string.Format("{0}/{1}", (object)num2, (object)data1.getMax());
-                    DataTechgrow data2 = DataTechgrow.getData(data.getTech(), num1);
-                    DataTechgrow data3 = DataTechgrow.getData(data.getTech(), num1 + 1);
+                    this.techinfoTopRata.text = string.Format("{0}/{1}", exp, data1.getMax());
+                    DataTechgrow data2 = DataTechgrow.getData(data.getTech(), level);
+                    DataTechgrow data3 = DataTechgrow.getData(data.getTech(), level + 1);
                     // A level with no growth row shows the fallback word 95047 as its current
                     // effect.
                     if (data2 != null)
@@ -479,10 +464,7 @@ public class UI_UnionMainTechnology : BaseDialog
             int? donatenum = XSingleton<UnionManager>.Singleton.addunionInfo.Donatenum;
             if (donatenum.HasValue)
                 this.lowNum.text = string.Format("{0}/{1}", (object)(BRIRINIA.DataValue.getData(78).getNum() - (int)XSingleton<UnionManager>.Singleton.addunionInfo.Donatenum), (object)BRIRINIA.DataValue.getData(78).getNum());
-            TextMeshProUGUI textMeshProUgui1 = this.diamondText;
-            int int32_1 = data.getNeed2();
-            string str2 = int32_1.ToString();
-            textMeshProUgui1.text = str2;
+            this.diamondText.text = data.getNeed2().ToString();
         }
         else
         {
@@ -546,13 +528,13 @@ public class UI_UnionMainTechnology : BaseDialog
             int? nullable = XSingleton<UnionManager>.Singleton.unionInfo.unionTech[this.curTechID].Lv;
             // Donations to an item already at max level are dropped silently. Items missing from
             // unionTech skip this check.
-            if (nullable.HasValue && (int)nullable.GetValueOrDefault() >= (int)data.getMaxlevel())
+            if (nullable.HasValue && nullable.GetValueOrDefault() >= data.getMaxlevel())
                 return;
         }
-        int num = (int)data.getNeed2();
+        int diamondCost = data.getNeed2();
         // The diamond check comes before the cooldown check, so a player short of diamonds gets
         // that tip even during the cooldown.
-        if (num > CodeHelper.GetDiamond())
+        if (diamondCost > CodeHelper.GetDiamond())
         {
             CodeHelper.SimpleTips(18);
         }
@@ -566,9 +548,9 @@ public class UI_UnionMainTechnology : BaseDialog
             // whatever the server answers.
             this.preDonateTime = XSingleton<LoginManager>.Singleton.serverTime;
             CDonateTech inst = new CDonateTech();
-            inst.Diamond = num;
+            inst.Diamond = diamondCost;
             inst.Techid = this.curTechID;
-            NetWorkEventMgr.GetInstance().SendMessage((Google.Protobuf.IMessage)inst);
+            NetWorkEventMgr.GetInstance().SendMessage(inst);
         }
     }
 
@@ -578,18 +560,16 @@ public class UI_UnionMainTechnology : BaseDialog
         if (XSingleton<UnionManager>.Singleton.unionInfo.unionTech.ContainsKey(this.curTechID))
         {
             int? nullable = XSingleton<UnionManager>.Singleton.unionInfo.unionTech[this.curTechID].Lv;
-            if (nullable.HasValue && (int)nullable.GetValueOrDefault() >= (int)data1.getMaxlevel())
+            if (nullable.HasValue && nullable.GetValueOrDefault() >= data1.getMaxlevel())
                 return;
         }
-        int resNumById = CodeHelper.GetResNumByID((int)data1.getNeed());
-        DataUniontech data2 = data1;
+        int resNumById = CodeHelper.GetResNumByID(data1.getNeed());
         // Donating needs at least getNum of the getNeed resource. Only this check is made before
         // the request is sent; nothing is deducted here.
-        if (resNumById < (int)data2.getNum())
+        if (resNumById < data1.getNum())
             CodeHelper.SimpleTips(111209);
         else if ((int)XSingleton<UnionManager>.Singleton.addunionInfo.Donatenum < BRIRINIA.DataValue.getData(78).getNum())
         {
-            int num = 0;
             if (this.isDonateCD)
             {
                 CodeHelper.SimpleTips(7130);
@@ -602,9 +582,9 @@ public class UI_UnionMainTechnology : BaseDialog
                 CDonateTech inst = new CDonateTech();
                 // Diamond is always 0 here. That field is the only difference between this request
                 // and the one HightDonate sends, which carries the item's getNeed2 cost.
-                inst.Diamond = num;
+                inst.Diamond = 0;
                 inst.Techid = this.curTechID;
-                NetWorkEventMgr.GetInstance().SendMessage((Google.Protobuf.IMessage)inst);
+                NetWorkEventMgr.GetInstance().SendMessage(inst);
             }
         }
     }
