@@ -435,18 +435,17 @@ public class HeroManager : XSingleton<HeroManager>
     //填充单个英雄数据
     private void FillOneHeroData(int heroid, DiffHero dh,bool isReqidIsEat = false)
     {
-        bool flag1 = false;
-        bool flag2 = false;
-        bool flag3 = false;
-        bool flag4 = false;
+        bool isNewHero = false;
+        bool statsChanged = false;
+        bool defenseChanged = false;
+        bool attackChanged = false;
         //有就获得HeroData 没有就在HeroManager中添加新成员 key=heroid value=heroData
         HeroData data;
-        // An id missing from the table is still accepted. A new HeroData is created and added, and
-        // flag1 forces the level-update event.
+        // An id missing from the table is still accepted. A new HeroData is created and added.
         if (!m_allHeroTypeList.TryGetValue(heroid, out data))
         {
             data = new HeroData(heroid);
-            flag1 = true;
+            isNewHero = true;
             m_allHeroTypeList.Add(heroid, data);
         }
         //要给herodata加数据
@@ -458,14 +457,14 @@ public class HeroManager : XSingleton<HeroManager>
         {
             data.curexp = dh.Exp.Value;
             this.PropNumHandler();
-            flag2 = true; //需要更新
+            statsChanged = true; //需要更新
         }
         if (dh.Herolv.HasValue)
         {
             data.curLev = dh.Herolv.Value;
             data.UpdataLevHandler();
             this.PropNumHandler();
-            flag2 = true;//need to update
+            statsChanged = true;//need to update
         }
         if(dh.Favor.HasValue)
         {
@@ -480,7 +479,7 @@ public class HeroManager : XSingleton<HeroManager>
             {
                 data.ModifySkillData(item, dh.Skill[item]);
             }
-            flag2 = true;
+            statsChanged = true;
         }
         //HeroEquip 
         if (dh.Equip != null && dh.Equip.Count > 0)
@@ -530,107 +529,107 @@ public class HeroManager : XSingleton<HeroManager>
         if (dh.Attr.ContainsKey(HeroAttType.str))
         {
             data.power = dh.Attr[HeroAttType.str];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.mana))
         {
             data.magicka = dh.Attr[HeroAttType.mana];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.agi))
         {
             data.agile = dh.Attr[HeroAttType.agi];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.soliderLimit))
         {
             data.end_svup = dh.Attr[HeroAttType.soliderLimit];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.baseAtk))
         {
             data.initial_attack = dh.Attr[HeroAttType.baseAtk];
-            flag2 = true;
-            flag4 = true;
+            statsChanged = true;
+            attackChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.buffAtk))
         {
             data.buffAtk = dh.Attr[HeroAttType.buffAtk];
-            flag2 = true;
-            flag4 = true;
+            statsChanged = true;
+            attackChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.addAtk))
         {
             data.addAtk = dh.Attr[HeroAttType.addAtk];
-            flag2 = true;
-            flag4 = true;
+            statsChanged = true;
+            attackChanged = true;
         }
         // Recomputed only when an attack attribute arrived. Values not in this diff keep their
         // stored amounts. For example, initial_attack 100 with addAtk 2 gives 100 * (1 + 2) = 300.
         // buffAtk triggers the recompute but is not part of the formula.
-        if (flag4)
+        if (attackChanged)
         {
             data.end_attack = data.initial_attack * (1 + data.addAtk);
         }
         if (dh.Attr.ContainsKey(HeroAttType.baseDef))
         {
             data.baseDef = dh.Attr[HeroAttType.baseDef];
-            flag2 = true;
-            flag3 = true;
+            statsChanged = true;
+            defenseChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.moreDef))
         {
             data.moreDef = dh.Attr[HeroAttType.moreDef];
-            flag2 = true;
-            flag3 = true;
+            statsChanged = true;
+            defenseChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.addDef))
         {
             data.addDef = dh.Attr[HeroAttType.addDef];
-            flag2 = true;
-            flag3 = true;
+            statsChanged = true;
+            defenseChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.buffDef))
         {
             data.buffDef = dh.Attr[HeroAttType.buffDef];
-            flag2 = true;
-            flag3 = true;
+            statsChanged = true;
+            defenseChanged = true;
         }
         // For example, baseDef 100, addDef 1 and moreDef 20 give 100 * 2 + 20 = 220. buffDef
         // triggers the recompute but is not part of the formula.
-        if (flag3)
+        if (defenseChanged)
         {
             data.end_defense = data.baseDef * (1 + data.addDef) + data.moreDef;
         }
         if (dh.Attr.ContainsKey(HeroAttType.crit))
         {
             data.violent_attack = dh.Attr[HeroAttType.crit];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.parry))
         {
             data.dodge = dh.Attr[HeroAttType.parry];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.weight))
         {
             data.weight = dh.Attr[HeroAttType.weight];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.blood))
         {
             data.blood = dh.Attr[HeroAttType.blood];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.initMp))
         {
             data.initial_anger = dh.Attr[HeroAttType.initMp];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Attr.ContainsKey(HeroAttType.broken))
         {
             data.destruction = dh.Attr[HeroAttType.broken];
-            flag2 = true;
+            statsChanged = true;
         }
         if (dh.Eatlv.HasValue)
         {
@@ -645,11 +644,11 @@ public class HeroManager : XSingleton<HeroManager>
         // for sorting and the red-dot hint.
         data.CanCallHandler();
 
-        if (flag1 || flag2 )
+        if (isNewHero || statsChanged )
         {
             // The event carries m_curHeroID, not heroid, so listeners refresh the hero currently
             // selected rather than the one updated.
-            EventManager.Singleton.Publish(new EventData("UpdataLevHandler", (object)this.m_curHeroID, null));
+            EventManager.Singleton.Publish(new EventData("UpdataLevHandler", this.m_curHeroID, null));
         }
         // Bonus maps are applied last, after the UpdataLevHandler event has already gone out.
         this.InitAddition(dh.Addition, data, null);
