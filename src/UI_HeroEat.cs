@@ -40,8 +40,8 @@ public class UI_HeroEat : BaseDialog
     List<TextMeshProUGUI> itemtxts = new List<TextMeshProUGUI>();
     List<GameObject> items = new List<GameObject>();
     HeroData curHeroData;
-    bool isAgreeLv; //等级不足
-    bool isAgreeProp;//道具不足
+    bool lacksLevel; //等级不足
+    bool lacksProp;//道具不足
     bool isTraining;//正在升级
     BRIRINIA.DataHeroeat curEat;
     BRIRINIA.DataHeroeat nextEat;
@@ -152,14 +152,12 @@ public class UI_HeroEat : BaseDialog
     /// </summary>
     void Training()
     {
-        // Despite their names, isAgreeLv and isAgreeProp are true when the requirement is not met,
-        // so a true value blocks the request.
-        if (isAgreeLv)
+        if (lacksLevel)
         {
             CodeHelper.SimpleTips(95087);
             return;
         }
-        if (isAgreeProp)
+        if (lacksProp)
         {
             CodeHelper.SimpleTips(95088);
             return;
@@ -219,8 +217,8 @@ public class UI_HeroEat : BaseDialog
     /// </summary>
     void UpdateShow()
     {
-        isAgreeLv = false;
-        isAgreeProp = false;
+        lacksLevel = false;
+        lacksProp = false;
         isTraining = false;
         curHeroData = XSingleton<HeroManager>.Singleton.GetCurHeroData();//当前武将信息
         curEat = BRIRINIA.DataHeroeat.getData(curHeroData.soldier, curHeroData.eatlv);//现在
@@ -241,7 +239,7 @@ public class UI_HeroEat : BaseDialog
         CodeHelper.SetTextColor(needlv, Enum_LabelType.write_navy);
         if (curHeroData.curLev < curEat.getNeedlevel())
         {
-            isAgreeLv = true;
+            lacksLevel = true;
             CodeHelper.SetTextColor(needlv, Enum_LabelType.not_reached);
         }
         // getValue() must hold at least two ability ids. Index 0 fills the left bonus and index 1
@@ -279,7 +277,7 @@ public class UI_HeroEat : BaseDialog
                 {
                     curBtn = items[i];
                 }
-                isAgreeProp = true;
+                lacksProp = true;
                 CodeHelper.SetTextColor(itemtxts[i], Enum_LabelType.not_reached);
             }
             // The slot's GameObject name carries the item id, which EatBtnEvent parses back with

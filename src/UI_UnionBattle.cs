@@ -69,7 +69,7 @@ public class UI_UnionBattle : BaseActivity
     //援防戰報列表 個數
     private int defNum = 0;
     //是否為第一次打開援助戰報列表
-    private bool isDefOpen = true;
+    private bool listViewUninitialised = true;
     //打開的援助戰報列表
     private List<GameObject> defObjlist = new List<GameObject>();
 
@@ -554,13 +554,12 @@ public class UI_UnionBattle : BaseActivity
     private void MassRefreshList()
     {
         massNum = m_MassList.Count;
-        // One LoopListView2 is shared by all three list tabs. isDefOpen really means "list not yet
-        // initialised", so whichever tab loads first calls InitListView and the others only reset
-        // the item count.
-        if (isDefOpen)
+        // One LoopListView2 is shared by all three list tabs, so whichever tab loads first calls
+        // InitListView and the others only reset the item count.
+        if (listViewUninitialised)
         {
             mLoopListView.InitListView(massNum, OnGetVigilanceByIndex);
-            isDefOpen = false;
+            listViewUninitialised = false;
         }
         else
         {
@@ -697,10 +696,10 @@ public class UI_UnionBattle : BaseActivity
     private void AllianceMilitaryRefreshList()
     {
         militaryNum = m_MilitarysList.Count;
-        if (isDefOpen)
+        if (listViewUninitialised)
         {
             mLoopListView.InitListView(militaryNum, OnGetVigilanceByIndex);
-            isDefOpen = false;
+            listViewUninitialised = false;
         }
         else
         {
@@ -926,10 +925,10 @@ public class UI_UnionBattle : BaseActivity
     private void DefRefreshList()
     {
         defNum = m_helpDefList.Count;
-        if (isDefOpen)
+        if (listViewUninitialised)
         {
             mLoopListView.InitListView(defNum, OnGetVigilanceByIndex);
-            isDefOpen = false;
+            listViewUninitialised = false;
         }
         else
         {

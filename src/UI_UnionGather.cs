@@ -59,9 +59,9 @@ public class UI_UnionGather : BaseDialog
     }
 
     /// <summary>
-    /// Despite the name, 0 means the local role is the rally's captain and 1 means it is not.
+    /// 1 when the local role is not the rally's captain, 0 when it is.
     /// </summary>
-    int isCaptain;
+    int notCaptain;
     /// <summary>
     /// 0 = not yet checked, 1 = already a member (button leaves), 2 = not a member (button joins).
     /// </summary>
@@ -73,7 +73,7 @@ public class UI_UnionGather : BaseDialog
     {
         // Reset so a reused instance does not keep the previous rally's role before
         // UnionGatherHandler runs again.
-        isCaptain = 0;
+        notCaptain = 0;
         isAdd = 0;
         myTeamid = -1;
         XSingleton<WindowManager>.Singleton.DestroyDialog(name);
@@ -125,9 +125,9 @@ public class UI_UnionGather : BaseDialog
 
     void toggleHandler(bool check)
     {
-        // Only the captain (isCaptain == 0) sends the auto state; for others the toggle is also
+        // Only the captain (notCaptain == 0) sends the auto state; for others the toggle is also
         // made non-interactable.
-        if (isCaptain == 0)
+        if (notCaptain == 0)
         {
             if (check)
             {
@@ -159,13 +159,13 @@ public class UI_UnionGather : BaseDialog
 
         if (m_massArmy.Infos.CaptionId == XSingleton<LoginManager>.Singleton.roleId)
         {
-            isCaptain = 0;
+            notCaptain = 0;
             m_goBtnText.text = CodeHelper.GetWord(101517);
             m_toggle.interactable = true;
         }
         else
         {
-            isCaptain = 1;
+            notCaptain = 1;
             m_toggle.interactable = false;
             isAdd = 0;
             foreach (DiffRoleArmy i in m_massArmy.Infos.Member)
@@ -276,7 +276,7 @@ public class UI_UnionGather : BaseDialog
 
     private void GoBtnHandler(BaseEventData evt)
     {
-        if (isCaptain == 0)
+        if (notCaptain == 0)
         {
             // The captain needs at least two team cards, itself plus one joiner, to launch.
             if (m_cards.Count < 2)
