@@ -141,12 +141,10 @@ public class PVPManager : XSingleton<PVPManager>
             int lastTime = 0;
             for (int i = 0; i < this.arenaLog.Count; i++)
             {
-                int? time = this.arenaLog[i].Time;
-                int num3 = time.Value;
-                if (num3 > lastTime)
+                int logTime = this.arenaLog[i].Time.Value;
+                if (logTime > lastTime)
                 {
-                    int? nullable2 = this.arenaLog[i].Time;
-                    lastTime = nullable2.Value;
+                    lastTime = logTime;
                 }
             }
             PVPData data = new PVPData {
@@ -236,17 +234,13 @@ public class PVPManager : XSingleton<PVPManager>
         }
         else
         {
-            int? firstArena = arenaInfo.FirstArena;
-            if (firstArena != null)
+            if (arenaInfo.FirstArena != null)
             {
-                int? nullable3 = arenaInfo.FirstArena;
-                this.firstArena = nullable3.Value;
+                this.firstArena = arenaInfo.FirstArena.Value;
             }
-            firstArena = arenaInfo.ArenaScore;
-            if (firstArena != null)
+            if (arenaInfo.ArenaScore != null)
             {
-                int? nullable4 = arenaInfo.ArenaScore;
-                this.arenaScore = nullable4.Value;
+                this.arenaScore = arenaInfo.ArenaScore.Value;
             }
             if (arenaInfo.ArenaScoreGift != null)
             {
@@ -267,17 +261,13 @@ public class PVPManager : XSingleton<PVPManager>
                     }
                 }
             }
-            firstArena = arenaInfo.ArenaTime;
-            if (firstArena != null)
+            if (arenaInfo.ArenaTime != null)
             {
-                int? nullable5 = arenaInfo.ArenaTime;
-                this.arenaTime = nullable5.Value;
+                this.arenaTime = arenaInfo.ArenaTime.Value;
             }
-            firstArena = arenaInfo.ArenaPower;
-            if (firstArena != null)
+            if (arenaInfo.ArenaPower != null)
             {
-                int? nullable6 = arenaInfo.ArenaPower;
-                this.arenaPower = nullable6.Value;
+                this.arenaPower = arenaInfo.ArenaPower.Value;
             }
             if (arenaInfo.ArenaLog != null)
             {
@@ -287,12 +277,10 @@ public class PVPManager : XSingleton<PVPManager>
                 {
                     Util.Log("收到一条新的PVP战斗日志" + arenaInfo.ArenaLog[i].Name);
                     this.arenaLog.Add(arenaInfo.ArenaLog[i]);
-                    int? time = arenaInfo.ArenaLog[i].Time;
-                    int num6 = time.Value;
-                    if (num6 > lastTime)
+                    int logTime = arenaInfo.ArenaLog[i].Time.Value;
+                    if (logTime > lastTime)
                     {
-                        int? nullable9 = arenaInfo.ArenaLog[i].Time;
-                        lastTime = nullable9.Value;
+                        lastTime = logTime;
                     }
                 }
                 if (lastTime > this.pvpDATA.LastLogTime)
@@ -332,11 +320,9 @@ public class PVPManager : XSingleton<PVPManager>
                     }
                 }
             }
-            firstArena = arenaInfo.ArenaLastTime;
-            if (firstArena != null)
+            if (arenaInfo.ArenaLastTime != null)
             {
-                int? nullable10 = arenaInfo.ArenaLastTime;
-                this.arenaLastTime = nullable10.Value;
+                this.arenaLastTime = arenaInfo.ArenaLastTime.Value;
             }
             XSingleton<EventManager>.Singleton.Publish(new EventData("SetArenaPlayerInfo", null, (EventData.WarningResult) null));
         }
