@@ -275,7 +275,7 @@ namespace Gameplay
       {
         DelegateBridge fix = PlacementObject.__Hotfix0_get_Model;
         if (fix != null)
-          return fix.__Gen_Delegate_Imp259((object) this);
+          return fix.__Gen_Delegate_Imp259(this);
         return this.model.gameObject;
       }
     }
@@ -286,7 +286,7 @@ namespace Gameplay
       {
         DelegateBridge fix = PlacementObject.__Hotfix0_get_menu;
         if (fix != null)
-          return fix.__Gen_Delegate_Imp1303((object) this);
+          return fix.__Gen_Delegate_Imp1303(this);
         return this.cityMenu;
       }
     }
@@ -297,7 +297,7 @@ namespace Gameplay
       {
         DelegateBridge fix = PlacementObject.__Hotfix0_get_isExcuteEventState;
         if (fix != null)
-          return fix.__Gen_Delegate_Imp17((object) this);
+          return fix.__Gen_Delegate_Imp17(this);
         for (int index = 0; index < this.eventStates.Count; ++index)
         {
           // Event states whose integer value is above 100 count as actionable. Lower ones are
@@ -315,7 +315,7 @@ namespace Gameplay
       {
         DelegateBridge fix = PlacementObject.__Hotfix0_get_buildName;
         if (fix != null)
-          return fix.__Gen_Delegate_Imp16((object) this);
+          return fix.__Gen_Delegate_Imp16(this);
         if (this.tableBuild != null)
         {
           // The localized name is looked up once and cached. An empty result is looked up again on
@@ -333,7 +333,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject._c__Hotfix0_ctor;
       if (fix == null)
         return;
-      fix.__Gen_Delegate_Imp26((object) this);
+      fix.__Gen_Delegate_Imp26(this);
     }
 
     private void InitBasicsProperty()
@@ -341,40 +341,40 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_InitBasicsProperty;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
-        if ((UnityEngine.Object) this.mobileTouchCamera == (UnityEngine.Object) null)
+        if (this.mobileTouchCamera == null)
           this.mobileTouchCamera = XSingleton<BuildManager>.Singleton.cityCamera.GetComponent<PlacementTouchCamera>();
         // Without a touch camera or a selected collider, nothing else is set up and later calls
         // that use these fields will fail.
-        if ((UnityEngine.Object) this.mobileTouchCamera == (UnityEngine.Object) null || (UnityEngine.Object) this.selectedCollider == (UnityEngine.Object) null)
+        if (this.mobileTouchCamera == null || this.selectedCollider == null)
           return;
-        if ((UnityEngine.Object) this.boxCollider == (UnityEngine.Object) null)
+        if (this.boxCollider == null)
         {
           // selectedCollider is expected to be a BoxCollider. Its original centre is kept for
           // SetCollider to restore.
           this.boxCollider = this.selectedCollider as BoxCollider;
           this.boxCenter = this.boxCollider.center;
         }
-        if ((UnityEngine.Object) this.placementController == (UnityEngine.Object) null)
+        if (this.placementController == null)
           this.placementController = this.mobileTouchCamera.GetComponent<PlacementController>();
-        if ((UnityEngine.Object) this.arrow == (UnityEngine.Object) null)
+        if (this.arrow == null)
           this.arrow = this.transform.Find("Arrow").gameObject;
-        if ((UnityEngine.Object) this.prompt == (UnityEngine.Object) null)
+        if (this.prompt == null)
         {
           this.prompt = this.transform.Find("Prompt");
           this.prompt.gameObject.SetActive(false);
           this.placementPrompt = this.prompt.GetComponent<Renderer>();
           this.prompt.localPosition = new Vector3(0.0f, 0.05f, 0.0f);
         }
-        if ((UnityEngine.Object) this.effectPrompt == (UnityEngine.Object) null)
+        if (this.effectPrompt == null)
         {
           this.effectPrompt = this.transform.Find("Arrow/Prompt");
           this.effectPrompt.gameObject.SetActive(false);
         }
-        if ((UnityEngine.Object) this.model == (UnityEngine.Object) null)
+        if (this.model == null)
         {
           this.model = this.transform.Find("model");
           // modelid 1001 sits 0.3 above the base, all others sit 0.1 above it.
@@ -407,7 +407,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_InitBuildEffect;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -434,7 +434,7 @@ namespace Gameplay
     {
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateMainCityModel;
       if (fix != null)
-        fix.__Gen_Delegate_Imp21((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp21(this, ev);
       else
         this.SetMainCityModelByGodAndLevel();
     }
@@ -444,7 +444,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetMainCityModelByGodAndLevel;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -482,7 +482,7 @@ namespace Gameplay
             gameObject.transform.localScale = Vector3.one * this.mainCityLevel.getNscale();
             gameObject.transform.localEulerAngles = this.model.localEulerAngles;
             gameObject.name = "model";
-            UnityEngine.Object.Destroy((UnityEngine.Object) this.model.gameObject);
+            UnityEngine.Object.Destroy(this.model.gameObject);
             this.model = gameObject.transform;
             this.modelRenderer = this.model.GetComponentsInChildren<Renderer>();
             this.modelDefaultColor.Clear();
@@ -500,7 +500,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetPlacementObjectBasicsState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1304((object) this, state);
+        fix.__Gen_Delegate_Imp1304(this, state);
       }
       else
       {
@@ -518,7 +518,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetPlacementObjectEventState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1305((object) this, state);
+        fix.__Gen_Delegate_Imp1305(this, state);
       }
       else
       {
@@ -535,10 +535,10 @@ namespace Gameplay
         }
         // A new event deselects this building unless it is being moved, and tells listeners to
         // toggle their DOTween animations.
-        if (!((UnityEngine.Object) XSingleton<BuildManager>.Singleton.curPlacementObject == (UnityEngine.Object) this) || this.basicsState == PlacementObjectBasicsState.Moveing)
+        if (!(XSingleton<BuildManager>.Singleton.curPlacementObject == this) || this.basicsState == PlacementObjectBasicsState.Moveing)
           return;
         XSingleton<BuildManager>.Singleton.curPlacementObject = (PlacementObject) null;
-        XSingleton<EventManager>.Singleton.Publish(new EventData("ToggleDoTweenAnim", (object) 1));
+        XSingleton<EventManager>.Singleton.Publish(new EventData("ToggleDoTweenAnim", 1));
       }
     }
 
@@ -547,7 +547,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_PutPlacementObjectEventState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1305((object) this, state);
+        fix.__Gen_Delegate_Imp1305(this, state);
       }
       else
       {
@@ -564,7 +564,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_ExcuteEventState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -599,7 +599,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_ExcuteBaciscMovingBefore;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -647,7 +647,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_VerificationBuildFree;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -666,7 +666,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Move;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1294((object) this, targetPosition, rotation, isValidLocation);
+        fix.__Gen_Delegate_Imp1294(this, targetPosition, rotation, isValidLocation);
       }
       else
       {
@@ -682,7 +682,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Update;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -703,13 +703,13 @@ namespace Gameplay
           this.moveVelocity = Vector3.zero;
         if (this.basicsState != PlacementObjectBasicsState.Moveing && this.basicsState != PlacementObjectBasicsState.NotBuild)
         {
-          if (!((UnityEngine.Object) this.arrow != (UnityEngine.Object) null))
+          if (!(this.arrow != null))
             return;
           this.arrow.SetActive(false);
         }
         else
         {
-          if (!((UnityEngine.Object) this.arrow != (UnityEngine.Object) null))
+          if (!(this.arrow != null))
             return;
           this.arrow.SetActive(true);
         }
@@ -721,7 +721,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_FixedUpdate;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -764,7 +764,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Placement;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1306((object) this, (object) grid, gridPos, isPlayEffect);
+        fix.__Gen_Delegate_Imp1306(this, grid, gridPos, isPlayEffect);
       }
       else
       {
@@ -793,7 +793,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_CancelPlacement;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -814,7 +814,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetCollider;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -823,7 +823,7 @@ namespace Gameplay
           this.boxCollider.center = new Vector3(this.boxCenter.x, this.boxCenter.y + this.Off, this.boxCenter.z);
           this.SetModelFlashing(true);
           this.SetModelHeightLoop(true);
-          if (!((UnityEngine.Object) this.prompt != (UnityEngine.Object) null))
+          if (!(this.prompt != null))
             return;
           this.prompt.gameObject.SetActive(true);
         }
@@ -836,7 +836,7 @@ namespace Gameplay
             return;
           this.SetModelFlashing(false);
           this.SetModelHeightLoop(false);
-          if (!((UnityEngine.Object) this.prompt != (UnityEngine.Object) null))
+          if (!(this.prompt != null))
             return;
           this.prompt.gameObject.SetActive(false);
         }
@@ -847,7 +847,7 @@ namespace Gameplay
     {
       DelegateBridge fix = PlacementObject.__Hotfix0_SetInitAngle;
       if (fix != null)
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       else
         this.model.localEulerAngles = new Vector3(0.0f, (float) this.tableBuild.getInitial(), 0.0f);
     }
@@ -857,7 +857,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetPrompt;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -887,7 +887,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetSpecialBuildEventState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -933,7 +933,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Init;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp174((object) this, (object) tb, id);
+        fix.__Gen_Delegate_Imp174(this, tb, id);
       }
       else
       {
@@ -970,7 +970,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_OnDestroy;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1013,7 +1013,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateProduction;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp21((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp21(this, ev);
       }
       else
       {
@@ -1029,7 +1029,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetProductionIconState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1057,7 +1057,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Production;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1071,7 +1071,7 @@ namespace Gameplay
     {
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateGodPrayer;
       if (fix != null)
-        fix.__Gen_Delegate_Imp21((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp21(this, ev);
       else
         this.SetPrayerIconState();
     }
@@ -1081,7 +1081,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetPrayerIconState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1107,7 +1107,7 @@ namespace Gameplay
     {
       DelegateBridge fix = PlacementObject.__Hotfix0_SetMedicalIconState;
       if (fix != null)
-        fix.__Gen_Delegate_Imp21((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp21(this, ev);
       else
         this.SetMedicalIconState();
     }
@@ -1117,7 +1117,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix1_SetMedicalIconState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1143,7 +1143,7 @@ namespace Gameplay
     {
       DelegateBridge fix = PlacementObject.__Hotfix0_SetHelpIconState;
       if (fix != null)
-        fix.__Gen_Delegate_Imp21((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp21(this, ev);
       else
         this.SetHelpIconState();
     }
@@ -1153,7 +1153,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix1_SetHelpIconState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1212,7 +1212,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetNormalTaxState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp18((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp18(this, ev);
       }
       else
       {
@@ -1235,7 +1235,7 @@ namespace Gameplay
     {
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateNormalTex;
       if (fix != null)
-        fix.__Gen_Delegate_Imp21((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp21(this, ev);
       else
         this.isUpdateNormalTax = true;
     }
@@ -1245,12 +1245,12 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Tax;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp18((object) this, (object) isPlay);
+        fix.__Gen_Delegate_Imp18(this, isPlay);
       }
       else
       {
         CTaxation message = new CTaxation();
-        NetWorkEventMgr.GetInstance().SendMessage((Google.Protobuf.IMessage) message, true, true, CType.CTaxation);
+        NetWorkEventMgr.GetInstance().SendMessage(message, true, true, CType.CTaxation);
         XSingleton<MusicManager>.Singleton.PlayEffectSound(EffectSoundEnum.ZhengShui);
         if (!isPlay)
           return;
@@ -1263,7 +1263,7 @@ namespace Gameplay
     {
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateMainCityEvent;
       if (fix != null)
-        fix.__Gen_Delegate_Imp21((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp21(this, ev);
       else
         this.SetMainCityEventIconState((bool) ev.data);
     }
@@ -1273,7 +1273,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetMainCityEventIconState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1287,7 +1287,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix1_SetMainCityEventIconState;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp18((object) this, (object) tmpState);
+        fix.__Gen_Delegate_Imp18(this, tmpState);
       }
       else
       {
@@ -1311,7 +1311,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateShowTime;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp558((object) this, (object) lv, (object) complete, (object) queue);
+        fix.__Gen_Delegate_Imp558(this, lv, complete, queue);
       }
       else
       {
@@ -1333,7 +1333,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateShowTimeInv;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1405,7 +1405,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_TBuildComplete;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp21((object) this, (object) ev);
+        fix.__Gen_Delegate_Imp21(this, ev);
       }
       else
       {
@@ -1419,10 +1419,10 @@ namespace Gameplay
           XSingleton<ArtsEffectManager>.Singleton.Play(CodeHelper.pCityEffectPath + "ui_city05", this.transform, new Vector3(0.0f, 0.65f, 0.0f), Vector3.zero, true, (ArtsEffectManager.PlayCallBack) null);
         else
           XSingleton<ArtsEffectManager>.Singleton.Play(CodeHelper.pCityEffectPath + "ui_city05", this.transform, Vector3.zero, Vector3.zero, true, (ArtsEffectManager.PlayCallBack) null);
-        if ((UnityEngine.Object) XSingleton<BuildManager>.Singleton.curPlacementObject == (UnityEngine.Object) this)
+        if (XSingleton<BuildManager>.Singleton.curPlacementObject == this)
         {
           XSingleton<BuildManager>.Singleton.curPlacementObject = (PlacementObject) null;
-          XSingleton<EventManager>.Singleton.Publish(new EventData("ToggleDoTweenAnim", (object) 1));
+          XSingleton<EventManager>.Singleton.Publish(new EventData("ToggleDoTweenAnim", 1));
         }
         if (this.isLoadBuildAnim)
         {
@@ -1443,7 +1443,7 @@ namespace Gameplay
         else
           this.PutShow();
         // Other listeners learn which building finished once local state is settled.
-        XSingleton<EventManager>.Singleton.Publish(new EventData("ReceiveSCreateBuild", (object) this.buildid));
+        XSingleton<EventManager>.Singleton.Publish(new EventData("ReceiveSCreateBuild", this.buildid));
       }
     }
 
@@ -1452,7 +1452,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateTechShowTime;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1307((object) this, complete, (object) techname, totaltime, (object) queue);
+        fix.__Gen_Delegate_Imp1307(this, complete, techname, totaltime, queue);
       }
       else
       {
@@ -1474,7 +1474,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_UpdateTechShowTimeInv;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1484,7 +1484,7 @@ namespace Gameplay
           this.techRate = (float) (this.techTotalTime - (this.techCompleteTime - XSingleton<LoginManager>.Singleton.serverTime)) / (float) this.techTotalTime;
         if (this.techTimeoff > 0)
         {
-          if (this.modelid == 1016 && (UnityEngine.Object) this.tmpUi_city17 != (UnityEngine.Object) null && !this.isLoadTechAnim)
+          if (this.modelid == 1016 && this.tmpUi_city17 != null && !this.isLoadTechAnim)
           {
             this.isLoadTechAnim = true;
             this.tmpUi_city17.SetActive(true);
@@ -1499,16 +1499,16 @@ namespace Gameplay
         }
         else
         {
-          if (this.techQueue != null && (UnityEngine.Object) XSingleton<BuildManager>.Singleton.curPlacementObject == (UnityEngine.Object) this)
+          if (this.techQueue != null && XSingleton<BuildManager>.Singleton.curPlacementObject == this)
           {
             XSingleton<BuildManager>.Singleton.curPlacementObject = (PlacementObject) null;
-            XSingleton<EventManager>.Singleton.Publish(new EventData("ToggleDoTweenAnim", (object) 1));
+            XSingleton<EventManager>.Singleton.Publish(new EventData("ToggleDoTweenAnim", 1));
           }
           // Only a building that was researching returns to Normal here. For modelid 1016, the
           // TechComplete icon is raised only when its effect had been shown.
           if (this.basicsState == PlacementObjectBasicsState.Researching)
           {
-            if (this.modelid == 1016 && (UnityEngine.Object) this.tmpUi_city17 != (UnityEngine.Object) null && this.isLoadTechAnim)
+            if (this.modelid == 1016 && this.tmpUi_city17 != null && this.isLoadTechAnim)
             {
               this.isLoadTechAnim = false;
               this.tmpUi_city17.SetActive(false);
@@ -1537,7 +1537,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_ResetCD;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1551,11 +1551,11 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_TechComplete;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
-        if ((UnityEngine.Object) this.cityMenu == (UnityEngine.Object) null || this.isClickCD)
+        if (this.cityMenu == null || this.isClickCD)
           return;
         // Taps are ignored for one second after one is accepted. ResetCD clears the flag.
         this.isClickCD = true;
@@ -1585,7 +1585,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Help;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1594,7 +1594,7 @@ namespace Gameplay
         this.isClickCD = true;
         this.Invoke("ResetCD", 1f);
         CHelpAll message = new CHelpAll();
-        NetWorkEventMgr.GetInstance().SendMessage((Google.Protobuf.IMessage) message, false, false, CType.CHelpAll);
+        NetWorkEventMgr.GetInstance().SendMessage(message, false, false, CType.CHelpAll);
       }
     }
 
@@ -1603,7 +1603,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Free;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1617,7 +1617,7 @@ namespace Gameplay
           return;
         CSpeedUp message = new CSpeedUp();
         message.Buildid = this.buildid;
-        NetWorkEventMgr.GetInstance().SendMessage((Google.Protobuf.IMessage) message, true, true, CType.CSpeedUp);
+        NetWorkEventMgr.GetInstance().SendMessage(message, true, true, CType.CSpeedUp);
       }
     }
 
@@ -1626,7 +1626,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_OneKey;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1641,13 +1641,13 @@ namespace Gameplay
           CSpeedUp message = new CSpeedUp();
           message.Buildid = this.buildid;
           message.Diamond = this.diamond;
-          NetWorkEventMgr.GetInstance().SendMessage((Google.Protobuf.IMessage) message, true, true, CType.CSpeedUp);
+          NetWorkEventMgr.GetInstance().SendMessage(message, true, true, CType.CSpeedUp);
         }
         if (this.techQueue != null)
         {
           CSpeedUpForTech message = new CSpeedUpForTech();
           message.Diamond = this.techDiamond;
-          NetWorkEventMgr.GetInstance().SendMessage((Google.Protobuf.IMessage) message, true, true, CType.CSpeedUpForTech);
+          NetWorkEventMgr.GetInstance().SendMessage(message, true, true, CType.CSpeedUpForTech);
         }
       }
     }
@@ -1657,7 +1657,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_Reward;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1671,7 +1671,7 @@ namespace Gameplay
         // Falls back to BuildManager when build was not set. Harvest is requested by model id, and
         // the reward effect uses the level-1 farm key.
         message.Modelid = this.build.mid;
-        NetWorkEventMgr.GetInstance().SendMessage((Google.Protobuf.IMessage) message, false, true, CType.CHarvest);
+        NetWorkEventMgr.GetInstance().SendMessage(message, false, true, CType.CHarvest);
         DataFarm data = DataFarm.getData(this.build.mid, 1);
         XSingleton<BuildEffectManager>.Singleton.PlayReward(data.getKey(), this.build.mid);
       }
@@ -1682,7 +1682,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_RewardBtnVisible;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp18((object) this, (object) visible);
+        fix.__Gen_Delegate_Imp18(this, visible);
       }
       else
       {
@@ -1710,11 +1710,11 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetCityMenu;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1308((object) this, type, usenum);
+        fix.__Gen_Delegate_Imp1308(this, type, usenum);
       }
       else
       {
-        if ((UnityEngine.Object) this.cityMenu == (UnityEngine.Object) null)
+        if (this.cityMenu == null)
           this.cityMenu = XSingleton<CityMenuPool>.Singleton.Get();
         this.cityMenu.Init(this);
         // Each menu type is listed once. types, usenums and restypes are parallel lists and must
@@ -1741,11 +1741,11 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_PutCityMenu;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1308((object) this, type, usenum);
+        fix.__Gen_Delegate_Imp1308(this, type, usenum);
       }
       else
       {
-        if ((UnityEngine.Object) this.cityMenu == (UnityEngine.Object) null)
+        if (this.cityMenu == null)
           return;
         // Removes by the index of the type so all three parallel lists lose the same entry. Types
         // not present are ignored.
@@ -1764,13 +1764,13 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetShow;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp1309((object) this, isOpen, t, rate, istech);
+        fix.__Gen_Delegate_Imp1309(this, isOpen, t, rate, istech);
       }
       else
       {
         if (isOpen)
         {
-          if ((UnityEngine.Object) this.cityMenu == (UnityEngine.Object) null)
+          if (this.cityMenu == null)
             this.cityMenu = XSingleton<CityMenuPool>.Singleton.Get();
           this.cityMenu.Init(this);
           // isUse marks the menu as holding a timer, which stops PutCityMenu() from returning it
@@ -1780,7 +1780,7 @@ namespace Gameplay
         }
         else
         {
-          if (!((UnityEngine.Object) this.cityMenu != (UnityEngine.Object) null))
+          if (!(this.cityMenu != null))
             return;
           this.cityMenu.isUse = false;
           this.PutCityMenu();
@@ -1793,11 +1793,11 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_PutShow;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
-        if (!((UnityEngine.Object) this.cityMenu != (UnityEngine.Object) null))
+        if (!(this.cityMenu != null))
           return;
         this.cityMenu.isUse = false;
         this.cityMenu.SetShow(false, 0, 0.0f, false);
@@ -1809,11 +1809,11 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix1_PutCityMenu;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
-        if (!((UnityEngine.Object) this.cityMenu != (UnityEngine.Object) null))
+        if (!(this.cityMenu != null))
           return;
         // A menu still showing a countdown is kept and only its other buttons are reset. Otherwise
         // it goes back to the pool and the button lists are cleared.
@@ -1839,14 +1839,14 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetModelHeightLoop;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp18((object) this, (object) isStart);
+        fix.__Gen_Delegate_Imp18(this, isStart);
       }
       else
       {
         if (isStart)
         {
           // Bobs 0.1 units above the current height, 0.8 s each way, looping until killed.
-          if (DOTween.IsTweening((object) this.model))
+          if (DOTween.IsTweening(this.model))
             return;
           this.model.DOLocalMoveY(this.model.localPosition.y + 0.1f, 0.8f).SetLoops<Tweener>(9999999, LoopType.Yoyo);
         }
@@ -1864,7 +1864,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetModelFlashing;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp18((object) this, (object) isflashing);
+        fix.__Gen_Delegate_Imp18(this, isflashing);
       }
       else
       {
@@ -1895,13 +1895,13 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetModelPrompt;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp18((object) this, (object) isValidLocation);
+        fix.__Gen_Delegate_Imp18(this, isValidLocation);
       }
       else
       {
         // The material is touched only when validity changes. OnDestroy resets preValidLocation,
         // so a reused object's first call with true repaints.
-        if (!((UnityEngine.Object) this.placementPrompt != (UnityEngine.Object) null) || this.preValidLocation == isValidLocation)
+        if (!(this.placementPrompt != null) || this.preValidLocation == isValidLocation)
           return;
         this.preValidLocation = isValidLocation;
         if (isValidLocation)
@@ -1916,7 +1916,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetModelColor;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp18((object) this, (object) show);
+        fix.__Gen_Delegate_Imp18(this, show);
       }
       else
       {
@@ -1935,7 +1935,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetModelToTransparent;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1951,7 +1951,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetModelToNormal;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
@@ -1967,7 +1967,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetModelConnectShow;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp20((object) this, (object) show);
+        fix.__Gen_Delegate_Imp20(this, show);
       }
       else
       {
@@ -1996,7 +1996,7 @@ namespace Gameplay
       DelegateBridge fix = PlacementObject.__Hotfix0_SetQTan;
       if (fix != null)
       {
-        fix.__Gen_Delegate_Imp26((object) this);
+        fix.__Gen_Delegate_Imp26(this);
       }
       else
       {
