@@ -58,9 +58,9 @@ namespace BattleSystem
                 // This runs before the floating label is shown, so the icon and stat changes are
                 // applied even when the early returns below skip the label.
                 this.ReadyShowEffect();
-                // For owners of type 5 or 0x69, buffs whose data type is 5 get no floating label,
+                // For owners of type 5 or Boss, buffs whose data type is 5 get no floating label,
                 // and neither do buffs with no data row.
-                if ((s.type == 5) || (s.type == 0x69))
+                if ((s.type == 5) || (s.type == BattleHero.Type.Boss))
                 {
                     DataSkillebuff data = DataSkillebuff.getData(this.buff.id);
                     if (data == null)
@@ -139,15 +139,15 @@ namespace BattleSystem
                             }
                         }
                     }
-                    else if (this.buffType == 0x65)
+                    else if (this.buffType == 101)
                     {
                         this.owner.instance.DizzinessState(true);
                     }
                     else if (this.buffType == 5)
                     {
                         // Type 5 adds mana, scaled by the level of the hero's first skill whose
-                        // effect is 0x4e4. Without that skill nothing is added.
-                        int num2;
+                        // effect is 1252. Without that skill nothing is added.
+                        int manaSkillLevel;
                         HeroData heroData = HeroManager.Singleton.GetHeroData(this.owner.id);
                         if (heroData == null)
                         {
@@ -155,7 +155,7 @@ namespace BattleSystem
                             // gain.
                             return;
                         }
-                        int num = -1;
+                        int manaSkillId = -1;
                         using (List<int>.Enumerator enumerator = heroData.skill_id.GetEnumerator())
                         {
                             while (enumerator.MoveNext())
@@ -166,34 +166,34 @@ namespace BattleSystem
                                 {
                                     continue;
                                 }
-                                if (skill.getEffect() == 0x4e4)
+                                if (skill.getEffect() == 1252)
                                 {
-                                    num = current;
+                                    manaSkillId = current;
                                     break;
                                 }
                             }
                         }
-                        if (num != -1)
+                        if (manaSkillId != -1)
                         {
                             // When no entry in skill_data matches, the level stays -1, e.g. value
                             // 100 and grow 10 then give 100 + (-2 * 10) = 80.
-                            num2 = -1;
+                            manaSkillLevel = -1;
                             using (Dictionary<int, HeroSkillData>.ValueCollection.Enumerator enumerator2 = heroData.skill_data.Values.GetEnumerator())
                             {
                                 while (enumerator2.MoveNext())
                                 {
                                     HeroSkillData current = enumerator2.Current;
-                                    if (current.skill_id == num)
+                                    if (current.skill_id == manaSkillId)
                                     {
-                                        num2 = current.skill_curLev;
+                                        manaSkillLevel = current.skill_curLev;
                                         break;
                                     }
                                 }
                             }
                             // Mana is value plus grow for every level above 1, e.g. 100 + (3 - 1)
                             // * 10 = 120 at level 3.
-                            int num4 = data.getValue() + ((num2 - 1) * data.getGrow());
-                            this.owner.headInstance.UpdateAddMp(num4);
+                            int manaGain = data.getValue() + ((manaSkillLevel - 1) * data.getGrow());
+                            this.owner.headInstance.UpdateAddMp(manaGain);
                         }
                     }
                     DataSkillshow data2 = DataSkillshow.getData(data.getShow());
@@ -289,7 +289,7 @@ namespace BattleSystem
                         }
                     }
                 }
-                else if (this.buffType == 0x65)
+                else if (this.buffType == 101)
                 {
                     this.owner.instance.DizzinessState(false);
                 }
