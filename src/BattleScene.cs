@@ -164,7 +164,7 @@ public class BattleScene : BaseScene
                         }
                     );
                 }
-                else if (tmpHeroBattle.type == 107)
+                else if (tmpHeroBattle.type == BattleHero.Type.CopyBoss)
                 {
                     var tmpHerobasic = DataMonsterhero.getData(tmpHeroBattle.id);
                     string tmppath = string.Empty;
@@ -203,7 +203,7 @@ public class BattleScene : BaseScene
                         }
                     );
                 }
-                else if (tmpHeroBattle.type == 105)
+                else if (tmpHeroBattle.type == BattleHero.Type.Boss)
                 {
                     //怪物
                     var tmpHerobasic = DataMonsterhero.getData(tmpHeroBattle.id);
@@ -229,7 +229,7 @@ public class BattleScene : BaseScene
                         }
                     );
                 }
-                else if (tmpHeroBattle.type == 0)
+                else if (tmpHeroBattle.type == BattleHero.Type.Hall)
                 {
                     // Marks this battle as having a wall; the wall model always comes from the
                     // first wall row.

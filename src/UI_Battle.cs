@@ -548,17 +548,17 @@ public class UI_Battle : BaseWindow
             head.Init(md.icon, md.quality, 0, false);
 
         }
-        else if (hero.type == 105) //moster
+        else if (hero.type == BattleHero.Type.Boss) //moster
         {
             DataMonsterhero dm = DataMonsterhero.getData(hero.id);
             head.Init(dm.getIcon(), dm.getColor(), 0, false);
         }
-        else if (hero.type == 107) //bossmonster
+        else if (hero.type == BattleHero.Type.CopyBoss) //bossmonster
         {
             DataMonsterhero dm = DataMonsterhero.getData(hero.id);
             head.Init(dm.getIcon(), dm.getColor(), hero.mp, true);
         }
-        else if (hero.type == 0)
+        else if (hero.type == BattleHero.Type.Hall)
         {
             return;
         }

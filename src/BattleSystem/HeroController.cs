@@ -145,7 +145,7 @@ namespace BattleSystem
             point = gameObject.GetComponent<HeroPoint>();
             // Type 0 is the wall, which has no slots, movement or attack data; only the wall
             // animation is set up.
-            if (owner.type != 0)
+            if (owner.type != BattleHero.Type.Hall)
             {
                 slotControl = GetComponent<SlotController>();
                 moveControl = GetComponent<MovingController>();
@@ -170,7 +170,7 @@ namespace BattleSystem
                     Range = machine.getRadius();
                     transform.localScale = Vector3.one;
                 }
-                else if (owner.type == 107)
+                else if (owner.type == BattleHero.Type.CopyBoss)
                 {
                     var monster = BRIRINIA.DataMonsterhero.getData(owner.id);
                     attackDistance = monster.getReach();
@@ -179,7 +179,7 @@ namespace BattleSystem
                     transform.localScale = Vector3.one * monster.getScale();
 
                 }
-                else if (owner.type == 105)
+                else if (owner.type == BattleHero.Type.Boss)
                 {
                     var boss = BRIRINIA.DataMonsterhero.getData(owner.id);
                     moveSpeed = boss.getVel() * 0.05f;
@@ -215,7 +215,7 @@ namespace BattleSystem
                 transform.position = XSingleton<BattleManager>.Singleton.rightHeroNoPos[Mathf.Abs(no)];
             }
 
-            if (owner.type == 0)
+            if (owner.type == BattleHero.Type.Hall)
             {
                 // Wall health is set from the soldier count, using the right-side position table.
                 wallAnim.InitMaxHp(tree.soilder, XSingleton<BattleManager>.Singleton.rightHeroNoPos[Mathf.Abs(no)]);
@@ -223,7 +223,7 @@ namespace BattleSystem
 
             UpdateTarget(tree);
 
-            if (owner.type == 7 || owner.type == 107)
+            if (owner.type == 7 || owner.type == BattleHero.Type.CopyBoss)
             {
                 soldierParnet = new GameObject("Soldiers");
                 soldierParnet.transform.parent = transform.parent;
@@ -341,7 +341,7 @@ namespace BattleSystem
             {
                 return;
             }
-            if (owner.type != 0 && owner.headInstance != null)
+            if (owner.type != BattleHero.Type.Hall && owner.headInstance != null)
             {
                 owner.headInstance.UpdateMp(tree.mp);
             }
@@ -349,7 +349,7 @@ namespace BattleSystem
 
         private void UpdateBuf(BattleHeroActionTree tree)
         {
-            if (tree != null && owner.type != 0)
+            if (tree != null && owner.type != BattleHero.Type.Hall)
             {
                 if (tree.buffs.Count > 0)
                 {
@@ -377,7 +377,7 @@ namespace BattleSystem
             target = newTarget;
             // Target number 0 and type 0 are walls; they keep the target position picked when the
             // wall attack starts.
-            if (target != null && tree.target != 0 && target.type != 0)//护盾
+            if (target != null && tree.target != 0 && target.type != BattleHero.Type.Hall)//护盾
             {
                 targetPos = target.instance.transform.position;
             }
@@ -388,11 +388,11 @@ namespace BattleSystem
         /// </summary>
         private void UpdateStateToMove()
         {
-            if (owner.type == 0)
+            if (owner.type == BattleHero.Type.Hall)
             {
                 return;
             }
-            if (target.type != 0)//目标不是护盾
+            if (target.type != BattleHero.Type.Hall)//目标不是护盾
             {
                 distance = Vector3.Distance(transform.position, target.instance.transform.position);
                 if (soltIndex == -1)
@@ -463,7 +463,7 @@ namespace BattleSystem
         {
             EndSpecialEffect();
             isBattleState = true;
-            if (target.type != 0)
+            if (target.type != BattleHero.Type.Hall)
             {
                 transform.LookAt(target.instance.transform);
                 // Clearing targetPos makes Resume stop in place instead of walking back to a stale
@@ -513,7 +513,7 @@ namespace BattleSystem
             // Round updates stop during a skill; ShowSkillEnd turns them back on once the clip
             // length has passed.
             isUpdate = false;
-            if (owner.type != 0)
+            if (owner.type != BattleHero.Type.Hall)
             {
                 animControl.Play(AnimClip.idle);
                 moveControl.SetDestination(transform.position);
@@ -599,11 +599,11 @@ namespace BattleSystem
         /// </summary>
         private void UpdateStateToSoldierDie(BattleHeroActionTree tree)
         {
-            if (owner.type == 7 || owner.type == 107)
+            if (owner.type == 7 || owner.type == BattleHero.Type.CopyBoss)
             {
                 ReadySoldierDie(tree.soilder);
             }
-            else if (owner.type == 0)
+            else if (owner.type == BattleHero.Type.Hall)
             {
                 wallAnim.UpdateHp(tree.soilder);
             }
@@ -619,7 +619,7 @@ namespace BattleSystem
                 return;
             }
             isAttack1CD = true;
-            if (target.type != 0)
+            if (target.type != BattleHero.Type.Hall)
             {
                 // Projectiles aim at the target's spine bone so they hit the body centre, not the
                 // feet.
@@ -748,7 +748,7 @@ namespace BattleSystem
             isSkillEndPending |= IsInvoking("ShowSkillEnd");
             CancelInvoke("ShowSkillEnd");
             isPause = true;
-            if (owner.type != 0)
+            if (owner.type != BattleHero.Type.Hall)
             {
                 moveControl.SetDestination(transform.position);
             }
@@ -768,7 +768,7 @@ namespace BattleSystem
                     ShowSkillEnd();
                 }
             }
-            if (owner.type != 0)
+            if (owner.type != BattleHero.Type.Hall)
             {
                 // A zero targetPos means "in melee, hold position"; any other value is the move
                 // point to resume toward.
@@ -789,7 +789,7 @@ namespace BattleSystem
         public void BattleEnd()
         {
             isPause = true;
-            if (owner.type != 0)
+            if (owner.type != BattleHero.Type.Hall)
             {
                 animControl.Play(AnimClip.idle);
                 Pause();
@@ -848,7 +848,7 @@ namespace BattleSystem
             CancelInvoke("ShowSkillEnd");
             isDie = true;
             isUpdate = false;
-            if (owner.type != 0)
+            if (owner.type != BattleHero.Type.Hall)
             {
                 // Slots are released only when one was reserved, freeing space around the target
                 // and clearing slots others held on this unit.
@@ -969,7 +969,7 @@ namespace BattleSystem
             {
                 return;
             }
-            if (owner.type != 0)
+            if (owner.type != BattleHero.Type.Hall)
             {
                 isDizziness = state;
                 if (isDizziness)
@@ -982,7 +982,7 @@ namespace BattleSystem
 
         private void StartSpecialEffect()
         {
-            if (owner == null || owner.type == 0||owner.type==105 || owner.type == 107)
+            if (owner == null || owner.type == BattleHero.Type.Hall||owner.type==BattleHero.Type.Boss || owner.type == BattleHero.Type.CopyBoss)
             {
                 return;
             }
