@@ -78,42 +78,42 @@ public class UI_StuntItem : UnityEngine.MonoBehaviour
 		ClearEff();
 		base.transform.localScale = UnityEngine.Vector3.one;
 		BRIRINIA.DataBuildbasic data = BRIRINIA.DataBuildbasic.getData(BarrackID);
-		((TMP_Text)BarrackNameText).text = CodeHelper.GetWord(data.getName());
-		int num = 0;
+		BarrackNameText.text = CodeHelper.GetWord(data.getName());
+		int chosenTalentId = 0;
 		int openlevel = 0;
 		int layer = 0;
 		// With an open level of 5, a barrack at level 4 shows all three grey and one at level 5
 		// becomes selectable.
 		openlevel = list[0].getOpenlevel();
 		layer = list[0].getLayer();
-		((TMP_Text)OpenLv).text = string.Format(CodeHelper.GetWord(101209), openlevel);
-		bool flag = false;
-		((Component)BG).gameObject.SetActive(false);
+		OpenLv.text = string.Format(CodeHelper.GetWord(101209), openlevel);
+		bool layerOpen = false;
+		BG.gameObject.SetActive(false);
 		if (BarrackLv >= openlevel)
 		{
-			((Graphic)OpenLv).color = UnityEngine.Color.white;
-			((Graphic)BarrackNameText).color = UnityEngine.Color.white;
+			OpenLv.color = UnityEngine.Color.white;
+			BarrackNameText.color = UnityEngine.Color.white;
 			if (XSingleton<BarrackManager>.Singleton.BarrackMap.ContainsKey(BarrackID))
 			{
 				Org.Star.Io.Protobuf.DiffBarrack diffBarrack = XSingleton<BarrackManager>.Singleton.BarrackMap[BarrackID];
-				// A barrack with no talent stored for this layer keeps num at 0 and shows BG,
-				// meaning nothing is chosen yet.
+				// A barrack with no talent stored for this layer keeps chosenTalentId at 0 and
+				// shows BG, meaning nothing is chosen yet.
 				if (diffBarrack.Talent.ContainsKey(layer))
 				{
-					num = diffBarrack.Talent[layer];
+					chosenTalentId = diffBarrack.Talent[layer];
 				}
 				else
 				{
-					((Component)BG).gameObject.SetActive(true);
+					BG.gameObject.SetActive(true);
 				}
 			}
-			// A barrack at the open level but missing from BarrackMap also leaves num at 0, so it
-			// is treated as not yet chosen.
-			flag = true;
+			// A barrack at the open level but missing from BarrackMap also leaves chosenTalentId at
+			// 0, so it is treated as not yet chosen.
+			layerOpen = true;
 		}
-		((Component)Please).gameObject.SetActive(false);
-		((Component)BarrackNameText).gameObject.SetActive(false);
-		((Component)OpenLv).gameObject.SetActive(false);
+		Please.gameObject.SetActive(false);
+		BarrackNameText.gameObject.SetActive(false);
+		OpenLv.gameObject.SetActive(false);
 		// Arrays are indexed 0 to 2 without a check, so every inspector array needs at least three
 		// slots.
 		for (int i = 0; i < 3; i++)
@@ -121,7 +121,7 @@ public class UI_StuntItem : UnityEngine.MonoBehaviour
 			BRIRINIA.DataSoldiertalent data2 = list[i];
 			// The index is copied per iteration so each click handler marks its own slot.
 			int TatgetIdx = i;
-			((TMP_Text)StuntNamelist[i]).text = CodeHelper.GetWord(data2.getName());
+			StuntNamelist[i].text = CodeHelper.GetWord(data2.getName());
 			AtlasHelper.SetTexture(Iconlist[i], data2.getIcon());
 			IsUseObjlist[i].SetActive(false);
 			IsUseEffectlistParent[i].SetActive(false);
@@ -160,21 +160,21 @@ public class UI_StuntItem : UnityEngine.MonoBehaviour
 			Image clickIcon = ClickImageList[i];
 			// Default icon click only shows the talent bubble; it is replaced below when a choice
 			// is open.
-			EventTriggerListener.Get(((Component)clickIcon).gameObject).onClick = delegate
+			EventTriggerListener.Get(clickIcon.gameObject).onClick = delegate
 			{
 				dataInfo soldierTalentData = XSingleton<DataHelper>.Singleton.GetSoldierTalentData(data2.getTalent());
-				XSingleton<UI_BubbleModel>.Singleton.CreateTalent_Box(soldierTalentData, ((Component)clickIcon).transform);
+				XSingleton<UI_BubbleModel>.Singleton.CreateTalent_Box(soldierTalentData, clickIcon.transform);
 			};
-			if (flag)
+			if (layerOpen)
 			{
-				// num 0 means no talent stored yet, so every talent stays clickable and the prompt
-				// shows.
-				if (num == 0)
+				// chosenTalentId 0 means no talent stored yet, so every talent stays clickable and
+				// the prompt shows.
+				if (chosenTalentId == 0)
 				{
-					((Graphic)StuntNamelist[i]).color = UnityEngine.Color.white;
+					StuntNamelist[i].color = UnityEngine.Color.white;
 					CodeHelper.SetShader(Iconlist[i], eBtnEffectTpye.None);
-					((Component)Please).gameObject.SetActive(true);
-					EventTriggerListener.Get(((Component)ClickSelectList[i]).gameObject).onClick = delegate
+					Please.gameObject.SetActive(true);
+					EventTriggerListener.Get(ClickSelectList[i].gameObject).onClick = delegate
 					{
 						// Without a listener the click changes nothing on screen and no talent is
 						// reported.
@@ -193,10 +193,10 @@ public class UI_StuntItem : UnityEngine.MonoBehaviour
 						}
 					};
 					// In choice mode the icon both shows the bubble and selects the talent.
-					EventTriggerListener.Get(((Component)clickIcon).gameObject).onClick = delegate
+					EventTriggerListener.Get(clickIcon.gameObject).onClick = delegate
 					{
 						dataInfo soldierTalentData2 = XSingleton<DataHelper>.Singleton.GetSoldierTalentData(data2.getTalent());
-						XSingleton<UI_BubbleModel>.Singleton.CreateTalent_Box(soldierTalentData2, ((Component)clickIcon).transform);
+						XSingleton<UI_BubbleModel>.Singleton.CreateTalent_Box(soldierTalentData2, clickIcon.transform);
 						if (OnChoiceClick != null)
 						{
 							for (int j = 0; j < 3; j++)
@@ -212,15 +212,15 @@ public class UI_StuntItem : UnityEngine.MonoBehaviour
 				}
 				else
 				{
-					((Component)BarrackNameText).gameObject.SetActive(true);
-					((Component)OpenLv).gameObject.SetActive(true);
+					BarrackNameText.gameObject.SetActive(true);
+					OpenLv.gameObject.SetActive(true);
 					// Once a talent is stored, only the matching entry stays lit and the others go
 					// grey.
-					if (data2.getTalent() == num)
+					if (data2.getTalent() == chosenTalentId)
 					{
 						IsUseObjlist[i].SetActive(true);
 						IsUseEffectlistParent[i].SetActive(true);
-						((Graphic)StuntNamelist[i]).color = UnityEngine.Color.white;
+						StuntNamelist[i].color = UnityEngine.Color.white;
 						CodeHelper.SetShader(Iconlist[i], eBtnEffectTpye.None);
 					}
 					else
@@ -233,8 +233,8 @@ public class UI_StuntItem : UnityEngine.MonoBehaviour
 			{
 				// Below the open level every talent is grey and keeps only the info-bubble click.
 				CodeHelper.SetShader(Iconlist[i], eBtnEffectTpye.Gray);
-				((Component)BarrackNameText).gameObject.SetActive(true);
-				((Component)OpenLv).gameObject.SetActive(true);
+				BarrackNameText.gameObject.SetActive(true);
+				OpenLv.gameObject.SetActive(true);
 			}
 		}
 	}
