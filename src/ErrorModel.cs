@@ -14,7 +14,7 @@ public class ErrorModel : XSingleton<ErrorModel>
 
     public void Init()
     {
-        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101007, ReceiveSError);
+        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SError, ReceiveSError);
         XSingleton<EventManager>.Singleton.Subscrib("Error", SeverOff);
 
     }
@@ -359,7 +359,7 @@ public class ErrorModel : XSingleton<ErrorModel>
         }
         // Handlers are removed before restarting so that a restarted game that calls Init again
         // does not register them twice.
-        network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101007, ReceiveSError);
+        network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SError, ReceiveSError);
         XSingleton<EventManager>.Singleton.unSubscrib("Error", SeverOff);
         QuitModel.LogOut();
         Engine.ReStartGame();

@@ -128,15 +128,15 @@ public class FaceBookManager
 	/// </summary>
 	private static void RegisterNetWorkEvent()
 	{
-		NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(108007, Instance().ReceiveSPauseStart);
-		NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(108009, Instance().ReceiveSPauseEnd);
+		NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SPauseStart, Instance().ReceiveSPauseStart);
+		NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SPauseEnd, Instance().ReceiveSPauseEnd);
 		PauseStart();
 	}
 
 	private static void UnRegisterNetWorkEvent()
 	{
-		NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(108007, Instance().ReceiveSPauseStart);
-		NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(108009, Instance().ReceiveSPauseEnd);
+		NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SPauseStart, Instance().ReceiveSPauseStart);
+		NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SPauseEnd, Instance().ReceiveSPauseEnd);
 	}
 
 	private static void PauseStart()

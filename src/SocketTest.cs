@@ -16,7 +16,7 @@ public class SocketTest : MonoBehaviour {
     void Start () {
 		NetWorkConnect.GetInstance().Connect(AppConfig.SERVER_IP, AppConfig.SERVER_PORT);
         // Replies tagged 101002 go to ReceiveSlogin, which parses the payload as SLogin.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101002, ReceiveSlogin);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SLogin, ReceiveSlogin);
     }
 	
     private void ReceiveSlogin(ProtoBean pack)

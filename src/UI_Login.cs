@@ -89,8 +89,8 @@ public class UI_Login : BaseActivity {
         base.Enter();
 
         //监听服务器
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101015, ReceiveSIsNewUid);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101009, ReceiveSGetUid);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SIsNewUid, ReceiveSIsNewUid);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetUid, ReceiveSGetUid);
         
         startGameBtn.AddClickEvent(startGame);
         serverBtn.AddClickEvent(serverEvent);
@@ -461,8 +461,8 @@ public class UI_Login : BaseActivity {
 
         ResourceManager.DestoryResByModule(ResModule.Login);
 
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101015, ReceiveSIsNewUid);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101009, ReceiveSGetUid);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SIsNewUid, ReceiveSIsNewUid);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetUid, ReceiveSGetUid);
         
         _instance = null;
     }

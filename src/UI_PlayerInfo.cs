@@ -74,8 +74,8 @@ public class UI_PlayerInfo : BaseDialog
         
         // 116002 carries the role info reply; 101007 carries errors, which are filtered by request
         // id in ReceiveSError.
-        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(116002, ReceiveSRoleInfo);
-        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101007, ReceiveSError);
+        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SRoleInfo, ReceiveSRoleInfo);
+        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SError, ReceiveSError);
 
         XSingleton<EventManager>.Singleton.Subscrib("OpenPlayerInfo", OpenEventHandler);
     }
@@ -308,8 +308,8 @@ public class UI_PlayerInfo : BaseDialog
 
 		XSingleton<EventManager>.Singleton.unSubscrib("OpenPlayerInfo", OpenEventHandler);
 
-        network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(116002, ReceiveSRoleInfo);
-        network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101007, ReceiveSError);
+        network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SRoleInfo, ReceiveSRoleInfo);
+        network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SError, ReceiveSError);
 
     }
 }

@@ -109,7 +109,7 @@ public class UI_StartPage : BaseActivity
         {
             // This handler was not registered in LoadLogin when an id was already stored, so it is
             // registered here before the request.
-            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101009, ReceiveSGetUid);
+            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetUid, ReceiveSGetUid);
             CGetUid cGetUid = new CGetUid();
             NetWorkEventMgr.GetInstance().SendMessage(cGetUid);
         }
@@ -173,8 +173,8 @@ public class UI_StartPage : BaseActivity
         Util.ClearTimeout(tt);
         XSingleton<EventManager>.Singleton.unSubscrib("IsConnected", SendGetUid);
         XSingleton<EventManager>.Singleton.unSubscrib("SkipScene", SkipScene);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101009, ReceiveSGetUid);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(101015, ReceiveSIsNewUid);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetUid, ReceiveSGetUid);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SIsNewUid, ReceiveSIsNewUid);
         // A page destroyed after the next one has started (a log out and restart in one frame)
         // leaves the new page in place.
         if (_instance == this)
@@ -194,7 +194,7 @@ public class UI_StartPage : BaseActivity
         // Only the first stored row is used as the user id.
         if (readDatas.Length < 1)
         {
-            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101009, ReceiveSGetUid);
+            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetUid, ReceiveSGetUid);
             
         }
         else
@@ -202,7 +202,7 @@ public class UI_StartPage : BaseActivity
             Util.Log("UI_StartPage-isHaveUid");
             userId = readDatas[0].userId;
             XSingleton<LoginManager>.Singleton.userId = userId;
-            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(101015, ReceiveSIsNewUid);
+            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SIsNewUid, ReceiveSIsNewUid);
         }
         
         XSingleton<UI_LoginModel>.Singleton.Init();
