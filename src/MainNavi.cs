@@ -3,6 +3,7 @@ using DG.Tweening;
 using SyvaTro;
 using network.socket;
 using network;
+using Org.Star.Io.Protobuf;
 using UnityEngine.EventSystems;
 using UnityEngine.U2D;
 using TMPro;
@@ -157,14 +158,14 @@ public class MainNavi : MonoBehaviour
     void InitEvt()
     {
         NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(
-            102001,
+            (int)CType.SDiff,
             ResetNaviInfoList);
     }
 
     void RemoveEvt()
     {
         NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(
-            102001,
+            (int)CType.SDiff,
             ResetNaviInfoList);
     }
 

@@ -7,6 +7,7 @@ using UnityEngine.U2D;
 using TMPro;
 using UnityEngine.UI;
 using network;
+using Org.Star.Io.Protobuf;
 
 
 /// <summary>
@@ -82,14 +83,14 @@ public class MapNavi : MonoBehaviour
     void InitEvt()
     {
         NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(
-            102001,
+            (int)CType.SDiff,
             ResetNaviInfoList);
     }
 
     void RemoveEvt()
     {
         NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(
-            102001,
+            (int)CType.SDiff,
             ResetNaviInfoList);
     }
 

@@ -5,6 +5,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.U2D;
 using TMPro;
 using network;
+using Org.Star.Io.Protobuf;
 
 /// <summary>
 /// Bar showing only the seven resource amounts, refreshed on the 102001 push.
@@ -49,14 +50,14 @@ public class Navi : MonoBehaviour
     void InitEvt()
     {
         NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(
-            102001,
+            (int)CType.SDiff,
             ResetNaviInfoList);
     }
 
     void RemoveEvt()
     {
         NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(
-            102001,
+            (int)CType.SDiff,
             ResetNaviInfoList);
     }
 

@@ -27,11 +27,11 @@ public class UI_FarmlandModel:XSingleton<UI_FarmlandModel>
     public void NetWorkEventInit()
     {
         // Message 102001 is registered on every window Enter and unregistered on window OnDestroy.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(102001, ReceiveFarm);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SDiff, ReceiveFarm);
     }
     public void NetWorkEventDestroy()
     {
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(102001, ReceiveFarm);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SDiff, ReceiveFarm);
     }
 
     /// <summary>
