@@ -97,7 +97,7 @@ public class UI_City : BaseWindow
         // The static instance is set in Init and cleared in OnDestroy, so Instance() returns null
         // outside that lifetime.
         _instance = this;
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(117027, ReceiveSGetMassInfo);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetMassInfo, ReceiveSGetMassInfo);
         placementController = BuildManager.Singleton.PlacementController;
         edit = InterfaceHelper.FindChid(transform, "edit");
         BuildEffectManager.Singleton.InitFlyBasic(edit.transform, sequenceAtlas);
@@ -871,7 +871,7 @@ public class UI_City : BaseWindow
         {
             WindowManager.Singleton.DestroyTopDialog(warn);
         }
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(117027, ReceiveSGetMassInfo);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetMassInfo, ReceiveSGetMassInfo);
 
         //按钮事件移除
         buildSure.RemoveClickEvent(Occupy);

@@ -77,7 +77,7 @@ public class UI_Map : BaseWindow
     public override void Init()
     {
         _instance = this;
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(117027, ReceiveSGetMassInfo);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetMassInfo, ReceiveSGetMassInfo);
 
         m_find = InterfaceHelper.FindChid(transform, "find");
         m_findbg = InterfaceHelper.FindChid(transform, "bg");
@@ -291,7 +291,7 @@ public class UI_Map : BaseWindow
                 }
             }
         }
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(117027, ReceiveSGetMassInfo);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetMassInfo, ReceiveSGetMassInfo);
 
         if (warn != null)
         {

@@ -47,29 +47,29 @@ public class UI_MapModel : XSingleton<UI_MapModel>
 
     public void Init()
     {
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(106002, ReceiveGetMapInfo); //大地图信息
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(106006, ReceiveGetSavePos);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(106010, ReceiveMoveMapInfo); //大地图移动
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(106014, ReceiveGetMapPos); //大地图位置
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(121002, ReceiveSpyOn); //侦察信息
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(108005, ReceivePWorldBroadcast); //广播更新大地图中信息
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(106021, ReceiveUnionMemberPos); //军团民心信息
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(106022, ReceivePWorldSpeedUp); //准备攻城加速推送
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(106016, ReceiveSGetResource); //采集请求
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetMapInfo, ReceiveGetMapInfo); //大地图信息
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetSavePos, ReceiveGetSavePos);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SMoveMapInfo, ReceiveMoveMapInfo); //大地图移动
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetMapPos, ReceiveGetMapPos); //大地图位置
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSpyOn, ReceiveSpyOn); //侦察信息
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.PWorldBroadcast, ReceivePWorldBroadcast); //广播更新大地图中信息
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SUnionMemberPos, ReceiveUnionMemberPos); //军团民心信息
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.PWorldSpeedUp, ReceivePWorldSpeedUp); //准备攻城加速推送
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetResource, ReceiveSGetResource); //采集请求
     }
 
     public void ToDestroy()
     {
         //取消注册网络返回事件
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(106002, ReceiveGetMapInfo); //大地图信息
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(106006, ReceiveGetSavePos);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(106010, ReceiveMoveMapInfo); //大地图移动
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(106014, ReceiveGetMapPos); //大地图位置
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(121002, ReceiveSpyOn); //侦察信息
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(108005, ReceivePWorldBroadcast); //广播更新大地图中信息
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(106021, ReceiveUnionMemberPos); //军团民心信息
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(106022, ReceivePWorldSpeedUp); //准备攻城加速推送
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(106016, ReceiveSGetResource);//采集请求
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetMapInfo, ReceiveGetMapInfo); //大地图信息
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetSavePos, ReceiveGetSavePos);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SMoveMapInfo, ReceiveMoveMapInfo); //大地图移动
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetMapPos, ReceiveGetMapPos); //大地图位置
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSpyOn, ReceiveSpyOn); //侦察信息
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.PWorldBroadcast, ReceivePWorldBroadcast); //广播更新大地图中信息
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SUnionMemberPos, ReceiveUnionMemberPos); //军团民心信息
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.PWorldSpeedUp, ReceivePWorldSpeedUp); //准备攻城加速推送
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetResource, ReceiveSGetResource);//采集请求
 
         if (m_bigMapResData != null) m_bigMapResData.Clear();
         if (m_bigMapMonsterData != null) m_bigMapMonsterData.Clear();

@@ -16,12 +16,12 @@ public class UI_MarchModel : XSingleton<UI_MarchModel>
     public void Init()
     {
         // Message 117005 carries a PReach; Destroy must unregister the same id and handler.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(117005, ReceivePReach);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.PReach, ReceivePReach);
     }
 
     public void Destroy()
     {
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(117005, ReceivePReach);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.PReach, ReceivePReach);
     }
 
     /// <summary>
