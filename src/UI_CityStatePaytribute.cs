@@ -64,7 +64,7 @@ public class UI_CityStatePaytribute : BaseDialog
 		base.Init();
 		// Popular-goods replies arrive through this handler; the matching unregister is in
 		// OnDestroy.
-		network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(106024, ReceiveSPolisPopular);
+		network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SPolisPopular, ReceiveSPolisPopular);
 		Transform bg = base.root.Find("bg");
 		m_closeBtn = InterfaceHelper.FindChid(bg, "close");
 		m_gotoBtn = InterfaceHelper.FindChid(bg, "gobtn");
@@ -128,7 +128,7 @@ public class UI_CityStatePaytribute : BaseDialog
 	public override void OnDestroy()
 	{
 		base.OnDestroy();
-		network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(106024, ReceiveSPolisPopular);
+		network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SPolisPopular, ReceiveSPolisPopular);
 		if (m_closeBtn != null)
 		{
 			ExtensionUtil.removeClickEvent(m_closeBtn, CloseBtnHandler);

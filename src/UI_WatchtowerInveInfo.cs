@@ -55,7 +55,7 @@ public class UI_WatchtowerInveInfo : BaseDialog
         _instance = this;
         // Every registration here has a matching removal in OnDestroy, so the two lists must be
         // kept in step.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(111008, ReceiveGetArmySeat);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetArmySeat, ReceiveGetArmySeat);
         XSingleton<EventManager>.Singleton.Subscrib("SSpyOn", SSpyOnHandler);
         XSingleton<EventManager>.Singleton.Subscrib("WatchtowerInveInfoHandler", WatchtowerInveInfoHandler);
         m_title = InterfaceHelper.GetComponent<TextMeshProUGUI>(transform, "root/bg/title");
@@ -152,7 +152,7 @@ public class UI_WatchtowerInveInfo : BaseDialog
     {
         // Mirrors the registrations in Init. The button checks skip objects Unity has already
         // destroyed.
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(111008, ReceiveGetArmySeat);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetArmySeat, ReceiveGetArmySeat);
         if (blackBtn)
         {
             blackBtn.removeClickEvent(closeHandler);

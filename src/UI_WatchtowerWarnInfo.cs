@@ -40,7 +40,7 @@ public class UI_WatchtowerWarnInfo : BaseDialog
 	{
 		base.Init();
 		// Unregistered in OnDestroy with the same id and handler.
-		NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(111008, ReceiveGetArmySeat);
+		NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetArmySeat, ReceiveGetArmySeat);
 		XSingleton<EventManager>.Singleton.Subscrib("WatchtowerWarnInfo1", WatchtowerWarnInfoHandler);
 		InterfaceHelper.GetComponent<TextMeshProUGUI>(transform, "root/bg/title").text = CodeHelper.GetWord(107344); //"行军信息"
 		ExtensionUtil.AddClickEvent(blackBtn, closeHandler);
@@ -127,7 +127,7 @@ public class UI_WatchtowerWarnInfo : BaseDialog
 		warnObjlist.Clear();
 		// Must match the Subscrib call in Init, or later events would reach a destroyed dialog.
 		XSingleton<EventManager>.Singleton.unSubscrib("WatchtowerWarnInfo1", WatchtowerWarnInfoHandler);
-		NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(111008, ReceiveGetArmySeat);
+		NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetArmySeat, ReceiveGetArmySeat);
 		base.OnDestroy();
 	}
 	public override void Tick(float deltaTime)

@@ -323,7 +323,7 @@ public class UI_EmbassyModel : XSingleton<UI_EmbassyModel>
     public void InitNetWorkEvent()
     {
         // Message 111006 carries the embassy info. Unregistering must use the same id and handler.
-        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(111006, new network.socket.NetWorkEventFun(ReceiveEmbassyInfo));
+        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetEmbassyInfo, new network.socket.NetWorkEventFun(ReceiveEmbassyInfo));
     }
 
     /// <summary>
@@ -331,7 +331,7 @@ public class UI_EmbassyModel : XSingleton<UI_EmbassyModel>
     /// </summary>
     public void DestroyNetWorkEvent()
     {
-        network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(111006, new network.socket.NetWorkEventFun(ReceiveEmbassyInfo));
+        network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetEmbassyInfo, new network.socket.NetWorkEventFun(ReceiveEmbassyInfo));
     }
 
     /// <summary>
