@@ -380,7 +380,7 @@ public class CityMonsterManager : XSingleton<CityMonsterManager>
         }
         // The reply handler is registered before the guide check, so during the guide it stays
         // registered without a request being sent here.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(134002, BattleStage);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SBattleStage, BattleStage);
 
         if (GuideManager.isGuide)
             return;
@@ -438,7 +438,7 @@ public class CityMonsterManager : XSingleton<CityMonsterManager>
 
         isSweep = false;
         sweepNum = -1;
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(134002, BattleStage);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SBattleStage, BattleStage);
     }
 
     /// <summary>

@@ -149,7 +149,7 @@ public class UI_GuideMap : BaseWindow {
 
         // Server reply 109002 carries the battle result sent for CBattle; it is unregistered in
         // OnDestroy.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(109002, ReceiveBattle);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SBattle, ReceiveBattle);
 
     }
 
@@ -169,7 +169,7 @@ public class UI_GuideMap : BaseWindow {
         GameObject.DestroyImmediate(troop);
         GameObject.DestroyImmediate(line);
 
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(109002, ReceiveBattle);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SBattle, ReceiveBattle);
 
     }
 
