@@ -52,7 +52,7 @@ public class UI_UnionApplyList : BaseDialog
         base.Init();
         // This must stay paired with the unregistration in OnDestroy, or replies would reach a
         // destroyed dialog.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(119014, ReceiveUnionApply);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SUnionApply, ReceiveUnionApply);
         XSingleton<EventManager>.Singleton.Subscrib("UnionApplyAcceptOrRefuse", new EventManager.EventHandler(UnionApplyAcceptOrRefuse));
         m_closeBtn.AddClickEvent(closeHandler);
 
@@ -141,7 +141,7 @@ public class UI_UnionApplyList : BaseDialog
             m_setToggle[i].gameObject.removeClickEvent(toggleHandler);
         }
 
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(119014, ReceiveUnionApply);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SUnionApply, ReceiveUnionApply);
         // A new delegate works here because delegates compare equal by target and method.
         XSingleton<EventManager>.Singleton.unSubscrib("UnionApplyAcceptOrRefuse", new EventManager.EventHandler(UnionApplyAcceptOrRefuse));
     }

@@ -89,9 +89,9 @@ public class UI_UnionBattle : BaseActivity
     public override void Init()
     {
         base.Init();
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(119052, ReceiveSUnionDefInfo); //援防戰報
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(117013, ReceiveSGetMassList); //集結列表
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(117021, ReceiveSDiffMassTeam); //部隊發生變化 推送
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SUnionDefInfo, ReceiveSUnionDefInfo); //援防戰報
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetMassList, ReceiveSGetMassList); //集結列表
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SDiffMassTeam, ReceiveSDiffMassTeam); //部隊發生變化 推送
         XSingleton<EventManager>.Singleton.Subscrib("UnionBattleInfo", UpdataUnionBattleInfo);
         XSingleton<EventManager>.Singleton.Subscrib("UnionBattleReportMail", UpdataUnionBattleReportMail);
         XSingleton<EventManager>.Singleton.Subscrib("CPushMassTeam", CPushMassTeamHandler);
@@ -238,11 +238,11 @@ public class UI_UnionBattle : BaseActivity
         m_MailList.Clear();
 
         NetWorkEventMgr.GetInstance()
-            .UnRegisterNetWorkEvent(119052, ReceiveSUnionDefInfo); //援防戰報
+            .UnRegisterNetWorkEvent((int)CType.SUnionDefInfo, ReceiveSUnionDefInfo); //援防戰報
         NetWorkEventMgr.GetInstance()
-            .UnRegisterNetWorkEvent(117013, ReceiveSGetMassList); //集結列表
+            .UnRegisterNetWorkEvent((int)CType.SGetMassList, ReceiveSGetMassList); //集結列表
         NetWorkEventMgr.GetInstance()
-            .UnRegisterNetWorkEvent(117021, ReceiveSDiffMassTeam); //部隊發生變化 推送
+            .UnRegisterNetWorkEvent((int)CType.SDiffMassTeam, ReceiveSDiffMassTeam); //部隊發生變化 推送
         XSingleton<UI_MailModel>.Singleton.NetWorkEventDestroy();
     }
 

@@ -37,7 +37,7 @@ public class UI_UnionGatherInfo : BaseDialog
         m_closeBtn.AddClickEvent(closeHandler);
         // Message 117027 delivers the rally info requested in InitData; it is unregistered in
         // OnDestroy to keep the handler from firing after destroy.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(117027, SGetMassInfoHandler);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetMassInfo, SGetMassInfoHandler);
         XSingleton<EventManager>.Singleton.Subscrib("UpdataUnionGatherInfo", UpdataUnionGatherInfoHandler);
     }
 
@@ -50,7 +50,7 @@ public class UI_UnionGatherInfo : BaseDialog
     {
         base.OnDestroy();
         m_closeBtn.removeClickEvent(closeHandler);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(117027, SGetMassInfoHandler);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetMassInfo, SGetMassInfoHandler);
         XSingleton<EventManager>.Singleton.unSubscrib("UpdataUnionGatherInfo", UpdataUnionGatherInfoHandler);
     }
 

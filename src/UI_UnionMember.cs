@@ -186,7 +186,7 @@ public class UI_UnionMember : BaseDialog
         // name or id; keep both lists in step.
         XSingleton<EventManager>.Singleton.Subscrib("UpdateUnionMember", UpdateUnionMember);
         XSingleton<EventManager>.Singleton.Subscrib("UpdateMemberRed", UpdateMemberRed);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(119012, ReceiveSUnionMember);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SUnionMember, ReceiveSUnionMember);
     }
 
     //设置职务
@@ -743,7 +743,7 @@ public class UI_UnionMember : BaseDialog
         }
         XSingleton<EventManager>.Singleton.unSubscrib("UpdateUnionMember", UpdateUnionMember);
         XSingleton<EventManager>.Singleton.unSubscrib("UpdateMemberRed", UpdateMemberRed);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(119012, ReceiveSUnionMember);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SUnionMember, ReceiveSUnionMember);
     }
 
     /// <summary>
