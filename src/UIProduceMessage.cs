@@ -83,7 +83,7 @@ public class UIProduceMessage : XSingleton<UIProduceMessage>
         }
         else
         {
-            NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(0x1f7ee, new NetWorkEventFun(this.ReceiveSGetMakeReport));
+            NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetMake, new NetWorkEventFun(this.ReceiveSGetMakeReport));
         }
     }
 
@@ -129,7 +129,7 @@ public class UIProduceMessage : XSingleton<UIProduceMessage>
         }
         else
         {
-            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(0x1f7ee, new NetWorkEventFun(this.ReceiveSGetMakeReport));
+            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetMake, new NetWorkEventFun(this.ReceiveSGetMakeReport));
             if (!GuideManager.isGuide)
             {
                 CGetMake make = new CGetMake();

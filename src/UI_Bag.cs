@@ -207,11 +207,11 @@ public class UI_Bag : BaseActivity,
         XSingleton<EventManager>.Singleton.Subscrib("ResetBagItemList", new EventManager.EventHandler(ResetBagItemList));
 
         // These three sell responses share one handler, which shows the pending sell reward.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(104002, SellPropBack);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(104011, SellPropBack);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(104009, SellPropBack);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(104006, UsePropBack);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(104004, SynthesisPropBack);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSaleProp, SellPropBack);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSaleParts, SellPropBack);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSaleEquip, SellPropBack);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SUseProp, UsePropBack);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSynthesisProp, SynthesisPropBack);
 
         XSingleton<EventManager>.Singleton.Subscrib("OpenWindowGotoTab", new EventManager.EventHandler(OpenWindowGoToTab));
     }
@@ -222,11 +222,11 @@ public class UI_Bag : BaseActivity,
         // receiving events.
         XSingleton<EventManager>.Singleton.unSubscrib("ResetBagItemList", new EventManager.EventHandler(ResetBagItemList));
 
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(104002, SellPropBack);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(104011, SellPropBack);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(104009, SellPropBack);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(104006, UsePropBack);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(104004, SynthesisPropBack);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSaleProp, SellPropBack);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSaleParts, SellPropBack);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSaleEquip, SellPropBack);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SUseProp, UsePropBack);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSynthesisProp, SynthesisPropBack);
 
         XSingleton<EventManager>.Singleton.unSubscrib("OpenWindowGotoTab", new EventManager.EventHandler(OpenWindowGoToTab));
     }

@@ -367,7 +367,7 @@ public class UI_Barrack : BaseActivity
     /// </summary>
     private void InitEvt()
     {
-        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(107010, Selection);
+        network.socket.NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSelection, Selection);
         
         XSingleton<EventManager>.Singleton.Subscrib("ReceiveBuildUpLv", ReceiveBuildUpLv); 
 		XSingleton<EventManager>.Singleton.Subscrib("ResetTalent", ResetTalent);
@@ -378,7 +378,7 @@ public class UI_Barrack : BaseActivity
 
 	private void RemoveEvt()
 	{
-		network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(107010, Selection);
+		network.socket.NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSelection, Selection);
 		
 		XSingleton<EventManager>.Singleton.unSubscrib("ReceiveBuildUpLv", ReceiveBuildUpLv); 
 		XSingleton<EventManager>.Singleton.unSubscrib("ResetTalent", ResetTalent);

@@ -113,17 +113,17 @@ public class UI_ItemUse : BaseWindow
     {
         // The sale and use replies all go to CloseUI; they are unregistered in OnDestroy, so each
         // open has to be paired with a destroy or the handlers stack up.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(104006, CloseUI);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(104002, CloseUI);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(104011, CloseUI);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SUseProp, CloseUI);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSaleProp, CloseUI);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSaleParts, CloseUI);
     }
 
 
     private void RemoveCallBack()
     {
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(104006, CloseUI);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(104002, CloseUI);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(104011, CloseUI);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SUseProp, CloseUI);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSaleProp, CloseUI);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSaleParts, CloseUI);
     }
 
     public override void Enter()

@@ -173,7 +173,7 @@ public class UI_Temple : BaseActivity
 
 		// Handles the reward reply to a chosen offering. OnDestroy removes it, so it must stay
 		// paired with that removal.
-		NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(128006, Reward);
+		NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SSacrifice, Reward);
 
 		// The temporary day state is undone in Hiding. The map and city hidden here are shown
 		// again in OnDestroy.
@@ -604,7 +604,7 @@ public class UI_Temple : BaseActivity
 	{
 		base.OnDestroy();
 
-		NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(128006, Reward);
+		NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SSacrifice, Reward);
 
 		// Resets the tab so the next opening is not skipped by SetTab's same-tab guard.
 		tabId = -1;
