@@ -73,12 +73,12 @@ public class ActivityManager : XSingleton<ActivityManager>
     {
         // The handler for message 124002 must be removed in onDestroy with the same delegate, or
         // the manager keeps receiving rank lists.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(124002, ReceiveRankList);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetRankList, ReceiveRankList);
     }
 
     public void onDestroy()
     {
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(124002, ReceiveRankList);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetRankList, ReceiveRankList);
     }
 
     /// <summary>

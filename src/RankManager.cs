@@ -71,14 +71,14 @@ public class RankManager : XSingleton<RankManager>
 
     public void Init()
     {
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(124002, ReceiveRankList);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(116002, ReceiveSRoleInfo);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetRankList, ReceiveRankList);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SRoleInfo, ReceiveSRoleInfo);
     }
 
     public void ResInit()
     {
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(124002, ReceiveRankList);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(116002, ReceiveSRoleInfo);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetRankList, ReceiveRankList);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SRoleInfo, ReceiveSRoleInfo);
     }
 
     /// <summary>

@@ -93,9 +93,9 @@ public class UI_Chat : BaseActivity
 
         // These handlers are registered in Init but removed only in OnDestroy, so a disabled
         // window still receives system notices and report replies until it is destroyed.
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(105012, ReceiveSReadChatMail); //收到系统通知
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SReadChatMail, ReceiveSReadChatMail); //收到系统通知
 
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(105017, ReceiveSGetReport); //请求战报回复
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetReport, ReceiveSGetReport); //请求战报回复
 
         InitFace();
 
@@ -440,8 +440,8 @@ public class UI_Chat : BaseActivity
 
         XSingleton<EventManager>.Singleton.unSubscrib("UpdatePrivate", UpdatePrivate);
 
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(105012, ReceiveSReadChatMail);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(105017, ReceiveSGetReport);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SReadChatMail, ReceiveSReadChatMail);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetReport, ReceiveSGetReport);
 
         XSingleton<ChatManager>.Singleton.ClearChatRedPoint();
 

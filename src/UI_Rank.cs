@@ -253,10 +253,10 @@ public class UI_Rank : BaseActivity
         XSingleton<EventManager>.Singleton.Subscrib("RefreshRankShowItem", RefreshRankShowItem);
         XSingleton<EventManager>.Singleton.Subscrib("ShowRankInfoByID", ShowRankInfoByID);
         XSingleton<EventManager>.Singleton.Subscrib("RankMyUnionChange", RankMyUnionChange);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(124004, ReceiveRankInfoForStrength);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(124005, ReceiveRankInfoForUnion);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(124006, ReceiveRankInfoForMachine);
-        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(124007, ReceiveRankInfoForArena);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetRankInfoForStrength, ReceiveRankInfoForStrength);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetRankInfoForUnion, ReceiveRankInfoForUnion);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetRankInfoForMachine, ReceiveRankInfoForMachine);
+        NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetRankInfoForArena, ReceiveRankInfoForArena);
     }
     public override void Enter()
     {
@@ -294,10 +294,10 @@ public class UI_Rank : BaseActivity
         XSingleton<EventManager>.Singleton.unSubscrib("RankMyUnionChange", RankMyUnionChange);
         XSingleton<EventManager>.Singleton.unSubscrib("RefreshRankShowItem", RefreshRankShowItem);
         XSingleton<EventManager>.Singleton.unSubscrib("ShowRankInfoByID", ShowRankInfoByID);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(124004, ReceiveRankInfoForStrength);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(124005, ReceiveRankInfoForUnion);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(124006, ReceiveRankInfoForMachine);
-        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(124007, ReceiveRankInfoForArena);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetRankInfoForStrength, ReceiveRankInfoForStrength);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetRankInfoForUnion, ReceiveRankInfoForUnion);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetRankInfoForMachine, ReceiveRankInfoForMachine);
+        NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetRankInfoForArena, ReceiveRankInfoForArena);
         
         if (tab1)
             tab1.RemoveClickEvent(Tab1Btn);
