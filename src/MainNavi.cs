@@ -16,16 +16,16 @@ using UnityEngine.UI;
 /// </summary>
 public class MainNavi : MonoBehaviour
 {
-    TextMeshProUGUI txt1;
-    TextMeshProUGUI txt2;
-    TextMeshProUGUI txt3;
-    TextMeshProUGUI txt4;
-    TextMeshProUGUI txt5;
-    TextMeshProUGUI txt6;
-    TextMeshProUGUI txt7;
+    TextMeshProUGUI foodTxt;
+    TextMeshProUGUI woodTxt;
+    TextMeshProUGUI ironTxt;
+    TextMeshProUGUI stoneTxt;
+    TextMeshProUGUI waterTxt;
+    TextMeshProUGUI goldTxt;
+    TextMeshProUGUI diamondsTxt;
 
 
-	GameObject item1,item2,item3,item4,item5,item6,item7;
+	GameObject foodItem,woodItem,ironItem,stoneItem,waterItem,goldItem,diamondsItem;
 
 
 
@@ -55,42 +55,42 @@ public class MainNavi : MonoBehaviour
 
         levelTipsBtn=InterfaceHelper.FindChid(this.transform,"left/bg/fighting/bg");
         m_sliderExe=InterfaceHelper.GetComponent<Slider>(this.transform,"left/bg/fighting/Slider");
-        item1=this.transform.Find("right/food").gameObject;
-		item2=this.transform.Find("right/wood").gameObject;
-		item3=this.transform.Find("right/iron").gameObject;
-		item4=this.transform.Find("right/stone").gameObject;
-		item5=this.transform.Find("right/water").gameObject;
-		item6=this.transform.Find("right/gold").gameObject;
-		item7=this.transform.Find("right/diamonds").gameObject;
-		txt1=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/food/txt");
-        txt2=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/wood/txt");
-        txt3=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/iron/txt");
-        txt4=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/stone/txt");
-        txt5=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/water/txt");
-        txt6=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/gold/txt");
-        txt7=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/diamonds/bg/txt");
+        foodItem=this.transform.Find("right/food").gameObject;
+		woodItem=this.transform.Find("right/wood").gameObject;
+		ironItem=this.transform.Find("right/iron").gameObject;
+		stoneItem=this.transform.Find("right/stone").gameObject;
+		waterItem=this.transform.Find("right/water").gameObject;
+		goldItem=this.transform.Find("right/gold").gameObject;
+		diamondsItem=this.transform.Find("right/diamonds").gameObject;
+		foodTxt=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/food/txt");
+        woodTxt=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/wood/txt");
+        ironTxt=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/iron/txt");
+        stoneTxt=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/stone/txt");
+        waterTxt=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/water/txt");
+        goldTxt=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/gold/txt");
+        diamondsTxt=InterfaceHelper.GetComponent<TextMeshProUGUI>(this.transform,"right/diamonds/bg/txt");
         diamonds=InterfaceHelper.FindChid(this.transform,"right/diamonds");
 		titleImage=InterfaceHelper.GetComponent<Image>(this.transform,"left/bg/head");
         // Each handler is removed before it is added, so running Start again does not stack a
         // second copy of the same click handler.
         diamonds.removeClickEvent(diamondsHandler);
-		item1.removeClickEvent(tips);
-		item2.removeClickEvent(tips);
-		item3.removeClickEvent(tips);
-		item4.removeClickEvent(tips);
-		item5.removeClickEvent(tips);
-		item6.removeClickEvent(tips);
-		item7.removeClickEvent(tips);
+		foodItem.removeClickEvent(tips);
+		woodItem.removeClickEvent(tips);
+		ironItem.removeClickEvent(tips);
+		stoneItem.removeClickEvent(tips);
+		waterItem.removeClickEvent(tips);
+		goldItem.removeClickEvent(tips);
+		diamondsItem.removeClickEvent(tips);
         levelTipsBtn.removeClickEvent(LevelTips);
 
         diamonds.AddClickEvent(diamondsHandler);
-		item1.AddClickEvent(tips);
-		item2.AddClickEvent(tips);
-		item3.AddClickEvent(tips);
-		item4.AddClickEvent(tips);
-		item5.AddClickEvent(tips);
-		item6.AddClickEvent(tips);
-		item7.AddClickEvent(tips);
+		foodItem.AddClickEvent(tips);
+		woodItem.AddClickEvent(tips);
+		ironItem.AddClickEvent(tips);
+		stoneItem.AddClickEvent(tips);
+		waterItem.AddClickEvent(tips);
+		goldItem.AddClickEvent(tips);
+		diamondsItem.AddClickEvent(tips);
         // Fields are filled from the cached login data once here; later changes arrive only
         // through the 102001 push handled in Update.
         SetNumber();
@@ -122,13 +122,13 @@ public class MainNavi : MonoBehaviour
         }
 
 
-        txt1.text=CodeHelper.SetTextNumberPub(CodeHelper.GetFood());
-        txt2.text=CodeHelper.SetTextNumberPub(CodeHelper.GetWood());
-        txt3.text=CodeHelper.SetTextNumberPub(CodeHelper.GetIron());
-        txt4.text=CodeHelper.SetTextNumberPub(CodeHelper.GetStone());
-        txt5.text=CodeHelper.SetTextNumberPub(CodeHelper.GetHolyWater());
-        txt6.text=CodeHelper.SetTextNumberPub(CodeHelper.GetGlod());
-        txt7.text=CodeHelper.SetTextNumberPub(CodeHelper.GetDiamond());
+        foodTxt.text=CodeHelper.SetTextNumberPub(CodeHelper.GetFood());
+        woodTxt.text=CodeHelper.SetTextNumberPub(CodeHelper.GetWood());
+        ironTxt.text=CodeHelper.SetTextNumberPub(CodeHelper.GetIron());
+        stoneTxt.text=CodeHelper.SetTextNumberPub(CodeHelper.GetStone());
+        waterTxt.text=CodeHelper.SetTextNumberPub(CodeHelper.GetHolyWater());
+        goldTxt.text=CodeHelper.SetTextNumberPub(CodeHelper.GetGlod());
+        diamondsTxt.text=CodeHelper.SetTextNumberPub(CodeHelper.GetDiamond());
         // An icon of -1 means no portrait is set, and the image keeps what it already shows.
         if (XSingleton<LoginManager>.Singleton.icon != -1)
         {
