@@ -52,11 +52,9 @@ public class UI_UnionListItemCtrl : MonoBehaviour
         else
             this.Languege.text = DataLanguage.getData(this.unionInfo.Language.Value).getLanguage();
         this.Power.text = this.unionInfo.Vipexp.ToString();
-        int? setting1 = this.unionInfo.Setting;
         // Setting is read as a binary string padded to 4 characters. Short strings get "0"s
         // inserted at the front: setting 5 gives "101", which becomes ["0","1","0","1"].
-        string str1 = System.Convert.ToString(setting1.Value, 2);
-        char[] chArray = str1.ToCharArray();
+        char[] chArray = System.Convert.ToString(this.unionInfo.Setting.Value, 2).ToCharArray();
         List<string> stringList = new List<string>();
         for (int index = 0; index < 4; ++index)
         {
@@ -68,9 +66,9 @@ public class UI_UnionListItemCtrl : MonoBehaviour
         this.requirement1.gameObject.SetActive(false);
         this.requirement2.gameObject.SetActive(false);
         this.Notrequirement.gameObject.SetActive(false);
-        bool flag1 = true;
-        bool flag2 = true;
-        bool flag3 = true;
+        bool noRequirementShown = true;
+        bool meetsDonation = true;
+        bool meetsLevel = true;
         // Character 1 turns requirements on. Character 3 adds the donation requirement, and
         // character 2 adds the level requirement. A requirement counts only when its value is
         // above 0.
@@ -81,14 +79,11 @@ public class UI_UnionListItemCtrl : MonoBehaviour
                 int? needdonate = this.unionInfo.Needdonate;
                 if ((needdonate.GetValueOrDefault() <= 0 ? 0 : (needdonate.HasValue ? 1 : 0)) != 0)
                 {
-                    flag1 = false;
+                    noRequirementShown = false;
                     this.requirement1.gameObject.SetActive(true);
                     this.requirement1.text = CodeHelper.GetWord(104138) + this.unionInfo.Needdonate;
-                    int? nullable = this.unionInfo.Needdonate;
-                    // flag2 is false when the player's VIP_EXP is below Needdonate. flag3 is false
-                    // when the player's level is below Needlv. Either one makes Join show a tip.
-                    if (nullable.HasValue && CodeHelper.GetAttrsNumByType(AttrType.VIP_EXP) < nullable.GetValueOrDefault())
-                        flag2 = false;
+                    if (needdonate.HasValue && CodeHelper.GetAttrsNumByType(AttrType.VIP_EXP) < needdonate.GetValueOrDefault())
+                        meetsDonation = false;
                 }
             }
             if (stringList[2] == "1")
@@ -96,18 +91,15 @@ public class UI_UnionListItemCtrl : MonoBehaviour
                 int? needlv = this.unionInfo.Needlv;
                 if ((needlv.GetValueOrDefault() <= 0 ? 0 : (needlv.HasValue ? 1 : 0)) != 0)
                 {
-                    flag1 = false;
+                    noRequirementShown = false;
                     this.requirement2.gameObject.SetActive(true);
                     this.requirement2.text = CodeHelper.GetWord(104139) + this.unionInfo.Needlv.ToString();
-                    int? nullable = this.unionInfo.Needlv;
-                    if (nullable.HasValue && XSingleton<LoginManager>.Singleton.level < nullable.GetValueOrDefault())
-                        flag3 = false;
+                    if (needlv.HasValue && XSingleton<LoginManager>.Singleton.level < needlv.GetValueOrDefault())
+                        meetsLevel = false;
                 }
             }
         }
-        // flag1 stays true when no requirement label was shown, so the "no requirement" text
-        // appears.
-        if (flag1)
+        if (noRequirementShown)
         {
             this.Notrequirement.gameObject.SetActive(true);
             this.Notrequirement.text = CodeHelper.GetWord(104007);
@@ -115,7 +107,7 @@ public class UI_UnionListItemCtrl : MonoBehaviour
         this.BossName.text = _info.Name;
         // Listeners are added without clearing first. Calling InitInfo again on the same item
         // stacks handlers.
-        if (flag3 && flag2)
+        if (meetsLevel && meetsDonation)
             this.JoinBtn.onClick.AddListener(new UnityEngine.Events.UnityAction(this.JoinClick));
         else
             this.JoinBtn.onClick.AddListener(new UnityEngine.Events.UnityAction(this.NotJoinOnClick));
