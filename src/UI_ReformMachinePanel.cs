@@ -11,7 +11,7 @@ public class UI_ReformMachinePanel : BaseDialog
 {
     private MachineData machineData;
 
-    private int ResType = 106;
+    private int ResType = ResourceType.GLOD;
 
     private Dictionary<int, UI_SoldierConsumeItem> consumeItemMap = new Dictionary<int, UI_SoldierConsumeItem>();
 
@@ -229,24 +229,24 @@ public class UI_ReformMachinePanel : BaseDialog
         MachineLv.text = "Lv." + XSingleton<Gameplay.BuildManager>.Singleton.GetBuildMaxLevel(1036);
         if (machineData.change.Count > 0)
         {
-            List<KeyValuePair<int, int>> list = new List<KeyValuePair<int, int>>();
+            List<KeyValuePair<int, int>> sortedChange = new List<KeyValuePair<int, int>>();
             foreach (KeyValuePair<int, int> item in machineData.change)
             {
-                list.Add(item);
+                sortedChange.Add(item);
             }
-            list.Sort(SortList);
+            sortedChange.Sort(SortList);
             // isSpareMax stays true only if every stat has reached its table maximum. A ratio at
             // or above 1 does not clear it.
             isSpareMax = true;
             int i = 0;
-            for (int count = list.Count; i < count; i++)
+            for (int count = sortedChange.Count; i < count; i++)
             {
-                int num = DataValue.getData(value[i]).getNum();
+                int statMax = DataValue.getData(value[i]).getNum();
                 // The bar width is 780 times value over max. For example, 45 of 60 gives 585.
                 // Values over the max draw past 780.
-                ValueBarArray[i].rectTransform.sizeDelta = new Vector2(780f * ((float)list[i].Value / (float)num), 36f);
-                LastValueArray[i].text = list[i].Value.ToString();
-                if ((float)list[i].Value / (float)num < 1f)
+                ValueBarArray[i].rectTransform.sizeDelta = new Vector2(780f * ((float)sortedChange[i].Value / (float)statMax), 36f);
+                LastValueArray[i].text = sortedChange[i].Value.ToString();
+                if ((float)sortedChange[i].Value / (float)statMax < 1f)
                 {
                     isSpareMax = false;
                 }
@@ -254,55 +254,53 @@ public class UI_ReformMachinePanel : BaseDialog
         }
         else
         {
-            List<KeyValuePair<int, int>> list2 = new List<KeyValuePair<int, int>>();
+            List<KeyValuePair<int, int>> sortedChange = new List<KeyValuePair<int, int>>();
             foreach (KeyValuePair<int, int> item2 in machineData.change)
             {
-                list2.Add(item2);
+                sortedChange.Add(item2);
             }
-            list2.Sort(SortList);
+            sortedChange.Sort(SortList);
             int j = 0;
-            for (int count2 = list2.Count; j < count2; j++)
+            for (int count2 = sortedChange.Count; j < count2; j++)
             {
                 ValueBarArray[j].rectTransform.sizeDelta = new Vector2(0f, 36f);
                 LastValueArray[j].text = "0";
             }
         }
-        bool flag = false;
+        bool hasUnsavedTrial = false;
         // Some prefab variants omit the trial-roll widgets, and every spare step below is skipped
         // for them.
         bool hasSpareUi = SpareParentArray.Length != 0 && EndSpareChangeArray.Length != 0 && SpareValueArray.Length != 0;
         if (hasSpareUi && machineData.spareChange.Count > 0)
         {
-            int k = 0;
-            for (int num2 = JianTouArray.Length; k < num2; k++)
+            for (int k = 0; k < JianTouArray.Length; k++)
             {
                 JianTouArray[k].gameObject.SetActive(true);
             }
-            int l = 0;
-            for (int num3 = EndSpareChangeArray.Length; l < num3; l++)
+            for (int l = 0; l < EndSpareChangeArray.Length; l++)
             {
                 EndSpareChangeArray[l].gameObject.SetActive(true);
             }
-            List<KeyValuePair<int, int>> list3 = new List<KeyValuePair<int, int>>();
+            List<KeyValuePair<int, int>> sortedSpareChange = new List<KeyValuePair<int, int>>();
             foreach (KeyValuePair<int, int> item3 in machineData.spareChange)
             {
-                list3.Add(item3);
+                sortedSpareChange.Add(item3);
             }
-            list3.Sort(SortList);
+            sortedSpareChange.Sort(SortList);
             int m = 0;
-            for (int count3 = list3.Count; m < count3; m++)
+            for (int count3 = sortedSpareChange.Count; m < count3; m++)
             {
                 // This indexer throws if the trial roll holds a key that is missing from change.
                 // Both maps are sorted by key, so index m matches the m-th stat bar only while
                 // they share the same keys.
-                LastValueArray[m].text = machineData.change[list3[m].Key].ToString();
+                LastValueArray[m].text = machineData.change[sortedSpareChange[m].Key].ToString();
                 // The shown result is the current value plus the trial delta. For example, 40 and
                 // -5 shows 35.
-                EndSpareChangeArray[m].text = (list3[m].Value + machineData.change[list3[m].Key]).ToString();
-                if (list3[m].Value != 0)
+                EndSpareChangeArray[m].text = (sortedSpareChange[m].Value + machineData.change[sortedSpareChange[m].Key]).ToString();
+                if (sortedSpareChange[m].Value != 0)
                 {
                     SpareParentArray[m].SetActive(true);
-                    if (list3[m].Value > 0)
+                    if (sortedSpareChange[m].Value > 0)
                     {
                         SpareValueArray[m].color = new Color(0.43529412f, 0.95686275f, 0.36078432f);
                         EndSpareChangeArray[m].color = new Color(0.43529412f, 0.95686275f, 0.36078432f);
@@ -316,10 +314,10 @@ public class UI_ReformMachinePanel : BaseDialog
                         ValueDown[m].gameObject.SetActive(true);
                         ValueUp[m].gameObject.SetActive(false);
                     }
-                    SpareValueArray[m].text = list3[m].Value.ToString();
+                    SpareValueArray[m].text = sortedSpareChange[m].Value.ToString();
                     // Any non-zero delta means an unsaved trial exists. The panel then shows
                     // Keep/Discard instead of the roll buttons.
-                    flag = true;
+                    hasUnsavedTrial = true;
                     // The effect only plays on the refresh that follows a roll or a save/discard.
                     // It does not play on first open.
                     if (IsChange)
@@ -337,26 +335,23 @@ public class UI_ReformMachinePanel : BaseDialog
         }
         else if (hasSpareUi)
         {
-            int n = 0;
-            for (int num4 = JianTouArray.Length; n < num4; n++)
+            for (int n = 0; n < JianTouArray.Length; n++)
             {
                 JianTouArray[n].gameObject.SetActive(false);
             }
-            int num5 = 0;
-            for (int num6 = EndSpareChangeArray.Length; num5 < num6; num5++)
+            for (int n = 0; n < EndSpareChangeArray.Length; n++)
             {
-                EndSpareChangeArray[num5].gameObject.SetActive(false);
+                EndSpareChangeArray[n].gameObject.SetActive(false);
             }
-            int num7 = 0;
-            for (int num8 = SpareParentArray.Length; num7 < num8; num7++)
+            for (int n = 0; n < SpareParentArray.Length; n++)
             {
-                SpareParentArray[num7].SetActive(false);
+                SpareParentArray[n].SetActive(false);
             }
         }
         // The flag is cleared so that later refreshes triggered by other events play no effect
         // until the next request.
         IsChange = false;
-        if (ResType == 107)
+        if (ResType == ResourceType.DIAMOND)
         {
             IsGold.gameObject.SetActive(false);
             IsDiamond.gameObject.SetActive(true);
@@ -371,21 +366,21 @@ public class UI_ReformMachinePanel : BaseDialog
         // calls don't stack clicks.
         EventTriggerListener.Get(SelectGold.gameObject).onClick = delegate
         {
-            ResType = 106;
+            ResType = ResourceType.GLOD;
             ResetExpendGrid(ResType);
             IsGold.gameObject.SetActive(true);
             IsDiamond.gameObject.SetActive(false);
         };
         EventTriggerListener.Get(SelectDiamond.gameObject).onClick = delegate
         {
-            ResType = 107;
+            ResType = ResourceType.DIAMOND;
             ResetExpendGrid(ResType);
             IsGold.gameObject.SetActive(false);
             IsDiamond.gameObject.SetActive(true);
         };
         SaveBtnParent.SetActive(false);
         ReformBtnParent.SetActive(false);
-        if (flag)
+        if (hasUnsavedTrial)
         {
             SaveBtnParent.SetActive(true);
             EventTriggerListener.Get(SaveBtn.gameObject).onClick = delegate
@@ -552,12 +547,12 @@ public class UI_ReformMachinePanel : BaseDialog
     {
         List<DataExpend> list = new List<DataExpend>();
         // Any other resource type leaves the cost list empty, which makes the result true.
-        if (_ResType == 106)
+        if (_ResType == ResourceType.GLOD)
         {
             DataValue data = DataValue.getData(20);
             list = XSingleton<DataHelper>.Singleton.GetExpend(data.getNum());
         }
-        else if (_ResType == 107)
+        else if (_ResType == ResourceType.DIAMOND)
         {
             DataValue data2 = DataValue.getData(21);
             list = XSingleton<DataHelper>.Singleton.GetExpend(data2.getNum());
@@ -571,35 +566,35 @@ public class UI_ReformMachinePanel : BaseDialog
             {
                 if (CodeHelper.GetResNumByID(dataExpend.getItem()) < _Num * dataExpend.getNum())
                 {
-                    string arg = string.Empty;
+                    string requirementName = string.Empty;
                     if (dataExpend.getType() == 3)
                     {
                         DataProp data3 = DataProp.getData(dataExpend.getItem());
-                        arg = CodeHelper.GetWord(data3.getProp());
+                        requirementName = CodeHelper.GetWord(data3.getProp());
                     }
                     else
                     {
                         DataResource data4 = DataResource.getData(dataExpend.getItem());
-                        arg = CodeHelper.GetWord(data4.getType());
+                        requirementName = CodeHelper.GetWord(data4.getType());
                     }
-                    NotCanRefTipStr = string.Format(CodeHelper.GetWord(1203), arg);
+                    NotCanRefTipStr = string.Format(CodeHelper.GetWord(1203), requirementName);
                     return false;
                 }
             }
             else if (CodeHelper.GetPropNumByID(dataExpend.getItem()) < _Num * dataExpend.getNum())
             {
-                string arg2 = string.Empty;
+                string requirementName = string.Empty;
                 if (dataExpend.getType() == 3)
                 {
                     DataProp data5 = DataProp.getData(dataExpend.getItem());
-                    arg2 = CodeHelper.GetWord(data5.getProp());
+                    requirementName = CodeHelper.GetWord(data5.getProp());
                 }
                 else
                 {
                     DataResource data6 = DataResource.getData(dataExpend.getItem());
-                    arg2 = CodeHelper.GetWord(data6.getType());
+                    requirementName = CodeHelper.GetWord(data6.getType());
                 }
-                NotCanRefTipStr = string.Format(CodeHelper.GetWord(1203), arg2);
+                NotCanRefTipStr = string.Format(CodeHelper.GetWord(1203), requirementName);
                 return false;
             }
         }
@@ -613,12 +608,12 @@ public class UI_ReformMachinePanel : BaseDialog
     private void ResetExpendGrid(int _ResType)
     {
         List<DataExpend> list = new List<DataExpend>();
-        if (_ResType == 106)
+        if (_ResType == ResourceType.GLOD)
         {
             DataValue data = DataValue.getData(20);
             list = XSingleton<DataHelper>.Singleton.GetExpend(data.getNum());
         }
-        else if (_ResType == 107)
+        else if (_ResType == ResourceType.DIAMOND)
         {
             DataValue data2 = DataValue.getData(21);
             list = XSingleton<DataHelper>.Singleton.GetExpend(data2.getNum());
