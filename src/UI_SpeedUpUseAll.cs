@@ -54,25 +54,21 @@ public class UI_SpeedUpUseAll : BaseDialog
 		this.haveTxt.text = "/" + this.haveNum.ToString();
 		AtlasHelper.SetColorTexture(this.color, info.color);
 		AtlasHelper.SetTexture(this.icon, info.type, info.id);
-		string text = string.Empty;
 		if (type == 4 || type == 5 || type == 999)
 		{
 			// Types 4, 5 and 999 count the whole remaining time; example: 3600 s left with
 			// info.num2 = 600 gives Ceiling(6.0) = 6 items. At least 1 is requested even when time
 			// has already passed.
-			int num = (int)Math.Max(1.0, Math.Ceiling((double)((float)(time - XSingleton<LoginManager>.Singleton.serverTime) * 1f / (float)info.num2)));
-			text = num.ToString();
+			this.useNum = (int)Math.Max(1.0, Math.Ceiling((double)((float)(time - XSingleton<LoginManager>.Singleton.serverTime) * 1f / (float)info.num2)));
 		}
 		else
 		{
 			// Other types subtract 180 s from the remaining time before dividing. Example: 3600 s
 			// left, num2 = 600 gives (3600 - 180) / 600 = 5.7, rounded up to 6.
-			int num2 = (int)Math.Max(1.0, Math.Ceiling((double)((float)(time - XSingleton<LoginManager>.Singleton.serverTime - 180) * 1f / (float)info.num2)));
-			text = num2.ToString();
+			this.useNum = (int)Math.Max(1.0, Math.Ceiling((double)((float)(time - XSingleton<LoginManager>.Singleton.serverTime - 180) * 1f / (float)info.num2)));
 		}
 		// The count is clamped to [1, haveNum]. If haveNum is 0 the result is 0, not 1, because
 		// only the upper clamp runs.
-		this.useNum = int.Parse(text);
 		if (this.useNum > this.haveNum)
 		{
 			this.useNum = this.haveNum;
@@ -161,15 +157,15 @@ public class UI_SpeedUpUseAll : BaseDialog
 	/// </summary>
 	private void setSlider(float f)
 	{
-		float num = this.Slider.value * (float)this.haveNum;
-		int num2 = Mathf.FloorToInt(num);
-		if (num - (float)num2 >= 0.5f)
+		float exact = this.Slider.value * (float)this.haveNum;
+		int whole = Mathf.FloorToInt(exact);
+		if (exact - (float)whole >= 0.5f)
 		{
-			this.useNum = num2 + 1;
+			this.useNum = whole + 1;
 		}
 		else
 		{
-			this.useNum = num2;
+			this.useNum = whole;
 		}
 		// The upper clamp runs before the lower one, so when haveNum is 0 the count ends at 1.
 		if (this.useNum >= this.haveNum)
