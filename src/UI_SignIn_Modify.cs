@@ -108,7 +108,7 @@ public class UI_SignIn_Modify : BaseWindow
         }
         // The key has the form year, underscore, two-digit month. For example, March 2024 gives
         // "2024_03".
-        string key = (object)timeForDateTime.Year + "_" + timeForDateTime.ToString("MM");
+        string key = timeForDateTime.Year + "_" + timeForDateTime.ToString("MM");
         // The indexer throws KeyNotFoundException if no rows have a group for the current month.
         this.NowMonthDataList = dictionary[key];
     }
@@ -117,8 +117,6 @@ public class UI_SignIn_Modify : BaseWindow
     {
         UI_SigninItemCtrl component = this.SigninItem.GetComponent<UI_SigninItemCtrl>();
         List<Transform> sceneTransformList = new List<Transform>();
-        Transform transform1 = (Transform)null;
-        Transform transform2 = (Transform)null;
         TextMeshProUGUI titleDayStr1 = component.TitleDayStr;
         Image itemIcon1 = component.ItemIcon;
         TextMeshProUGUI itemNum1 = component.ItemNum;
@@ -128,10 +126,10 @@ public class UI_SignIn_Modify : BaseWindow
         GameObject blackSp1 = component.BlackSp;
         Button getSignin1 = component.GetSignin;
         Transform transform3 = component.card;
-        global::BRIRINIA.DataRegister data = (global::BRIRINIA.DataRegister)null;
+        global::BRIRINIA.DataRegister data = null;
         for (int index = 0; index < this.columnList.Count; ++index)
         {
-            if ((UnityEngine.Object)this.columnList[index] != (UnityEngine.Object)null)
+            if (this.columnList[index] != null)
                 UnityEngine.Object.Destroy(this.columnList[index].gameObject);
         }
         this.columnList.Clear();
@@ -140,9 +138,9 @@ public class UI_SignIn_Modify : BaseWindow
         // Instantiate calls below, so changing the count or the order misplaces the cells.
         for (int index = 0; index < 9; ++index)
         {
-            Transform transform4 = UnityEngine.Object.Instantiate<GameObject>(this.mGrid, Vector3.zero, Quaternion.identity, this.ItemParent.transform).transform;
-            sceneTransformList.Add(transform4);
-            this.columnList.Add(transform4);
+            Transform column = UnityEngine.Object.Instantiate<GameObject>(this.mGrid, Vector3.zero, Quaternion.identity, this.ItemParent.transform).transform;
+            sceneTransformList.Add(column);
+            this.columnList.Add(column);
         }
         // Each day adds one cell to all nine columns, so row i of every column belongs to
         // NowMonthDataList[i]. Rows are shown in list order, not sorted by getId().
@@ -150,26 +148,26 @@ public class UI_SignIn_Modify : BaseWindow
         {
             data = this.NowMonthDataList[index];
             UI_SignIn_Modify.ItemSignComp itemSignComp = new UI_SignIn_Modify.ItemSignComp();
-            Transform transform4 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[0]).transform;
-            itemSignComp.NeedSignin = UnityEngine.Object.Instantiate<GameObject>(needSignin1, Vector3.zero, Quaternion.identity, transform4);
-            Transform transform5 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[1]).transform;
-            itemSignComp.card = UnityEngine.Object.Instantiate<Transform>(transform3, Vector3.zero, Quaternion.identity, transform5);
-            Transform transform6 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[2]).transform;
-            itemSignComp.ItemIcon = UnityEngine.Object.Instantiate<Image>(itemIcon1, Vector3.zero, Quaternion.identity, transform6).GetComponent<Image>();
-            Transform transform7 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[3]).transform;
-            itemSignComp.ItemNum = UnityEngine.Object.Instantiate<TextMeshProUGUI>(itemNum1, Vector3.zero, Quaternion.identity, transform7).GetComponent<TextMeshProUGUI>();
-            Transform transform8 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[4]).transform;
-            itemSignComp.TitleDayStr = UnityEngine.Object.Instantiate<TextMeshProUGUI>(titleDayStr1, Vector3.zero, Quaternion.identity, transform8).GetComponent<TextMeshProUGUI>();
-            Transform transform9 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[5]).transform;
-            itemSignComp.BlackSp = UnityEngine.Object.Instantiate<GameObject>(blackSp1, Vector3.zero, Quaternion.identity, transform9);
-            Transform transform10 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[6]).transform;
-            itemSignComp.GetSignin = UnityEngine.Object.Instantiate<Button>(getSignin1, Vector3.zero, Quaternion.identity, transform10).GetComponent<Button>();
-            Transform transform11 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[7]).transform;
-            itemSignComp.SigninOver = UnityEngine.Object.Instantiate<GameObject>(singinOver1, Vector3.zero, Quaternion.identity, transform11);
-            Transform transform12 = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[8]).transform;
-            itemSignComp.NeedBuySigin = UnityEngine.Object.Instantiate<GameObject>(needBuySigin1, Vector3.zero, Quaternion.identity, transform12);
+            Transform needSigninCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[0]).transform;
+            itemSignComp.NeedSignin = UnityEngine.Object.Instantiate<GameObject>(needSignin1, Vector3.zero, Quaternion.identity, needSigninCell);
+            Transform cardCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[1]).transform;
+            itemSignComp.card = UnityEngine.Object.Instantiate<Transform>(transform3, Vector3.zero, Quaternion.identity, cardCell);
+            Transform itemIconCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[2]).transform;
+            itemSignComp.ItemIcon = UnityEngine.Object.Instantiate<Image>(itemIcon1, Vector3.zero, Quaternion.identity, itemIconCell).GetComponent<Image>();
+            Transform itemNumCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[3]).transform;
+            itemSignComp.ItemNum = UnityEngine.Object.Instantiate<TextMeshProUGUI>(itemNum1, Vector3.zero, Quaternion.identity, itemNumCell).GetComponent<TextMeshProUGUI>();
+            Transform titleDayCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[4]).transform;
+            itemSignComp.TitleDayStr = UnityEngine.Object.Instantiate<TextMeshProUGUI>(titleDayStr1, Vector3.zero, Quaternion.identity, titleDayCell).GetComponent<TextMeshProUGUI>();
+            Transform blackSpCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[5]).transform;
+            itemSignComp.BlackSp = UnityEngine.Object.Instantiate<GameObject>(blackSp1, Vector3.zero, Quaternion.identity, blackSpCell);
+            Transform getSigninCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[6]).transform;
+            itemSignComp.GetSignin = UnityEngine.Object.Instantiate<Button>(getSignin1, Vector3.zero, Quaternion.identity, getSigninCell).GetComponent<Button>();
+            Transform signinOverCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[7]).transform;
+            itemSignComp.SigninOver = UnityEngine.Object.Instantiate<GameObject>(singinOver1, Vector3.zero, Quaternion.identity, signinOverCell);
+            Transform needBuySigninCell = UnityEngine.Object.Instantiate<GameObject>(this.ItemC, Vector3.zero, Quaternion.identity, sceneTransformList[8]).transform;
+            itemSignComp.NeedBuySigin = UnityEngine.Object.Instantiate<GameObject>(needBuySigin1, Vector3.zero, Quaternion.identity, needBuySigninCell);
             // Text 110207 is used as a format string with the day id as {0}.
-            itemSignComp.TitleDayStr.text = string.Format(CodeHelper.GetWord(110207), (object)data.getId().ToString());
+            itemSignComp.TitleDayStr.text = string.Format(CodeHelper.GetWord(110207), data.getId().ToString());
             itemSignComp.ItemNum.text = data.getNum().ToString();
             // Type 1 takes its icon from DataResource and type 3 from DataProp. Any other type
             // keeps the template's icon.
@@ -197,7 +195,7 @@ public class UI_SignIn_Modify : BaseWindow
         // signtime >= num is used as "already signed today" elsewhere. num is presumably the start
         // of the current server day.
         int num = global::CodeHelper.zero(XSingleton<LoginManager>.Singleton.serverTime);
-        this.SigninOverNum.text = sign.ToString() + "/" + (object)this.NowMonthDataList.Count;
+        this.SigninOverNum.text = sign.ToString() + "/" + this.NowMonthDataList.Count;
         DateTime timeForDateTime = global::CodeHelper.getTimeForDateTime(XSingleton<LoginManager>.Singleton.serverTime);
         // If today is already signed, every unsigned day up to today can be bought. For example,
         // on day 10 with sign 7 that gives 3. If today is not signed, today itself is claimable

@@ -49,7 +49,7 @@ public class UI_SigninItemCtrl : MonoBehaviour
     {
         this.window = _window;
         this.mData = data;
-        this.TitleDayStr.text = string.Format(CodeHelper.GetWord(110207), (object)data.getId().ToString());
+        this.TitleDayStr.text = string.Format(CodeHelper.GetWord(110207), data.getId().ToString());
         this.ItemNum.text = data.getNum().ToString();
         if (data.getType() == 1)
             AtlasHelper.SetTexture(this.ItemIcon, global::BRIRINIA.DataResource.getData(data.getReward()).getIcon());
@@ -86,11 +86,11 @@ public class UI_SigninItemCtrl : MonoBehaviour
         this.BlackSp.gameObject.SetActive(false);
         this.NeedBuySigin.gameObject.SetActive(false);
         this.NeedSignin.gameObject.SetActive(false);
-        if ((UnityEngine.Object)this.NeedSigninEffect != (UnityEngine.Object)null)
+        if (this.NeedSigninEffect != null)
         {
             // The glow effect is destroyed on every refresh. This means the "!= null" check
             // further down is always true and the effect is reloaded each time.
-            UnityEngine.Object.DestroyImmediate((UnityEngine.Object)this.NeedSigninEffect);
+            UnityEngine.Object.DestroyImmediate(this.NeedSigninEffect);
             this.NeedSigninEffect = (GameObject)null;
         }
         // By default a click shows the reward tooltip. The claimable and buyable branches replace
@@ -116,7 +116,7 @@ public class UI_SigninItemCtrl : MonoBehaviour
             else
             {
                 this.NeedSignin.gameObject.SetActive(true);
-                if ((UnityEngine.Object)this.NeedSigninEffect == (UnityEngine.Object)null)
+                if (this.NeedSigninEffect == null)
                 {
                     string ResPath = CodeHelper.pUIEffectPath + "ui_inte20";
                     Transform parent = this.transform;
@@ -128,7 +128,7 @@ public class UI_SigninItemCtrl : MonoBehaviour
                     Util.LoadOneResource(ResPath + ".prefab", (LoadFile.LoadComplete)(file =>
                     {
                         GameObject go = UnityEngine.Object.Instantiate<GameObject>((GameObject)file._Data);
-                        if ((UnityEngine.Object)parent != (UnityEngine.Object)null)
+                        if (parent != null)
                             go.transform.parent = parent;
                         go.transform.localPosition = pos;
                         go.transform.localEulerAngles = new Vector3(0.0f, 0.0f, 0.0f);
@@ -180,7 +180,7 @@ public class UI_SigninItemCtrl : MonoBehaviour
         // and signbuy = 2, the price is 70. The confirmation shows this price and EvtSendBuySignin
         // recomputes it.
         int num = global::BRIRINIA.DataValue.getData(93).getNum() + global::BRIRINIA.DataValue.getData(94).getNum() * signbuy;
-        CodeHelper.Common2Tip(CodeHelper.GetWord(110208), string.Format(CodeHelper.GetWord(110209), (object)num), (string)null, new Action(this.EvtSendBuySignin));
+        CodeHelper.Common2Tip(CodeHelper.GetWord(110208), string.Format(CodeHelper.GetWord(110209), num), (string)null, new Action(this.EvtSendBuySignin));
     }
 
     private void EvtSendBuySignin()
