@@ -41,7 +41,7 @@ public class NotificationPushLogic : IBObject
 	public static void ClearNotification()
 	{
 		NotificationPushManager notificationPushManager = NotificationPushManager.Instance();
-		if ((UnityEngine.Object)notificationPushManager != (UnityEngine.Object)null)
+		if (notificationPushManager != null)
 		{
 			notificationPushManager.ClearNotification();
 		}
@@ -50,7 +50,7 @@ public class NotificationPushLogic : IBObject
 	private static void BuildCompleteNotif()
 	{
 		NotificationPushManager notificationPushManager = NotificationPushManager.Instance();
-		if ((UnityEngine.Object)notificationPushManager == (UnityEngine.Object)null)
+		if (notificationPushManager == null)
 		{
 			return;
 		}

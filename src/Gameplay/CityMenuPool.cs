@@ -53,10 +53,10 @@ public class CityMenuPool : XSingleton<CityMenuPool>
   /// </summary>
   private CityMenu Creat(bool isActive)
   {
-    if ((UnityEngine.Object) this.cityMenuPrefab == (UnityEngine.Object) null)
+    if (this.cityMenuPrefab == null)
     {
-      if (!((UnityEngine.Object) this.cityMenuParent != (UnityEngine.Object) null))
-        return (CityMenu) null;
+      if (!(this.cityMenuParent != null))
+        return null;
       this.cityMenuPrefab = InterfaceHelper.GetComponent<CityMenu>(this.cityMenuParent.transform, "CityMenu");
     }
     CityMenu cityMenu = UnityEngine.Object.Instantiate<CityMenu>(this.cityMenuPrefab);
@@ -97,7 +97,7 @@ public class CityMenuPool : XSingleton<CityMenuPool>
   public void Clear()
   {
     // Destroys every pooled menu with the parent; calling Init again is needed before Creat works.
-    UnityEngine.Object.DestroyImmediate((UnityEngine.Object) this.cityMenuParent);
+    UnityEngine.Object.DestroyImmediate(this.cityMenuParent);
     this.cityMenuPrefabList.Clear();
   }
 
@@ -105,14 +105,14 @@ public class CityMenuPool : XSingleton<CityMenuPool>
   {
     // Hides or shows all menus at once through the parent without changing each menu's own active
     // flag.
-    if (!(bool) ((UnityEngine.Object) this.cityMenuParent))
+    if (!this.cityMenuParent)
       return;
     this.cityMenuParent.SetActive(false);
   }
 
   public void TakeBacks()
   {
-    if (!(bool) ((UnityEngine.Object) this.cityMenuParent))
+    if (!this.cityMenuParent)
       return;
     this.cityMenuParent.SetActive(true);
   }
@@ -124,7 +124,7 @@ public class CityMenuPool : XSingleton<CityMenuPool>
     this.zoomOff = 1f - (zoom - 12f) * 0.05f;
     for (int index = 0; index < this.cityMenuPrefabList.Count; ++index)
     {
-      if ((UnityEngine.Object) this.cityMenuPrefabList[index] != (UnityEngine.Object) null)
+      if (this.cityMenuPrefabList[index] != null)
         this.cityMenuPrefabList[index].SetSizeByCameraZoom(this.zoomOff);
     }
   }
