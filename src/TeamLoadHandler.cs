@@ -132,7 +132,7 @@ public class TeamLoadHandler : MonoBehaviour
         {
             XSingleton<WindowManager>.Singleton.OpenDialog("map/UI_PersonalTeam", delegate (BaseWindow a)
             {
-                XSingleton<EventManager>.Singleton.Publish(new EventData("PersonalTeam", (object)m_teamid));
+                XSingleton<EventManager>.Singleton.Publish(new EventData("PersonalTeam", m_teamid));
             });
         }
         else if (m_teamData.mass == 1)
@@ -150,7 +150,7 @@ public class TeamLoadHandler : MonoBehaviour
         this.gameObject.transform.parent.gameObject.SetActive(false);
         XSingleton<WindowManager>.Singleton.OpenDialog("map/UI_SpeedUpTeam", delegate (BaseWindow a)
         {
-            XSingleton<EventManager>.Singleton.Publish(new EventData("TeamSpeedUp", (object)m_teamid));
+            XSingleton<EventManager>.Singleton.Publish(new EventData("TeamSpeedUp", m_teamid));
         });
     }
 

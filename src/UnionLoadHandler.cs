@@ -97,7 +97,7 @@ public class UnionLoadHandler : MonoBehaviour
         if (m_bd.m_roleId == XSingleton<LoginManager>.Singleton.roleId) return;
         XSingleton<WindowManager>.Singleton.OpenDialog("playerinfo/UI_PlayerInfo", delegate (BaseWindow varObj)
         {
-            XSingleton<EventManager>.Singleton.Publish(new EventData("OpenPlayerInfo", (object)m_bd.m_roleId));
+            XSingleton<EventManager>.Singleton.Publish(new EventData("OpenPlayerInfo", m_bd.m_roleId));
         });
     }
 

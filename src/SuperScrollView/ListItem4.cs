@@ -316,7 +316,7 @@ namespace SuperScrollView{
 			if (roleid == XSingleton<LoginManager>.Singleton.roleId)
 				return;
 			XSingleton<WindowManager>.Singleton.OpenDialog ("playerinfo/UI_PlayerInfo", delegate(BaseWindow varObj){
-					XSingleton<EventManager>.Singleton.Publish(new EventData("OpenPlayerInfo", (object)roleid, null));
+					XSingleton<EventManager>.Singleton.Publish(new EventData("OpenPlayerInfo", roleid, null));
 
 			}, false);
 		}
