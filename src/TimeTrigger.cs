@@ -38,13 +38,13 @@ public class TimeTrigger : PoolObject
     {
         // Without a repeat count, the type stays REPEATE_NO from the reset defaults, so the
         // trigger fires once.
-        Init(lastTime, 0x7FFFFFFF, dispatchFunction);
+        Init(lastTime, TimeManager.VALID_VALUE, dispatchFunction);
         TimeManager.AddTrigger(this);
     }
 
     public void Start(float lastTime, Action dispatchFunction, int repeatCounts)
     {
-        Init(lastTime, 0x7FFFFFFF, dispatchFunction);
+        Init(lastTime, TimeManager.VALID_VALUE, dispatchFunction);
         type = REPEATE_YES;
         this.repeateCounts = repeatCounts;
         TimeManager.AddTrigger(this);
