@@ -169,16 +169,15 @@ namespace Org.Star.Io.Protobuf
         [DebuggerNonUserCode]
         public void MergeFrom(Google.Protobuf.CodedInputStream input)
         {
-            uint num;
+            uint tag;
             // ReadTag returns 0 at the end of input, which ends the loop.
-            while ((num = input.ReadTag()) != 0u)
+            while ((tag = input.ReadTag()) != 0u)
             {
-                uint num2 = num;
-                if (num2 != 8u)
+                if (tag != 8u)
                 {
                     // Field 2 may arrive unpacked (tag 16, one varint per entry) or packed (tag
                     // 18). AddEntriesFrom reads either form, so both are accepted.
-                    if (num2 != 16u && num2 != 18u)
+                    if (tag != 16u && tag != 18u)
                     {
                         // Tags for other fields are kept rather than dropped, so WriteTo sends
                         // them on again unchanged.
