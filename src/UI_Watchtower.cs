@@ -439,28 +439,28 @@ public class UI_Watchtower : BaseActivity
 	{
 		m_investBasicNum.text = (build.level * DataValue.getData(83).getNum()).ToString();
 		m_shieldBasicNum.text = (build.level * DataValue.getData(84).getNum()).ToString();
-		float num = 0f;
+		float investBonus = 0f;
 		// Bonus = lord buff 4 (if owned) + tech 11 at its current level (if researched) + the hero
 		// SPY addition. For example, 2 + 3 + 1.5 shows "+ 6.5".
 		if (XSingleton<BossBuffManager>.Singleton.LordBuffMap.ContainsKey(4))
 		{
-			num += DataLordbuff.getData(4).getNum();
+			investBonus += DataLordbuff.getData(4).getNum();
 		}
 		if (XSingleton<LoginManager>.Singleton.techMap.ContainsKey(11))
 		{
-			num += DataTechgrow.getData(11, XSingleton<LoginManager>.Singleton.techMap[11]).getNum1();
+			investBonus += DataTechgrow.getData(11, XSingleton<LoginManager>.Singleton.techMap[11]).getNum1();
 		}
-		m_investBasicAddNum.text = "+ " + (num + XSingleton<AdditionManager>.Singleton.GetAdditionValue(HeroAttType.SPY));
-		float num2 = 0f;
+		m_investBasicAddNum.text = "+ " + (investBonus + XSingleton<AdditionManager>.Singleton.GetAdditionValue(HeroAttType.SPY));
+		float shieldBonus = 0f;
 		if (XSingleton<BossBuffManager>.Singleton.LordBuffMap.ContainsKey(5))
 		{
-			num2 += DataLordbuff.getData(5).getNum();
+			shieldBonus += DataLordbuff.getData(5).getNum();
 		}
 		if (XSingleton<LoginManager>.Singleton.techMap.ContainsKey(12))
 		{
-			num2 += DataTechgrow.getData(12, XSingleton<LoginManager>.Singleton.techMap[12]).getNum1();
+			shieldBonus += DataTechgrow.getData(12, XSingleton<LoginManager>.Singleton.techMap[12]).getNum1();
 		}
-		m_shieldBasicAddNum.text = "+ " + (num2 + XSingleton<AdditionManager>.Singleton.GetAdditionValue(HeroAttType.HIDE));
+		m_shieldBasicAddNum.text = "+ " + (shieldBonus + XSingleton<AdditionManager>.Singleton.GetAdditionValue(HeroAttType.HIDE));
 		// The count comes from the map model, not from m_vigilanceData. Both hold the same number
 		// of entries after CollateLocalData.
 		vigilanceNum = XSingleton<UI_MapModel>.Singleton.m_vigilanceInfo.Count;
