@@ -179,36 +179,36 @@ public class UI_UnionFlag : BaseDialog
 
             if (data.getType() == 1)
             {
-                GameObject obj1 = Instantiate(flag1);
-                obj1.transform.SetParent(mCenterOnChild1.transform);
+                GameObject flagItem = Instantiate(flag1);
+                flagItem.transform.SetParent(mCenterOnChild1.transform);
                 // Items are built rotated 90 degrees to fit the carousel's orientation.
-                obj1.transform.localEulerAngles = new Vector3(0, 0, 90);
-                obj1.transform.localScale = Vector3.one;
-                obj1.gameObject.SetActive(true);
-                AtlasHelper.SetTexture(obj1.transform.Find("flag").GetComponent<Image>(), data.getIcon());
-                obj1.GetComponent<ChildZoomByPosition>().Init(type1Num);
+                flagItem.transform.localEulerAngles = new Vector3(0, 0, 90);
+                flagItem.transform.localScale = Vector3.one;
+                flagItem.SetActive(true);
+                AtlasHelper.SetTexture(flagItem.transform.Find("flag").GetComponent<Image>(), data.getIcon());
+                flagItem.GetComponent<ChildZoomByPosition>().Init(type1Num);
                 type1Num++;
             }
             if (data.getType() == 2)
             {
-                GameObject obj1 = Instantiate(flag2);
-                obj1.transform.SetParent(mCenterOnChild2.transform);
-                obj1.transform.localEulerAngles = new Vector3(0, 0, 90);
-                obj1.transform.localScale = Vector3.one;
-                obj1.gameObject.SetActive(true);
-                AtlasHelper.SetTexture(obj1.transform.Find("flag").GetComponent<Image>(), data.getIcon());
-                obj1.GetComponent<ChildZoomByPosition>().Init(type2Num);
+                GameObject flagItem = Instantiate(flag2);
+                flagItem.transform.SetParent(mCenterOnChild2.transform);
+                flagItem.transform.localEulerAngles = new Vector3(0, 0, 90);
+                flagItem.transform.localScale = Vector3.one;
+                flagItem.SetActive(true);
+                AtlasHelper.SetTexture(flagItem.transform.Find("flag").GetComponent<Image>(), data.getIcon());
+                flagItem.GetComponent<ChildZoomByPosition>().Init(type2Num);
                 type2Num++;
             }
             if (data.getType() == 3)
             {
-                GameObject obj1 = Instantiate(flag3);
-                obj1.transform.SetParent(mCenterOnChild3.transform);
-                obj1.transform.localEulerAngles = new Vector3(0, 0, 90);
-                obj1.transform.localScale = Vector3.one;
-                obj1.gameObject.SetActive(true);
-                AtlasHelper.SetTexture(obj1.transform.Find("flag").GetComponent<Image>(), data.getIcon());
-                obj1.GetComponent<ChildZoomByPosition>().Init(type3Num);
+                GameObject flagItem = Instantiate(flag3);
+                flagItem.transform.SetParent(mCenterOnChild3.transform);
+                flagItem.transform.localEulerAngles = new Vector3(0, 0, 90);
+                flagItem.transform.localScale = Vector3.one;
+                flagItem.SetActive(true);
+                AtlasHelper.SetTexture(flagItem.transform.Find("flag").GetComponent<Image>(), data.getIcon());
+                flagItem.GetComponent<ChildZoomByPosition>().Init(type3Num);
                 type3Num++;
             }
         }
