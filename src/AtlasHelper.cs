@@ -54,36 +54,28 @@ public static class AtlasHelper
                 {
                     id -= 50;
                 }
-                DataResource data1 = DataResource.getData(id);
-                imageName = data1.getIcon().ToString();
+                imageName = DataResource.getData(id).getIcon().ToString();
                 break;
             case 2:
-                DataResource data2 = DataResource.getData(id);
-                imageName = data2.getIcon().ToString();
+                imageName = DataResource.getData(id).getIcon().ToString();
                 break;
             case 3:
-                DataProp data3 = DataProp.getData(id);
-                imageName = data3.getIcon().ToString();
+                imageName = DataProp.getData(id).getIcon().ToString();
                 break;
             case 5:
-                DataMachine data7 = DataMachine.getData(id);
-                imageName = data7.getIcon().ToString();
+                imageName = DataMachine.getData(id).getIcon().ToString();
                 break;
             case 6:
-                DataSoldier data8 = DataSoldier.getData(id);
-                imageName = data8.getIcon().ToString();
+                imageName = DataSoldier.getData(id).getIcon().ToString();
                 break;
             case 7:
-                DataHerobasic data9 = DataHerobasic.getData(id);
-                imageName = data9.getIcon().ToString();
+                imageName = DataHerobasic.getData(id).getIcon().ToString();
                 break;
             case 8:
-                DataEquipment data10 = DataEquipment.getData(id);
-                imageName = data10.getIcon().ToString();
+                imageName = DataEquipment.getData(id).getIcon().ToString();
                 break;
             case 9:
-                DataParts data11 = DataParts.getData(id);
-                imageName = data11.getIcon().ToString();
+                imageName = DataParts.getData(id).getIcon().ToString();
                 break;
         }
         // AtlasName is always empty here, so the atlas always comes from the icon-name lookup.
