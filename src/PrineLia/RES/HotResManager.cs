@@ -81,7 +81,7 @@ namespace PrineLia.RES
             FileInfo[] files = dirInfo.GetFiles();
             for (int i = 0; i < files.Length; i++)
             {
-                if (files[i].Name.EndsWith(".assetsb"))
+                if (files[i].Name.EndsWith(LoadFile.FILE_BUNDLE))
                 {
                     files[i].Delete();
                 }
