@@ -106,7 +106,7 @@ public class PVPManager : XSingleton<PVPManager>
         }
         else
         {
-            NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(0x1f01a, new NetWorkEventFun(this.ReceiveSPVPEnemyReport));
+            NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)Org.Star.Io.Protobuf.CType.SArenaInfo, new NetWorkEventFun(this.ReceiveSPVPEnemyReport));
         }
     }
 
@@ -125,7 +125,7 @@ public class PVPManager : XSingleton<PVPManager>
         }
         else
         {
-            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(0x1f01a, new NetWorkEventFun(this.ReceiveSPVPEnemyReport));
+            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)Org.Star.Io.Protobuf.CType.SArenaInfo, new NetWorkEventFun(this.ReceiveSPVPEnemyReport));
         }
     }
 

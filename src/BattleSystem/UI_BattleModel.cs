@@ -16,11 +16,11 @@ namespace BattleSystem
         public void InitBattleReport(string lname, string licon, string rname, string ricon, int winer,bool leftisme=true)
         {
             XSingleton<BattleManager>.Singleton.InItBattleOwnerInfo(lname, licon, rname, ricon, winer, leftisme, true);
-            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(105005, ReceiveSBattleReport);
+            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SGetBattleReport, ReceiveSBattleReport);
         }
         public void DestroyBattleReport()
         {
-            NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(105005, ReceiveSBattleReport);
+            NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SGetBattleReport, ReceiveSBattleReport);
         }
         /// <summary>
         /// Unregisters after the first reply, so each InitBattleReport call handles only one
@@ -39,11 +39,11 @@ namespace BattleSystem
         public void InitBattleReportTaskAction(string lname, string licon, string rname, string ricon, int winer, bool leftisme = true)
         {
             XSingleton<BattleManager>.Singleton.InItBattleOwnerInfo(lname, licon, rname, ricon, winer, leftisme, true);
-            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent(120007, ReceiveSStartSpeak);
+            NetWorkEventMgr.GetInstance().RegisterNetWorkEvent((int)CType.SStartSpeak, ReceiveSStartSpeak);
         }
         public void DestroyBattleReportTaskAction()
         {
-            NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent(120007, ReceiveSStartSpeak);
+            NetWorkEventMgr.GetInstance().UnRegisterNetWorkEvent((int)CType.SStartSpeak, ReceiveSStartSpeak);
         }
         void ReceiveSStartSpeak(ProtoBean data)
         {
