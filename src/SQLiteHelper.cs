@@ -220,7 +220,6 @@ public class SQLiteHelper
         try{
             cnn = new SqliteConnection(GetSQLdb());
             cnn.Open();
-            int fieldCount = GetRowCount(tableName, cnn);
             if (colValues.Length != colNames.Length)
             {
                 throw new SqliteException("colNames.Length!=colValues.Length");
