@@ -143,10 +143,10 @@ namespace Gameplay
 
             if (fun != null)
             {
-                fun.Invoke();
-                // Removed after invoking, so the id can be registered again later while fun still
-                // blocks the queue until completion.
+                // Removed before invoking, so a callback that completes at once is not picked
+                // again; the id can be registered again while fun blocks the queue until completion.
                 UnRegisterQueueAction(id);//防止重复注册
+                fun.Invoke();
             }
         }
 

@@ -42,4 +42,20 @@ public class CityTests
         Assert.Null(Play.Shown<UI_MainCity>());
         Assert.True(UI_City.Instance().gameObject.activeInHierarchy);
     }
+
+    [Fact]
+    public void AQueuedPopupThatHasNothingToShowAndCompletesAtOnceRunsOnce()
+    {
+        City.Enter();
+        ActionQueueManager queue = XSingleton<ActionQueueManager>.Singleton;
+        int runs = 0;
+        queue.RegisterQueueAction(990001, () =>
+        {
+            if (++runs == 1)
+            {
+                queue.CompleteQueueAction();
+            }
+        });
+        Assert.Equal(1, runs);
+    }
 }
