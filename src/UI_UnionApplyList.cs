@@ -118,10 +118,11 @@ public class UI_UnionApplyList : BaseDialog
         // not skipped by the equality check.
         m_oldIndex = -1;
         m_curIndex = 0;
-        // The settings are sent only when both fields hold text. int.Parse throws on non-numeric
-        // text. Power maps to needdonate and level maps to needLv, in that argument order.
-        if(m_power.text!= string.Empty&& m_lev.text != string.Empty)
-            SendCSetting(tenNumHandler(), int.Parse(m_power.text), int.Parse(m_lev.text));
+        // The settings are sent only when both fields hold a number. Power maps to needdonate and
+        // level maps to needLv, in that argument order.
+        int power, lev;
+        if(int.TryParse(m_power.text, out power) && int.TryParse(m_lev.text, out lev))
+            SendCSetting(tenNumHandler(), power, lev);
         XSingleton<WindowManager>.Singleton.DestroyDialog(name);
     }
     [DoNotToLua]

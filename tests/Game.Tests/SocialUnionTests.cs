@@ -178,7 +178,11 @@ public class SocialUnionTests
         card.m_agree.onClick.Invoke();
         Play.Until(() => XSingleton<UnionManager>.Singleton.UnionMember.ContainsKey(20002) && !card.gameObject.activeInHierarchy);
         Assert.Equal(20002, Play.Server.Last<CAccept>().Roleid);
+        // A level written as no number sends no settings, and the list still closes.
+        applicants.m_lev.text = "-";
+        applicants.m_power.text = "500";
         Play.Click(applicants, "m_closeBtn");
+        Play.Until(() => Play.Shown<UI_UnionApplyList>() == null);
 
         // His row (the sixth, after the five duties) is chosen as the row's click does, then the
         // second duty is given to him.
