@@ -544,8 +544,7 @@ public class MainCityUpLv : MonoBehaviour
 
         progress.value = f;
         // During an upgrade, the last 180 seconds cost nothing. The button shows the free text,
-        // and UpLevelNow sends 0 diamonds for this range even though the diamond field may still
-        // hold an older value.
+        // the cost is zeroed for UpLevelNow's diamond check, and it sends 0 diamonds.
         if (haveTime <= 180)
         {
             // The free text label is hidden here as well. The upgrade button's own label carries
@@ -553,6 +552,7 @@ public class MainCityUpLv : MonoBehaviour
             needDiamond.gameObject.SetActive(false);
             this.uplvBtnTxt.text = CodeHelper.GetWord(70005);
             freeTxt.gameObject.SetActive(false);
+            diamond = 0;
         }
         else
         {

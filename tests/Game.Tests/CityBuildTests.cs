@@ -105,6 +105,35 @@ public class CityBuildTests
     }
 
     [Fact]
+    public void FinishingTheCastlesUpgradeInItsLastThreeMinutesIsFreeThoughItsEarlierPriceIsMoreThanThePlayerHas()
+    {
+        City.Enter();
+        Build castle = BuildManager.Singleton.GetOneBuild(1);
+        BuildQueue upgrade = null;
+        Army.Push(role =>
+        {
+            role.Build.Add(1, new DiffBuild { Queueid = 1 });
+            role.Queue.Add(1, new DiffCityQueue { State = 3, Buildid = 1, Starttime = City.Now, Finishtime = City.Now + 400 });
+            role.Resource.Add(107, 0);
+        }, () => castle.instance.basicsState == PlacementObjectBasicsState.Upgradeing && CodeHelper.GetDiamond() == 0);
+        UI_MainCity window = City.OpenBuilding<UI_MainCity>(castle);
+        Play.Click(window, "root/content/tabList/TabBtn1");
+        Transform panel = window.transform.Find("root/content/uplv");
+        // (400 s left - 180 free) * factor 50 / 1000, less the seconds gone by; then the end is
+        // moved to 100 s from now.
+        TMPro.TextMeshProUGUI price = panel.Find("bg/right/Text").GetComponent<TMPro.TextMeshProUGUI>();
+        Play.Until(() => price.gameObject.activeSelf && price.text != string.Empty);
+        Assert.InRange(int.Parse(price.text), 10, 11);
+        Army.Push(role => role.Queue.Add(1, new DiffCityQueue { Finishtime = City.Now + 100 }), () => (upgrade = BuildManager.Singleton.GetCityQueueToCacheByID(1)) != null && upgrade.finishtime <= City.Now + 100);
+        Play.Until(() => !price.gameObject.activeSelf);
+
+        Play.Click(panel, "bg/right/uplevel");
+        Play.Until(() => Play.Server.Last<CSpeedUp>() != null);
+        Assert.Equal((1, 0), (Play.Server.Last<CSpeedUp>().Buildid, Play.Server.Last<CSpeedUp>().Diamond));
+        City.Leave();
+    }
+
+    [Fact]
     public void OpeningTheLockedAreaWithItsTreeButtonSendsCOpenAreaAndItsDiffFreesTheCells()
     {
         City.Enter();
