@@ -329,6 +329,9 @@ public class UI_PartMachinePanel : BaseDialog, IBeginDragHandler, IDragHandler, 
 		}
 
 		mItemTotalCount = itemCount;
+		// Set before the list is rebuilt so the first row fetched selects a default part in
+		// _ShowFirstInfo.
+		isNeedShowFirstInfo = true;
 		// InitListView may only run once per list view; later refreshes reset the row count and
 		// scroll back to the top instead.
 		if (isFirstOpen)
@@ -342,10 +345,6 @@ public class UI_PartMachinePanel : BaseDialog, IBeginDragHandler, IDragHandler, 
 			mLoopListView.RefreshAllShownItem();
 			mLoopListView.MovePanelToItemIndex(0, 0);
 		}
-
-		// Set after the list is rebuilt so the first row fetched selects a default part in
-		// _ShowFirstInfo.
-		isNeedShowFirstInfo = true;
 	}
 
 	private void _AddItemPfb(GameObject rootPanel, int idx)
