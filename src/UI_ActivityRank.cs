@@ -40,6 +40,8 @@ public class UI_ActivityRank : MonoBehaviour
     public List<GameObject> playerModelParent = new List<GameObject>();
     List<GameObject> playerModelList = new List<GameObject>();
     List<GameObject> playerEffectlList = new List<GameObject>();
+    // Counts the resets, so a load that a later reset has overtaken adds nothing.
+    private int modelLoadRound;
 
     public Image RankUpTitleImg;
     public TextMeshProUGUI LeftRankListType;
@@ -291,6 +293,7 @@ public class UI_ActivityRank : MonoBehaviour
             GameObject.DestroyImmediate(playerEffectlList[j]);
         }
         playerEffectlList.Clear();
+        int loadRound = ++modelLoadRound;
 
         for (int i = 0; i < heroIdArray.Count; i++)
         {
@@ -317,9 +320,10 @@ public class UI_ActivityRank : MonoBehaviour
                 }
                 GameObject parentObj = playerModelParent[i];
                 // Loading is asynchronous. The model joins playerModelList only when the callback
-                // runs, so only loaded objects are cleared on the next reset.
+                // runs, and only if no reset came meanwhile.
                 Util.LoadOneResource(HeroPath + ".prefab", (file) =>
                 {
+                    if (loadRound != modelLoadRound) return;
                     GameObject go = GameObject.Instantiate(file._Data as GameObject);
                     Util.AddParent(parentObj.transform, go.transform);
                     // These offset, scale and 180-degree Y turn values are tuned for the UI-layer
@@ -340,6 +344,7 @@ public class UI_ActivityRank : MonoBehaviour
                 int OrderAddNum = 1;
                 Util.LoadOneResource(effPath + ".prefab", (file) =>
                 {
+                    if (loadRound != modelLoadRound) return;
                     GameObject effect = GameObject.Instantiate(file._Data as GameObject);
                     if (parent != null)
                     {
