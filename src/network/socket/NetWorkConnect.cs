@@ -156,7 +156,7 @@ namespace network.socket
                 {
                 Protocal pack = null;
                 // CloseSever may clear the queue at any moment, so a pass works on the queue it
-                // finds, and a cleared one ends the thread.
+                // finds.
                 Object sendLock = _SendObjectLock;
                 LinkedList<Protocal> sendList = _SendPackList;
                 if (sendLock == null || sendList == null) break;
@@ -205,7 +205,7 @@ namespace network.socket
             if (_SendObjectLock == null) _SendObjectLock = new Object();
             if (_SendPackList == null) _SendPackList = new LinkedList<Protocal>();
             // Callers on the connect thread race CloseSever on the main thread: the message goes
-            // to the queue found here, which a close meanwhile has dropped.
+            // to the queue found here, which a close meanwhile or the next connect empties.
             Object sendLock = _SendObjectLock;
             LinkedList<Protocal> sendList = _SendPackList;
             if (sendLock == null || sendList == null) return;
@@ -363,13 +363,17 @@ namespace network.socket
                 }
             try
                 {
-                _SendObjectLock = null;
-                _SendPackList.Clear();
-                _SendPackList = null;
+                // The queues are cleared under their locks, and the locks stay, so the other
+                // threads never lock a null or a different object, nor find a queue gone.
+                lock (_SendObjectLock)
+                    {
+                    _SendPackList.Clear();
+                    }
 
-                _ReceiveObjectLock = null;
-                _ReceivePackList.Clear();
-                _ReceivePackList = null;
+                lock (_ReceiveObjectLock)
+                    {
+                    _ReceivePackList.Clear();
+                    }
 
                 // Clearing this flag is what stops both worker loops.
                 _IsConnected = false;
