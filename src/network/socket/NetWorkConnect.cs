@@ -155,19 +155,16 @@ namespace network.socket
             while (_IsConnected && _Socket == (Socket)socket && !_IsNeedClose)
                 {
                 Protocal pack = null;
-                // CloseSever may clear the queue at any moment, so a pass works on the queue it
-                // finds.
-                Object sendLock = _SendObjectLock;
-                LinkedList<Protocal> sendList = _SendPackList;
-                if (sendLock == null || sendList == null) break;
+                if (_SendObjectLock == null) _SendObjectLock = new Object();
+                if (_SendPackList == null) _SendPackList = new LinkedList<Protocal>();
                 // The send happens inside the lock, so SendMessage callers wait while a packet is
                 // written.
-                lock (sendLock)
+                lock (_SendObjectLock)
                     {
-                    if (sendList.Count > 0)
+                    if (_SendPackList.Count > 0)
                         {
-                        pack = sendList.First.Value;
-                        sendList.RemoveFirst();
+                        pack = _SendPackList.First.Value;
+                        _SendPackList.RemoveFirst();
                         try
                             {
                             byte[] reData = pack.getProto();
@@ -204,17 +201,12 @@ namespace network.socket
                 }
             if (_SendObjectLock == null) _SendObjectLock = new Object();
             if (_SendPackList == null) _SendPackList = new LinkedList<Protocal>();
-            // Callers on the connect thread race CloseSever on the main thread: the message goes
-            // to the queue found here, which a close meanwhile or the next connect empties.
-            Object sendLock = _SendObjectLock;
-            LinkedList<Protocal> sendList = _SendPackList;
-            if (sendLock == null || sendList == null) return;
             Protocal pack = new Protocal();
             // Encoded on the caller's thread, so the send thread only writes finished frames.
             pack.setProto(NetWorkUtility.encode(protoClass));
-            lock (sendLock)
+            lock (_SendObjectLock)
                 {
-                sendList.AddLast(pack);
+                _SendPackList.AddLast(pack);
                 }
             }
 
