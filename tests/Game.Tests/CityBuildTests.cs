@@ -109,7 +109,6 @@ public class CityBuildTests
     {
         City.Enter();
         Build castle = BuildManager.Singleton.GetOneBuild(1);
-        BuildQueue upgrade = null;
         Army.Push(role =>
         {
             role.Build.Add(1, new DiffBuild { Queueid = 1 });
@@ -124,7 +123,7 @@ public class CityBuildTests
         TMPro.TextMeshProUGUI price = panel.Find("bg/right/Text").GetComponent<TMPro.TextMeshProUGUI>();
         Play.Until(() => price.gameObject.activeSelf && price.text != string.Empty);
         Assert.InRange(int.Parse(price.text), 10, 11);
-        Army.Push(role => role.Queue.Add(1, new DiffCityQueue { Finishtime = City.Now + 100 }), () => (upgrade = BuildManager.Singleton.GetCityQueueToCacheByID(1)) != null && upgrade.finishtime <= City.Now + 100);
+        Army.Push(role => role.Queue.Add(1, new DiffCityQueue { Finishtime = City.Now + 100 }), () => BuildManager.Singleton.GetCityQueueToCacheByID(1).finishtime <= City.Now + 100);
         Play.Until(() => !price.gameObject.activeSelf);
 
         Play.Click(panel, "bg/right/uplevel");
